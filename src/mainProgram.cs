@@ -1,0 +1,165 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Menu
+{
+    /// <summary>
+    /// Hlavní okno programu: otevírá projekt a předává řízení mezi formuláři vstupních dat.
+    /// </summary>
+    public partial class mainProgram : Form
+    {
+        private string tempPatch = System.IO.Path.GetTempPath();
+
+        public mainProgram()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Po otevření okna pMVS zvolí model a sám se zavře; zobrazí se jen, zůstane-li otevřený.
+        /// </summary>
+        private void mainProgram_Load(object sender, EventArgs e)
+        {
+            zobrazeni(new pMVS(this));
+        }
+
+        private void zobrazeni(Form f)
+        {
+            if (!f.IsDisposed)
+            {
+                f.Show();
+            }
+        }
+
+        /// <summary>
+        /// Vrátí řádek (číslováno od 1) nastavovacího souboru v temp.
+        /// </summary>
+        private string radekNastaveni(string soubor, int radek)
+        {
+            return File.ReadAllLines(tempPatch + soubor)[radek - 1];
+        }
+
+        private string projektPatch
+        {
+            get { return radekNastaveni("config.set", 2); }
+        }
+
+        private void otevritProjektToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Filter = "Projekt (config.set)|config.set|Všechny soubory (*.*)|*.*";
+            dlg.Title = "Otevřít projekt";
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                otevreniProjektu(dlg.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Zapíše do temp config.set, config_copy.set a (je-li v projektu) Opt_config.set
+        /// s 2. řádkem nastaveným na adresář projektu.
+        /// </summary>
+        private void otevreniProjektu(string config)
+        {
+            string projekt = Path.GetDirectoryName(config);
+            zapisNastaveni(config, "config.set", projekt);
+            zapisNastaveni(config, "config_copy.set", projekt);
+            if (File.Exists(Path.Combine(projekt, "Opt_config.set")))
+            {
+                zapisNastaveni(Path.Combine(projekt, "Opt_config.set"), "Opt_config.set", projekt);
+            }
+        }
+
+        private void zapisNastaveni(string zdroj, string cil, string projekt)
+        {
+            string[] radky = File.ReadAllLines(zdroj);
+            radky[1] = projekt;
+            File.WriteAllLines(tempPatch + cil, radky);
+        }
+
+        private void konecToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void vysledkyObjemyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new vysledky_objemy(Int32.Parse(radekNastaveni("config.set", 5)), projektPatch, Int32.Parse(radekNastaveni("config.set", 3))).Show();
+        }
+
+        private void vysledkyOdberyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new vysledky_odbery(Int32.Parse(radekNastaveni("config.set", 7)), projektPatch, radekNastaveni("config.set", 3)).Show();
+        }
+
+        private void vysledkyZabezToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new vysledky_zabez_odber(Int32.Parse(radekNastaveni("config.set", 7)), projektPatch).Show();
+        }
+
+        private void turbinyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new maxMinTurbinu(this).Show();
+        }
+
+        private void vysledkyOptimalizaceToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Poslední parametr je délka kroku v měsících; žádný řádek nastavení ji nenese.
+            new vysledky_optimalizaceOpt(projektPatch, radekNastaveni("Opt_config.set", 4), "1").Show();
+        }
+
+        public void pripojeniModVS(int model)
+        {
+            if (model == 1)
+            {
+                simulaceToolStripMenuItem.Enabled = true;
+            }
+            else if (model == 2)
+            {
+                optimalizaceToolStripMenuItem.Enabled = true;
+            }
+        }
+
+        public void unlockMenuOpt()
+        {
+            optimalizaceToolStripMenuItem.Enabled = true;
+        }
+
+        public void lockMainProgram(bool odemknout)
+        {
+            menuStrip1.Enabled = odemknout;
+        }
+
+        public void vytvoreniSchematizaceSoustavy()
+        {
+            new SchematizaceSoustavyOpt(this).Show();
+        }
+
+        public void vytvoreniMaxMinVH()
+        {
+            new maxMinVH(this).Show();
+        }
+
+        public void vytvoreniXYFce()
+        {
+            new xyFce(this).Show();
+        }
+
+        public void vytvoreniNastaveniOpt()
+        {
+            new nastaveniOpt(this).Show();
+        }
+
+        // Tyto kroky otevírají části, které tento program nemá.
+        public void vytvoreniVykon()
+        {
+            MessageBox.Show("Výpočet výkonu není součástí tohoto programu.");
+        }
+
+        public void formProm()
+        {
+            MessageBox.Show("Formulář proměnných není součástí tohoto programu.");
+        }
+    }
+}
