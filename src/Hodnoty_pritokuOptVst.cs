@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 using System.Collections.Generic;
 using System.Management;
 

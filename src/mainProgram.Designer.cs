@@ -24,6 +24,8 @@ namespace Menu
             this.vysledkyOdberyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyZabezToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optimalizaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pocObjemyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.intObjemyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.turbinyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyOptimalizaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
@@ -91,11 +93,25 @@ namespace Menu
             // optimalizaceToolStripMenuItem
             // 
             this.optimalizaceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.pocObjemyToolStripMenuItem,
+            this.intObjemyToolStripMenuItem,
             this.turbinyToolStripMenuItem,
             this.vysledkyOptimalizaceToolStripMenuItem});
             this.optimalizaceToolStripMenuItem.Enabled = false;
             this.optimalizaceToolStripMenuItem.Name = "optimalizaceToolStripMenuItem";
             this.optimalizaceToolStripMenuItem.Text = "Optimalizace";
+            // 
+            // pocObjemyToolStripMenuItem
+            // 
+            this.pocObjemyToolStripMenuItem.Name = "pocObjemyToolStripMenuItem";
+            this.pocObjemyToolStripMenuItem.Text = "Počáteční objemy";
+            this.pocObjemyToolStripMenuItem.Click += new System.EventHandler(this.pocObjemyToolStripMenuItem_Click);
+            // 
+            // intObjemyToolStripMenuItem
+            // 
+            this.intObjemyToolStripMenuItem.Name = "intObjemyToolStripMenuItem";
+            this.intObjemyToolStripMenuItem.Text = "Intervaly objemů";
+            this.intObjemyToolStripMenuItem.Click += new System.EventHandler(this.intObjemyToolStripMenuItem_Click);
             // 
             // turbinyToolStripMenuItem
             // 
@@ -136,6 +152,8 @@ namespace Menu
         private System.Windows.Forms.ToolStripMenuItem vysledkyOdberyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyZabezToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optimalizaceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pocObjemyToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem intObjemyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem turbinyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyOptimalizaceToolStripMenuItem;
     }

@@ -98,6 +98,16 @@ namespace Menu
             new vysledky_zabez_odber(Int32.Parse(radekNastaveni("config.set", 7)), projektPatch).Show();
         }
 
+        private void pocObjemyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new pocObjemOpt(this).Show();
+        }
+
+        private void intObjemyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new intObjemOpt(this).Show();
+        }
+
         private void turbinyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new maxMinTurbinu(this).Show();
@@ -149,6 +159,31 @@ namespace Menu
         public void vytvoreniNastaveniOpt()
         {
             new nastaveniOpt(this).Show();
+        }
+
+        public void vytvoreniMaxMinObjemOpt()
+        {
+            new maxMinObjemOpt(this).Show();
+        }
+
+        public void vytvoreniZtratyOpt()
+        {
+            new ztratyOpt(this).Show();
+        }
+
+        public void vytvoreniOdberyOpt()
+        {
+            new maxMinOdberyOpt(this).Show();
+        }
+
+        public void vytvoreniPritokyDoSystemuOpt()
+        {
+            new pritokyDoSystemuOpt(this).Show();
+        }
+
+        public void vytvoreniHodnotyPritokuOpt()
+        {
+            new Hodnoty_pritokuOptVst().Show();
         }
 
         // Tyto kroky otevírají části, které tento program nemá.
