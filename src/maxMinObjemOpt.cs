@@ -187,6 +187,7 @@ namespace Menu
 						setZtraty = int.Parse(inputLine);    
 					}
 				}
+				tr.Close();
 				
 			}
 			#endregion
@@ -331,6 +332,7 @@ namespace Menu
 
 
 				}
+				tr.Close();
 
 				
 				

@@ -50,6 +50,7 @@ namespace Menu
                        projektPatch = radek;
                     }
                 }
+                t.Close();
             }  
 
             // A saved form takes precedence; otherwise the grid is built empty from the step and
@@ -178,6 +179,7 @@ namespace Menu
                         }
                     }
                 }
+                t.Close();
             }
            
         }

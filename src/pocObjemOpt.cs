@@ -42,6 +42,7 @@ namespace Menu
                         projektPatch = rc;
                     }
                 }
+                RCESTA.Close();
             }
             // Saved values take priority. Each line must be "number value" separated by one space.
             // A line with no space makes konv[1] throw.
@@ -93,6 +94,7 @@ namespace Menu
                             }
                         }
                     }
+                    RCESTA.Close();
                 }
             }
         }

@@ -47,6 +47,7 @@ namespace Menu
                        projektPatch = radek;
                     }
                 }
+                t.Close();
             }  
 
             if (File.Exists(projektPatch + "\\" + "InflowOpt.form"))
@@ -103,6 +104,7 @@ namespace Menu
                        }
                     }
                 }
+                t.Close();
             }
         }
 

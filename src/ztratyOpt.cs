@@ -356,6 +356,7 @@ namespace Menu
                         textBox1.Text = line;
                     }
                 }
+                readFile.Close();
             }
             //--------------------
             if (File.Exists(projektPatch + "\\zt1.form"))
@@ -466,6 +467,7 @@ namespace Menu
                             }
                         }
                     }
+                    readFile.Close();
                 }
             }
             //--------------------
@@ -543,6 +545,7 @@ namespace Menu
                             }
                         }
                     }
+                    readFile.Close();
                 }
             }
         }
