@@ -17,6 +17,9 @@ namespace Menu.Tests
         {
             projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", "2", "2", "2", "", "", "", "NE", "1", "95");
             File.WriteAllLines(Path.Combine(projekt, "Opt_config.set"), new[] { "opt", "C:\\jinde", "3", "2", "2", "2", "", "", "3", "1", "3", "1", "4" });
+            // Readers that earlier tests' forms left open on temp Opt_config.set are let go.
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
             return Pomocnik.Otevri(projekt);
         }
 
@@ -43,6 +46,8 @@ namespace Menu.Tests
             mainProgram main = Otevri();
             Pomocnik.Klik(main, "pocObjemyToolStripMenuItem_Click");
             pocObjemOpt f = Pomocnik.Otevreny<pocObjemOpt>();
+            // The open form holds no reader on the settings, so the project can be opened again.
+            Pomocnik.Zavolej(main, "otevreniProjektu", Path.Combine(projekt, "config.set"));
             Vypln(Pomocnik.Pole<DataGridView>(f, "dgPritDoSys"), 1, "100", "2,5");
             Pomocnik.Klik(f, "button1_Click");
 
