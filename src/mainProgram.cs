@@ -131,6 +131,21 @@ namespace Menu
             menuStrip1.Enabled = odemknout;
         }
 
+        public void vytvoreniHodOdberu()
+        {
+            new Hodnoty_odběrů(this).Show();
+        }
+
+        public void vytvoreniPritokyDoSystemu()
+        {
+            new Hodnoty_pritoku(this).Show();
+        }
+
+        public void startImpQt()
+        {
+            new importQtForm(projektPatch, radekNastaveni("config.set", 3), radekNastaveni("config.set", 6)).Show();
+        }
+
         public void vytvoreniSchematizaceSoustavy()
         {
             new SchematizaceSoustavyOpt(this).Show();
@@ -155,6 +170,11 @@ namespace Menu
         public void vytvoreniVykon()
         {
             MessageBox.Show("Výpočet výkonu není součástí tohoto programu.");
+        }
+
+        public void startGenQt()
+        {
+            MessageBox.Show("Generování průtokových řad není součástí tohoto programu.");
         }
 
         public void formProm()
