@@ -645,13 +645,14 @@ namespace Menu
 
                 // The savers only ever append to Data2, so whatever it held before okeySave stays
                 // ahead of the first block. They write bare "\n" and, in a comma culture, commas;
-                // this pass turns them into "\r\n" and dots.
+                // this pass turns them into "\r\n" and dots. The withdrawals ahead of them already
+                // end in "\r\n", which stays as it is.
                 using (StreamReader sr = new System.IO.StreamReader(projektPatch + "\\Data2"))
                 {
                     content = sr.ReadToEnd();
                 }
 
-                string newContent = content.Replace("\n", "\r\n");
+                string newContent = content.Replace("\r\n", "\n").Replace("\n", "\r\n");
                 newContent = newContent.Replace(",", ".");
 
                 using (StreamWriter sw = new System.IO.StreamWriter(projektPatch + "\\Data2"))
