@@ -599,6 +599,7 @@ namespace Menu
 						projektPatch=řádka;
 					}
 				}
+				tReader.Close();
 			}
 						 
 			//načtení hodnot 
@@ -686,6 +687,7 @@ namespace Menu
 						}
 					}
 				}
+				tReader.Close();
 			}
 		}
 		

@@ -77,6 +77,7 @@ namespace Menu
                         projektPatch = sLine;
                     }
                 }
+                sr.Close();
             }
 
             // If no project folder was read, projektPatch is null and this tests for a path that
