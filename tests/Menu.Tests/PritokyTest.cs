@@ -90,8 +90,7 @@ namespace Menu.Tests
         public void ImportedSeriesAreListedAndADoubleClickLoadsThem()
         {
             string projekt = Projekt();
-            mainProgram main = Pomocnik.Otevri(projekt);
-            Hodnoty_pritoku pritoky = Odbery(projekt, main);
+            Hodnoty_pritoku pritoky = Odbery(projekt, Pomocnik.Otevri(projekt));
 
             Pomocnik.Klik(pritoky, "button4_Click");
             importQtForm import = Pomocnik.Otevreny<importQtForm>();
