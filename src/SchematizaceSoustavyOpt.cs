@@ -77,6 +77,7 @@ namespace Menu
                         projektPatch = sLine;
                     }
                 }
+                sr.Close(); // frees Opt_config.set for the next opening of a project
             }
 
             // If no project folder was read, projektPatch is null and this tests for a path that

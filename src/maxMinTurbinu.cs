@@ -44,6 +44,7 @@ namespace Menu
                         projektPatch = textConf;
                     }
                 }
+                conf.Close(); // frees Opt_config.set for the next opening of a project
             }
 
             // When projektPatch stayed null this checks the relative path "\mmTur.form" and falls
@@ -169,6 +170,7 @@ namespace Menu
                             }
                         }
                     }
+                    conf.Close(); // frees Opt_config.set for the next opening of a project
                 }
             }
         }//maxMinTurbinu

@@ -50,6 +50,7 @@ namespace Menu
                         projektPatch = vlozenyRadek1;
                     }
                 }
+                tr1.Close(); // frees Opt_config.set for the next opening of a project
             }
 
             //pokud existuje soubor mmVH.form
@@ -203,6 +204,7 @@ namespace Menu
                         }
 
                     }
+                    tr1.Close(); // frees Opt_config.set for the next opening of a project
                 }
             }
         }

@@ -95,6 +95,7 @@ namespace Menu {
           if (i == 6) pocOdberu = int.Parse(l);
           if (i == 9) pocVH = int.Parse(l);
         }
+        tr.Close(); // frees Opt_config.set for the next opening of a project
       }
 
       // ut.dat holds UT on its first line. With UT == 1 every reservoir gets a second row, so UT

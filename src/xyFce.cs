@@ -63,6 +63,7 @@ namespace Menu
                         this.projektPatch = text;
                     }
                 }
+                tr.Close(); // frees Opt_config.set for the next opening of a project
             }
 
             // File layout: the first line is the point count BKF. After it come pairs of lines, an
@@ -197,6 +198,7 @@ namespace Menu
                             }
                         }
                     }
+                    tr.Close(); // frees Opt_config.set for the next opening of a project
                 }
 
             }

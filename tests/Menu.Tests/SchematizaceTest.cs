@@ -1,0 +1,162 @@
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Menu.Tests
+{
+    /// <summary>
+    /// J6-J9 (schematisation → edge flows → criterion functions → optimisation settings) and J17 (turbines).
+    /// </summary>
+    public class SchematizaceTest
+    {
+        // Opt_config.set: 2 time steps, 1 reservoir, 1 inflow, 1 withdrawal, 2 edges, 1 function of 3 points.
+        static string OptProjekt()
+        {
+            string projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "2", "1", "1", "1", "1", "", "", "", "NE", "1", "95");
+            File.WriteAllLines(Path.Combine(projekt, "Opt_config.set"), new[] { "opt", "C:\\jinde", "2", "1", "1", "1", "", "", "2", "1", "3", "0", "1" });
+            return projekt;
+        }
+
+        static string[] Radky(string projekt, string soubor)
+        {
+            return File.ReadAllText(Path.Combine(projekt, soubor)).TrimEnd().Split(new[] { "\r\n" }, System.StringSplitOptions.None);
+        }
+
+        static DataGridView Tabulka(Form f)
+        {
+            return Pomocnik.Pole<DataGridView>(f, f is SchematizaceSoustavyOpt ? "dgSchematizaceSoustavy" : "dgPritDoSys");
+        }
+
+        static void Vypln(DataGridView dg, params string[] hodnoty)
+        {
+            int k = 0;
+            for (int i = 0; i < dg.Rows.Count && k < hodnoty.Length; i++)
+            {
+                for (int j = 0; j < dg.Columns.Count; j++)
+                {
+                    if (!dg.Columns[j].ReadOnly && !(dg.Columns[j] is DataGridViewImageColumn))
+                    {
+                        dg.Rows[i].Cells[j].Value = hodnoty[k++];
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void J6_SchematisationWritesSystemFilesAndHandsOnToEdgeFlows()
+        {
+            string projekt = OptProjekt();
+            mainProgram main = Pomocnik.Otevri(projekt);
+            main.vytvoreniSchematizaceSoustavy();
+            SchematizaceSoustavyOpt f = Pomocnik.Otevreny<SchematizaceSoustavyOpt>();
+            DataGridView dg = Tabulka(f);
+            dg.Rows.Add("1", "2", "1");
+            dg.Rows.Add("2", "3", "0");
+            dg.Rows.Add("3", "0", "0");
+
+            Pomocnik.Klik(f, "button1_Click");
+
+            Assert.Equal(new[] { "1 2 1 ", "2 3 0 ", "3 0 0" }, Radky(projekt, "SystemOpt.form"));
+            Assert.Equal(new[] { "", "1 2 1 ", "2 3 0 ", "3 0 0" }, Radky(projekt, "system.dat"));
+            Assert.True(f.IsDisposed);
+            Assert.NotNull(Pomocnik.Otevreny<maxMinVH>());
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void J7_EdgeFlowsBuildsPairsPerEdgeWritesFilesAndHandsOnToCriterionFunctions()
+        {
+            string projekt = OptProjekt();
+            mainProgram main = Pomocnik.Otevri(projekt);
+            main.vytvoreniMaxMinVH();
+            maxMinVH f = Pomocnik.Otevreny<maxMinVH>();
+            DataGridView dg = Tabulka(f);
+            Assert.Equal(4, dg.Rows.Count);
+            Assert.Equal(4, dg.Columns.Count);
+            Vypln(dg, "10", "11", "1", "2", "20", "21.5", "0", "0");
+
+            Pomocnik.Klik(f, "button1_Click");
+
+            Assert.Equal(new[] { "2", "1 10 11 ", "1 1 2 ", "2 20 21.5 ", "2 0 0" }, Radky(projekt, "mmVH.form"));
+            Assert.Equal(new[] { "10 11 ", "1 2 ", "20 21.5 ", "0 0" }, Radky(projekt, "vh.dat"));
+            Assert.True(f.IsDisposed);
+            Assert.NotNull(Pomocnik.Otevreny<xyFce>());
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void J8_CriterionFunctionsWritesFilesAndHandsOnToOptimisationSettings()
+        {
+            string projekt = OptProjekt();
+            mainProgram main = Pomocnik.Otevri(projekt);
+            main.vytvoreniXYFce();
+            xyFce f = Pomocnik.Otevreny<xyFce>();
+            DataGridView dg = Tabulka(f);
+            Assert.Equal(2, dg.Rows.Count);
+            Assert.Equal(5, dg.Columns.Count);
+            Vypln(dg, "0", "5", "10", "1", "0,5", "2");
+
+            Pomocnik.Klik(f, "button1_Click");
+
+            Assert.Equal(new[] { "3", "1 0 5 10 ", "1 1 0.5 2" }, Radky(projekt, "xyFce.form"));
+            Assert.Equal(new[] { "1", "3", "0 5 10 ", "1 0.5 2" }, Radky(projekt, "fce.dat"));
+            Assert.True(f.IsDisposed);
+            Assert.NotNull(Pomocnik.Otevreny<nastaveniOpt>());
+            Pomocnik.ZavriVse();
+        }
+
+        static string[] SystemProjekt()
+        {
+            string projekt = OptProjekt();
+            File.WriteAllText(Path.Combine(projekt, "SystemOpt.form"), "1 2 1 \r\n2 3 0 \r\n3 0 0 ");
+            File.WriteAllText(Path.Combine(projekt, "odbery.form"), "1 2");
+            return new[] { projekt };
+        }
+
+        [Fact]
+        public void J9_OptimisationSettingsByHandWritesFilesAndUnlocksOptimisation()
+        {
+            string projekt = SystemProjekt()[0];
+            mainProgram main = Pomocnik.Otevri(projekt);
+            main.Show();
+            main.lockMainProgram(false);
+            main.vytvoreniNastaveniOpt();
+            nastaveniOpt f = Pomocnik.Otevreny<nastaveniOpt>();
+            DataGridView dg = Tabulka(f);
+            Assert.Equal(new object[] { "1", "2", "3", "o1", "1" }, new[] { dg[2, 0].Value, dg[2, 1].Value, dg[2, 2].Value, dg[3, 3].Value, dg[2, 4].Value });
+            Vypln(dg, "2", "5", "1", "4", "3", "0", "4", "1", "5", "7");
+
+            Pomocnik.Klik(f, "button1_Click");
+
+            Assert.Equal(new[] { "2 5 ", "1 4 ", "3 0 ", "4 1 ", "5 7" }, Radky(projekt, "sopt.form"));
+            Assert.Equal(new[] { "1 2", "2 1", "3 3", "4 4", "5 5" }, Radky(projekt, "opt.dat"));
+            Assert.Equal(new[] { "4", "4", "5", "5", "1", "1", "7", "7" }, Radky(projekt, "seeds.dat"));
+            Assert.Equal(new[] { "1 2 3", "1 1 2", "1 3 fo", "2 2 o1", "3 1 -" }, Radky(projekt, "solution.form"));
+            Assert.True(f.IsDisposed);
+            Assert.True(Pomocnik.Pole<MenuStrip>(main, "menuStrip1").Enabled);
+            Assert.True(Pomocnik.Pole<ToolStripMenuItem>(main, "optimalizaceToolStripMenuItem").Enabled);
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void J17_TurbineFlowsWritesFilesAndHandsOnToPower()
+        {
+            string projekt = OptProjekt();
+            mainProgram main = Pomocnik.Otevri(projekt);
+            Pomocnik.Klik(main, "turbinyToolStripMenuItem_Click");
+            maxMinTurbinu f = Pomocnik.Otevreny<maxMinTurbinu>();
+            DataGridView dg = Tabulka(f);
+            Assert.Equal(2, dg.Rows.Count);
+            Vypln(dg, "30", "31,5", "2", "3");
+
+            string zpravy = Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click"));
+
+            Assert.Equal(new[] { "2", "1 30 31.5 ", "1 2 3" }, Radky(projekt, "mmTur.form"));
+            Assert.Equal(new[] { "30 31.5 ", "2 3" }, Radky(projekt, "ENE_Q.dat"));
+            Assert.Equal("OK\n", zpravy); // main.vytvoreniVykon() shows its one message
+            Assert.True(f.IsDisposed);
+            Pomocnik.ZavriVse();
+        }
+    }
+}
