@@ -727,7 +727,7 @@ namespace Menu {
         else kontrolaForm = 1;
 
         if (rB3.Checked) saveDataMM();
-        else kontrolaForm = 1;
+        else if (!rB2.Checked) kontrolaForm = 1; // keeps a failed DE check from closing the form
       } else File.Delete(projektPatch + "\\sopt.form");
 
       // save of opt.dat, seeds.dat
@@ -1147,7 +1147,7 @@ namespace Menu {
       if (File.Exists(projektPatch + "\\setopt_de.dat")) File.Delete(projektPatch + "\\setopt_de.dat");
 
       // Ranges enforced: generations 1..400, population 1..600, mutation constant in (0, 2] and
-      // crossover in (0, 2]. Each failing box turns red, and nothing is written unless all four
+      // crossover in (0, 1). Each failing box turns red, and nothing is written unless all four
       // pass.
       if (rB2.Checked) {
         int i = 0;
@@ -1197,7 +1197,7 @@ namespace Menu {
         try {
           tbCR.BackColor = Color.White;
           double test = double.Parse(tbCR.Text);
-          if (test <= 0 || test > 2) {
+          if (test <= 0 || test >= 1) {
             i++;
             tbCR.BackColor = Color.Red;
           }

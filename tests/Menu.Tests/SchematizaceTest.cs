@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -28,14 +29,15 @@ namespace Menu.Tests
             return Pomocnik.Pole<DataGridView>(f, f is SchematizaceSoustavyOpt ? "dgSchematizaceSoustavy" : "dgPritDoSys");
         }
 
+        // Fills the editable cells row by row, as far as the values go.
         static void Vypln(DataGridView dg, params string[] hodnoty)
         {
             int k = 0;
-            for (int i = 0; i < dg.Rows.Count && k < hodnoty.Length; i++)
+            for (int i = 0; i < dg.Rows.Count; i++)
             {
                 for (int j = 0; j < dg.Columns.Count; j++)
                 {
-                    if (!dg.Columns[j].ReadOnly && !(dg.Columns[j] is DataGridViewImageColumn))
+                    if (k < hodnoty.Length && !dg.Columns[j].ReadOnly && !(dg.Columns[j] is DataGridViewImageColumn))
                     {
                         dg.Rows[i].Cells[j].Value = hodnoty[k++];
                     }
@@ -106,21 +108,33 @@ namespace Menu.Tests
             Pomocnik.ZavriVse();
         }
 
-        static string[] SystemProjekt()
+        // The network saved by J6 and the withdrawal point 1 at node 2, which nastaveniOpt shows.
+        static string SystemProjekt()
         {
             string projekt = OptProjekt();
             File.WriteAllText(Path.Combine(projekt, "SystemOpt.form"), "1 2 1 \r\n2 3 0 \r\n3 0 0 ");
             File.WriteAllText(Path.Combine(projekt, "odbery.form"), "1 2");
-            return new[] { projekt };
+            return projekt;
+        }
+
+        static mainProgram OtevriZamceny(string projekt)
+        {
+            mainProgram main = Pomocnik.Otevri(projekt);
+            main.Show();
+            main.lockMainProgram(false);
+            return main;
+        }
+
+        static bool Odemceno(mainProgram main)
+        {
+            return Pomocnik.Pole<MenuStrip>(main, "menuStrip1").Enabled;
         }
 
         [Fact]
         public void J9_OptimisationSettingsByHandWritesFilesAndUnlocksOptimisation()
         {
-            string projekt = SystemProjekt()[0];
-            mainProgram main = Pomocnik.Otevri(projekt);
-            main.Show();
-            main.lockMainProgram(false);
+            string projekt = SystemProjekt();
+            mainProgram main = OtevriZamceny(projekt);
             main.vytvoreniNastaveniOpt();
             nastaveniOpt f = Pomocnik.Otevreny<nastaveniOpt>();
             DataGridView dg = Tabulka(f);
@@ -134,7 +148,7 @@ namespace Menu.Tests
             Assert.Equal(new[] { "4", "4", "5", "5", "1", "1", "7", "7" }, Radky(projekt, "seeds.dat"));
             Assert.Equal(new[] { "1 2 3", "1 1 2", "1 3 fo", "2 2 o1", "3 1 -" }, Radky(projekt, "solution.form"));
             Assert.True(f.IsDisposed);
-            Assert.True(Pomocnik.Pole<MenuStrip>(main, "menuStrip1").Enabled);
+            Assert.True(Odemceno(main));
             Assert.True(Pomocnik.Pole<ToolStripMenuItem>(main, "optimalizaceToolStripMenuItem").Enabled);
             Pomocnik.ZavriVse();
         }
@@ -156,6 +170,89 @@ namespace Menu.Tests
             Assert.Equal(new[] { "30 31.5 ", "2 3" }, Radky(projekt, "ENE_Q.dat"));
             Assert.Equal("OK\n", zpravy); // main.vytvoreniVykon() shows its one message
             Assert.True(f.IsDisposed);
+            Pomocnik.ZavriVse();
+        }
+            [Theory]
+        [InlineData("rB2", "100 20 0,8 0.9", "setopt_de.dat", "100\r\n20\r\n0.8\r\n0.9", "-1")]
+        [InlineData("rB3", "5", "setopt_mm.dat", "5", "-2")]
+        public void J9_StartValuesByDifferentialEvolutionOrGridMethodWriteTheMethodSettings(string metoda, string parametry, string soubor, string obsah, string nasada)
+        {
+            string projekt = SystemProjekt();
+            mainProgram main = OtevriZamceny(projekt);
+            main.vytvoreniNastaveniOpt();
+            nastaveniOpt f = Pomocnik.Otevreny<nastaveniOpt>();
+            Pomocnik.Pole<RadioButton>(f, metoda).Checked = true;
+            string[] boxy = metoda == "rB2" ? new[] { "tbG", "tbNP", "tbF", "tbCR" } : new[] { "tbParMM" };
+            for (int i = 0; i < boxy.Length; i++)
+            {
+                Pomocnik.Pole<TextBox>(f, boxy[i]).Text = parametry.Split(' ')[i];
+            }
+            Vypln(Tabulka(f), "1", "2", "3", "4", "5");
+
+            Pomocnik.Klik(f, "button1_Click");
+
+            Assert.Equal(obsah, File.ReadAllText(Path.Combine(projekt, soubor)));
+            Assert.All(Radky(projekt, "seeds.dat"), r => Assert.Equal(nasada, r));
+            Assert.Equal(10, Radky(projekt, "seeds.dat").Length);
+            Assert.True(f.IsDisposed);
+            Assert.True(Odemceno(main));
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void J9_ADifferentialEvolutionParameterOutOfItsRangeKeepsTheSettingsOpenAndOptimisationLocked()
+        {
+            string projekt = SystemProjekt();
+            mainProgram main = OtevriZamceny(projekt);
+            main.vytvoreniNastaveniOpt();
+            nastaveniOpt f = Pomocnik.Otevreny<nastaveniOpt>();
+            Pomocnik.Pole<RadioButton>(f, "rB2").Checked = true;
+            Pomocnik.Pole<TextBox>(f, "tbG").Text = "100";
+            Pomocnik.Pole<TextBox>(f, "tbNP").Text = "20";
+            Pomocnik.Pole<TextBox>(f, "tbF").Text = "0.8";
+            Pomocnik.Pole<TextBox>(f, "tbCR").Text = "1.5"; // the crossover threshold lies in (0, 1)
+            Vypln(Tabulka(f), "1", "2", "3", "4", "5");
+
+            Assert.Equal("OK\n", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
+
+            Assert.Equal(Color.Red, Pomocnik.Pole<TextBox>(f, "tbCR").BackColor);
+            Assert.Equal(Color.White, Pomocnik.Pole<TextBox>(f, "tbF").BackColor);
+            Assert.False(File.Exists(Path.Combine(projekt, "setopt_de.dat")));
+            Assert.False(f.IsDisposed);
+            Assert.False(Odemceno(main));
+            Pomocnik.ZavriVse();
+        }
+
+        [Theory]
+        [InlineData("J6", "SystemOpt.form")]
+        [InlineData("J7", "mmVH.form")]
+        [InlineData("J8", "xyFce.form")]
+        [InlineData("J9", "sopt.form")]
+        [InlineData("J17", "mmTur.form")]
+        public void ANonNumberInTheGridIsMarkedRedAndStopsTheHandOn(string krok, string soubor)
+        {
+            string projekt = SystemProjekt();
+            mainProgram main = OtevriZamceny(projekt);
+            if (krok == "J6") main.vytvoreniSchematizaceSoustavy();
+            if (krok == "J7") main.vytvoreniMaxMinVH();
+            if (krok == "J8") main.vytvoreniXYFce();
+            if (krok == "J9") main.vytvoreniNastaveniOpt();
+            if (krok == "J17") Pomocnik.Klik(main, "turbinyToolStripMenuItem_Click");
+            Form f = Application.OpenForms[Application.OpenForms.Count - 1];
+            DataGridView dg = Tabulka(f);
+            if (krok == "J6") dg.Rows.Add("1", "2", "0");
+            Vypln(dg, "1", "2", "3", "4", "5", "6", "7", "8", "9", "10");
+            DataGridViewCell bunka = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => !c.ReadOnly && !(c is DataGridViewImageCell));
+            bunka.Value = "x";
+
+            Assert.Equal("OK\n", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
+
+            Assert.Equal(Color.Red, bunka.Style.BackColor);
+            Assert.Equal("Chyba", dg.Rows[0].HeaderCell.Value);
+            Assert.False(File.Exists(Path.Combine(projekt, soubor)));
+            Assert.False(f.IsDisposed);
+            Assert.Equal(2, Application.OpenForms.Count); // the main window and this form: nothing handed on
+            Assert.False(Odemceno(main));
             Pomocnik.ZavriVse();
         }
     }
