@@ -324,6 +324,7 @@ namespace Menu
         //Metoda, která provede vytvoření html 
         private void vytvoreniHTML()
         {
+            int j = this.j; // a local count, so a second page still holds every row
             // The old file is deleted first because FileMode.CreateNew throws when the file
             // exists.
             if (File.Exists(pracovniCesta + "\\solution.html"))

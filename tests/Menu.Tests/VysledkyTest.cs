@@ -135,6 +135,7 @@ namespace Menu.Tests
             Assert.Contains("123.45", Pole<System.Windows.Forms.Label>(f, "label2").Text);
 
             Tisk(f);
+            Tisk(f); // printed again: the second page still holds every row
             string html = File.ReadAllText(Path.Combine(projekt, "solution.html"));
             Assert.Contains("<td bordercolor=\"black\">Qxy</td>\r\n<td bordercolor=\"black\">1</td>\r\n<td bordercolor=\"black\">2</td>\r\n<td bordercolor=\"black\">5</td>\r\n<td bordercolor=\"black\">6.5000000</td>", html);
             Assert.Contains("<td bordercolor=\"black\">Vx</td>", html);
