@@ -172,7 +172,8 @@ namespace Menu.Tests
             Assert.True(f.IsDisposed);
             Pomocnik.ZavriVse();
         }
-            [Theory]
+
+        [Theory]
         [InlineData("rB2", "100 20 0,8 0.9", "setopt_de.dat", "100\r\n20\r\n0.8\r\n0.9", "-1")]
         [InlineData("rB3", "5", "setopt_mm.dat", "5", "-2")]
         public void J9_StartValuesByDifferentialEvolutionOrGridMethodWriteTheMethodSettings(string metoda, string parametry, string soubor, string obsah, string nasada)
@@ -241,7 +242,7 @@ namespace Menu.Tests
             Form f = Application.OpenForms[Application.OpenForms.Count - 1];
             DataGridView dg = Tabulka(f);
             if (krok == "J6") dg.Rows.Add("1", "2", "0");
-            Vypln(dg, "1", "2", "3", "4", "5", "6", "7", "8", "9", "10");
+            else Vypln(dg, "1", "2", "3", "4", "5", "6", "7", "8", "9", "10");
             DataGridViewCell bunka = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => !c.ReadOnly && !(c is DataGridViewImageCell));
             bunka.Value = "x";
 
