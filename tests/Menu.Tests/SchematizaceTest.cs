@@ -256,5 +256,22 @@ namespace Menu.Tests
             Assert.False(Odemceno(main));
             Pomocnik.ZavriVse();
         }
+
+        [Fact]
+        public void AfterTheOptimisationFormsTheMainWindowOpensAProjectAgain()
+        {
+            string projekt = SystemProjekt();
+            mainProgram main = Pomocnik.Otevri(projekt);
+            main.vytvoreniSchematizaceSoustavy();
+            main.vytvoreniMaxMinVH();
+            main.vytvoreniXYFce();
+            main.vytvoreniNastaveniOpt();
+            Pomocnik.Klik(main, "turbinyToolStripMenuItem_Click");
+
+            Pomocnik.Zavolej(main, "otevreniProjektu", Path.Combine(projekt, "config.set"));
+
+            Assert.Equal(projekt, File.ReadAllLines(Path.GetTempPath() + "Opt_config.set")[1]);
+            Pomocnik.ZavriVse();
+        }
     }
 }
