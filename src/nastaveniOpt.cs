@@ -95,6 +95,7 @@ namespace Menu {
           if (i == 6) pocOdberu = int.Parse(l);
           if (i == 9) pocVH = int.Parse(l);
         }
+        tr.Close(); // frees Opt_config.set for the next opening of a project
       }
 
       // ut.dat holds UT on its first line. With UT == 1 every reservoir gets a second row, so UT
@@ -726,7 +727,7 @@ namespace Menu {
         else kontrolaForm = 1;
 
         if (rB3.Checked) saveDataMM();
-        else kontrolaForm = 1;
+        else if (!rB2.Checked) kontrolaForm = 1; // keeps a failed DE check from closing the form
       } else File.Delete(projektPatch + "\\sopt.form");
 
       // save of opt.dat, seeds.dat
