@@ -1,4 +1,3 @@
-using ExtensionMethods;
 using System;
 using System.IO;
 using System.Windows.Forms;
