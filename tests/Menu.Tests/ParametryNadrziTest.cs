@@ -1,0 +1,130 @@
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Aplikace;
+using Xunit;
+
+namespace Menu.Tests
+{
+    public class ParametryNadrziTest
+    {
+        /// <summary>
+        /// A project of 2 reservoirs with evaporation, method "2" tables (zt0.dat), Reservoir1.form and Bat1.form;
+        /// "Simulace → Vstupní data" of the main window opens the form.
+        /// </summary>
+        private static Parametry_nádrží Otevri(out string projekt)
+        {
+            projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", "2", "1", "1", "", "", "", "ANO", "1", "95");
+            File.WriteAllText(Path.Combine(projekt, "Data1"), "stara data\r\n");
+            File.WriteAllText(Path.Combine(projekt, "zt0.dat"), "2 0\r\n");
+            File.WriteAllText(Path.Combine(projekt, "Reservoir1.form"), "10 100 50 0 1 2 3 4 5 6 7 8 9 10 11 12 0.5 0.1 2 60 1 2 3 4 5 6 7 8 9 10 11 12");
+            File.WriteAllText(Path.Combine(projekt, "Bat1.form"), "2\r\n100 0 0 \r\n105 10 5 \r\n");
+            mainProgram main = Pomocnik.Otevri(projekt);
+            Pomocnik.Klik(main, "vstupniDataToolStripMenuItem_Click");
+            return Pomocnik.Otevreny<Parametry_nádrží>();
+        }
+
+        /// <summary>Fills reservoir 2's boxes and the tables the loaders left with one empty row.</summary>
+        private static void Vypln(Parametry_nádrží f)
+        {
+            foreach (FieldInfo p in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            {
+                if (p.FieldType == typeof(TextBox) && p.Name.StartsWith("tb") && p.Name.EndsWith("2") && !p.Name.EndsWith("12"))
+                {
+                    ((TextBox)p.GetValue(f)).Text = "3";
+                }
+            }
+            foreach (string tab in new[] { "dgPrus1", "dgNetes1", "dgBat2", "dgPrus2", "dgNetes2" })
+            {
+                foreach (DataGridViewCell c in Pomocnik.Pole<DataGridView>(f, tab).Rows[0].Cells)
+                {
+                    c.Value = "4";
+                }
+            }
+        }
+
+        [Fact]
+        public void OkWritesTheReservoirsAndTheirTablesAndHandsOn()
+        {
+            string projekt;
+            Parametry_nádrží f = Otevri(out projekt);
+            Assert.Equal(2, Pomocnik.Pole<TabControl>(f, "tabControl1").TabPages.Count);
+            Assert.Equal("100", Pomocnik.Pole<TextBox>(f, "tbVmax1").Text);
+            Assert.Equal("105", Pomocnik.Pole<DataGridView>(f, "dgBat1").Rows[1].Cells[0].Value);
+            Assert.Equal(2, Pomocnik.Pole<ZedGraph.ZedGraphControl>(f, "zgBat1").GraphPane.CurveList.Count);
+            Assert.Equal("", File.ReadAllText(Path.Combine(projekt, "Data1")));
+
+            Vypln(f);
+            Assert.Equal("", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
+
+            Assert.True(f.IsDisposed);
+            string[] data1 = File.ReadAllLines(Path.Combine(projekt, "Data1"));
+            Assert.Equal(new[] { "10 100 50 0", "1 2 3 4 5 6 7 8 9 10 11 12", "3 3 3 0", "3 3 3 3 3 3 3 3 3 3 3 3" }, data1);
+            Assert.StartsWith("1\n0.5 0.1 2 60\n3 3 3 3\n3\n", File.ReadAllText(Path.Combine(projekt, "Data4")).Replace("\r", ""));
+            Assert.StartsWith("10 100 50 0 1 2 3", File.ReadAllText(Path.Combine(projekt, "Reservoir1.form")));
+            Assert.StartsWith("3 3 3 0 3 3", File.ReadAllText(Path.Combine(projekt, "Reservoir2.form")));
+            Assert.Equal("2\r\n100 0 0 \r\n105 10 5 \r\n", File.ReadAllText(Path.Combine(projekt, "Bat1.form")));
+            Assert.Equal("1\r\n4 4 \r\n", File.ReadAllText(Path.Combine(projekt, "Netes2.form")));
+            Assert.Equal("2\n100 0 0 \n105 10 5 \n1\n4 4 4 \n", File.ReadAllText(Path.Combine(projekt, "bat.dat")));
+            Assert.Equal("1\n4 4 \n1\n4 4 \n", File.ReadAllText(Path.Combine(projekt, "prus.dat")));
+            Assert.Equal(projekt, File.ReadAllLines(Path.Combine(Path.GetTempPath(), "config.set"))[1]);
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void ANonNumberIsMarkedRedAndStopsTheHandOn()
+        {
+            string projekt;
+            Parametry_nádrží f = Otevri(out projekt);
+            Vypln(f);
+            Pomocnik.Pole<TextBox>(f, "tbVmax2").Text = "abc";
+
+            Assert.NotEqual("", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
+
+            Assert.False(f.IsDisposed);
+            Assert.Equal(Color.Red, Pomocnik.Pole<TextBox>(f, "tbVmax2").BackColor);
+            Assert.Equal("", File.ReadAllText(Path.Combine(projekt, "Data1")));
+            Assert.False(File.Exists(Path.Combine(projekt, "Reservoir2.form")));
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void ABadBatCellStopsTheSaveOfTablesAndReservoirs()
+        {
+            string projekt;
+            Parametry_nádrží f = Otevri(out projekt);
+            Vypln(f);
+            DataGridView bat = Pomocnik.Pole<DataGridView>(f, "dgBat1");
+            bat.Rows[1].Cells[2].Value = "x";
+
+            Assert.NotEqual("", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
+
+            Assert.False(f.IsDisposed);
+            Assert.Equal(Color.Red, bat.Rows[1].Cells[2].Style.BackColor);
+            Assert.False(File.Exists(Path.Combine(projekt, "bat.dat")));
+            Assert.False(File.Exists(Path.Combine(projekt, "Reservoir2.form")));
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void Button17ShowsTheStartVolumesFromTheOptimisation()
+        {
+            string projekt;
+            Parametry_nádrží f = Otevri(out projekt);
+            File.WriteAllText(Path.Combine(projekt, "objtosim.form"), "2\r\n1 1317600\r\n2 500.5\r\n");
+
+            Pomocnik.Klik(f, "button17_Click");
+            DataGridView objemy = Pomocnik.Pole<DataGridView>(Pomocnik.Otevreny<dopObjZOpt>(), "dataGridView1");
+            Assert.Equal(2, objemy.Rows.Count);
+            Assert.Equal("500.5", objemy.Rows[1].Cells[1].Value);
+
+            File.Delete(Path.Combine(projekt, "objtosim.form"));
+            Pomocnik.Klik(f, "button17_Click");
+            dopObjZOpt bez = Pomocnik.Otevreny<dopObjZOpt>();
+            Assert.Equal(0, Pomocnik.Pole<DataGridView>(bez, "dataGridView1").Rows.Count);
+            Assert.Contains("žádné objemy", Pomocnik.Pole<Label>(bez, "label1").Text);
+            Pomocnik.ZavriVse();
+        }
+    }
+}
