@@ -20,7 +20,6 @@ namespace Menu
             this.otevritProjektToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.konecToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.simulaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.vstupniDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyObjemyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyOdberyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyZabezToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -64,19 +63,12 @@ namespace Menu
             // simulaceToolStripMenuItem
             // 
             this.simulaceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.vstupniDataToolStripMenuItem,
             this.vysledkyObjemyToolStripMenuItem,
             this.vysledkyOdberyToolStripMenuItem,
             this.vysledkyZabezToolStripMenuItem});
             this.simulaceToolStripMenuItem.Enabled = false;
             this.simulaceToolStripMenuItem.Name = "simulaceToolStripMenuItem";
             this.simulaceToolStripMenuItem.Text = "Simulace";
-            // 
-            // vstupniDataToolStripMenuItem
-            // 
-            this.vstupniDataToolStripMenuItem.Name = "vstupniDataToolStripMenuItem";
-            this.vstupniDataToolStripMenuItem.Text = "Vstupní data";
-            this.vstupniDataToolStripMenuItem.Click += new System.EventHandler(this.vstupniDataToolStripMenuItem_Click);
             // 
             // vysledkyObjemyToolStripMenuItem
             // 
@@ -140,7 +132,6 @@ namespace Menu
         private System.Windows.Forms.ToolStripMenuItem otevritProjektToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem konecToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem simulaceToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem vstupniDataToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyObjemyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyOdberyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyZabezToolStripMenuItem;
