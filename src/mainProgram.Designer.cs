@@ -20,6 +20,7 @@ namespace Menu
             this.otevritProjektToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.konecToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.simulaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.vstupniDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyObjemyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyOdberyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyZabezToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -65,12 +66,19 @@ namespace Menu
             // simulaceToolStripMenuItem
             // 
             this.simulaceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.vstupniDataToolStripMenuItem,
             this.vysledkyObjemyToolStripMenuItem,
             this.vysledkyOdberyToolStripMenuItem,
             this.vysledkyZabezToolStripMenuItem});
             this.simulaceToolStripMenuItem.Enabled = false;
             this.simulaceToolStripMenuItem.Name = "simulaceToolStripMenuItem";
             this.simulaceToolStripMenuItem.Text = "Simulace";
+            // 
+            // vstupniDataToolStripMenuItem
+            // 
+            this.vstupniDataToolStripMenuItem.Name = "vstupniDataToolStripMenuItem";
+            this.vstupniDataToolStripMenuItem.Text = "Vstupní data";
+            this.vstupniDataToolStripMenuItem.Click += new System.EventHandler(this.vstupniDataToolStripMenuItem_Click);
             // 
             // vysledkyObjemyToolStripMenuItem
             // 
@@ -148,6 +156,7 @@ namespace Menu
         private System.Windows.Forms.ToolStripMenuItem otevritProjektToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem konecToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem simulaceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem vstupniDataToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyObjemyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyOdberyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyZabezToolStripMenuItem;

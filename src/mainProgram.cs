@@ -83,6 +83,15 @@ namespace Menu
             this.Close();
         }
 
+        /// <summary>
+        /// Vyprázdní Data1 projektu (formuláře vstupních dat do něj jen připisují) a otevře parametry nádrží.
+        /// </summary>
+        private void vstupniDataToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            File.WriteAllText(projektPatch + "\\Data1", "");
+            zobrazeni(new Parametry_nádrží(this));
+        }
+
         private void vysledkyObjemyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new vysledky_objemy(Int32.Parse(radekNastaveni("config.set", 5)), projektPatch, Int32.Parse(radekNastaveni("config.set", 3))).Show();
