@@ -19,6 +19,16 @@ namespace Menu
         double[,] VD = new double[15,14];
         double[,] R1 = new double[15,14];
 
+        int pocNadrz;
+        String pracovniCesta;
+        String cestaKprogram;
+        int delVyp;
+        String separator1;
+        String separator2;
+        int podm;
+        int fRok, fMesic, fNadrz;
+        double fPocObj, fPritok, fMinOdtok, fRidOdtok, fMaxOdtok, fRizOdtok;
+
         public DH(int a, String b, String c, int d)
         {
                 InitializeComponent();

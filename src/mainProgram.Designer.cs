@@ -20,6 +20,7 @@ namespace Menu
             this.otevritProjektToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.konecToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.simulaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dispecerskaHraToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyObjemyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyOdberyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyZabezToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -63,12 +64,19 @@ namespace Menu
             // simulaceToolStripMenuItem
             // 
             this.simulaceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.dispecerskaHraToolStripMenuItem,
             this.vysledkyObjemyToolStripMenuItem,
             this.vysledkyOdberyToolStripMenuItem,
             this.vysledkyZabezToolStripMenuItem});
             this.simulaceToolStripMenuItem.Enabled = false;
             this.simulaceToolStripMenuItem.Name = "simulaceToolStripMenuItem";
             this.simulaceToolStripMenuItem.Text = "Simulace";
+            // 
+            // dispecerskaHraToolStripMenuItem
+            // 
+            this.dispecerskaHraToolStripMenuItem.Name = "dispecerskaHraToolStripMenuItem";
+            this.dispecerskaHraToolStripMenuItem.Text = "Dispečerská hra";
+            this.dispecerskaHraToolStripMenuItem.Click += new System.EventHandler(this.dispecerskaHraToolStripMenuItem_Click);
             // 
             // vysledkyObjemyToolStripMenuItem
             // 
@@ -132,6 +140,7 @@ namespace Menu
         private System.Windows.Forms.ToolStripMenuItem otevritProjektToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem konecToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem simulaceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dispecerskaHraToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyObjemyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyOdberyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyZabezToolStripMenuItem;

@@ -83,6 +83,11 @@ namespace Menu
             this.Close();
         }
 
+        private void dispecerskaHraToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new DH(Int32.Parse(radekNastaveni("config.set", 5)), projektPatch, Application.StartupPath, Int32.Parse(radekNastaveni("config.set", 3))).Show();
+        }
+
         private void vysledkyObjemyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new vysledky_objemy(Int32.Parse(radekNastaveni("config.set", 5)), projektPatch, Int32.Parse(radekNastaveni("config.set", 3))).Show();
