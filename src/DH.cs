@@ -14,10 +14,10 @@ namespace Menu
     {
 
         /// <summary>
-        /// The first dimension is 15, matching the 15 reservoir tabs.
+        /// The first dimension is 16: rows 1 to 15 for the 15 reservoir tabs, row 0 unused.
         /// </summary>
-        double[,] VD = new double[15,14];
-        double[,] R1 = new double[15,14];
+        double[,] VD = new double[16,14];
+        double[,] R1 = new double[16,14];
 
         int pocNadrz;
         String pracovniCesta;
