@@ -21,6 +21,7 @@ namespace Menu
             this.konecToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.simulaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vstupniDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dispecerskaHraToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyObjemyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyOdberyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vysledkyZabezToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -67,6 +68,7 @@ namespace Menu
             // 
             this.simulaceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.vstupniDataToolStripMenuItem,
+            this.dispecerskaHraToolStripMenuItem,
             this.vysledkyObjemyToolStripMenuItem,
             this.vysledkyOdberyToolStripMenuItem,
             this.vysledkyZabezToolStripMenuItem});
@@ -79,6 +81,12 @@ namespace Menu
             this.vstupniDataToolStripMenuItem.Name = "vstupniDataToolStripMenuItem";
             this.vstupniDataToolStripMenuItem.Text = "Vstupní data";
             this.vstupniDataToolStripMenuItem.Click += new System.EventHandler(this.vstupniDataToolStripMenuItem_Click);
+            // 
+            // dispecerskaHraToolStripMenuItem
+            // 
+            this.dispecerskaHraToolStripMenuItem.Name = "dispecerskaHraToolStripMenuItem";
+            this.dispecerskaHraToolStripMenuItem.Text = "Dispečerská hra";
+            this.dispecerskaHraToolStripMenuItem.Click += new System.EventHandler(this.dispecerskaHraToolStripMenuItem_Click);
             // 
             // vysledkyObjemyToolStripMenuItem
             // 
@@ -157,6 +165,7 @@ namespace Menu
         private System.Windows.Forms.ToolStripMenuItem konecToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem simulaceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vstupniDataToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dispecerskaHraToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyObjemyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyOdberyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vysledkyZabezToolStripMenuItem;
