@@ -200,17 +200,12 @@ namespace Menu
 
 				int delDataGrid = this.dataGridView1.RowCount;	
 				
-				// SelectAll followed by removing every selected row empties the grid before
+				// Rows.Clear() empties the grid before
 				// refilling. Rows are later addressed by index from 0, so leftover rows would
 				// shift the data.
 				if (delDataGrid > 0)
 					{
-						dataGridView1.SelectAll();
-				
-							foreach (DataGridViewRow row in dataGridView1.SelectedRows)
-							{
-					    		this.dataGridView1.Rows.Remove(row);
-							}
+						dataGridView1.Rows.Clear();
 					}
 				
 				string cteniObs;
@@ -456,12 +451,7 @@ namespace Menu
 				
 				if (delDataGrid > 0)
 					{
-						dataGridView1.SelectAll();
-				
-							foreach (DataGridViewRow row in dataGridView1.SelectedRows)
-							{
-					    		this.dataGridView1.Rows.Remove(row);
-							}
+						dataGridView1.Rows.Clear();
 					}
 				
 				string cteniObs;

@@ -209,11 +209,7 @@ namespace Menu
                 // do not stay.
                 if (radkyPocet > 0)                         //kontrola, zda je v gridview nějaký soubor
                 {
-                    dataGridView1.SelectAll();              //označí se všechny soubory
-                    foreach (DataGridViewRow row in dataGridView1.SelectedRows)
-                    {
-                        dataGridView1.Rows.Remove(row);     //smazání označených souborů
-                    }
+                    dataGridView1.Rows.Clear();              //smaže se gridview
                 }
                 string radek;
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(pracovniCesta + "\\OUT_O"))
@@ -342,11 +338,7 @@ namespace Menu
                 int radkyPocet = dataGridView1.RowCount;
                 if (radkyPocet > 0) //zda je v gridvew něco načteno
                 {
-                    dataGridView1.SelectAll(); //smaže se gridview
-                    foreach (DataGridViewRow row in dataGridView1.SelectedRows)
-                    {
-                        dataGridView1.Rows.Remove(row);
-                    }
+                    dataGridView1.Rows.Clear(); //smaže se gridview
                 }
                 string radek;
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(pracovniCesta + "\\OUT_O"))

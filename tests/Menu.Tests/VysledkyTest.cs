@@ -47,7 +47,8 @@ namespace Menu.Tests
         {
             Pole<TextBox>(f, "rok").Text = "2000";
             TreeView strom1 = Pole<TreeView>(f, "treeView1");
-            strom1.SelectedNode = strom1.Nodes[1];
+            strom1.SelectedNode = strom1.Nodes[0];
+            strom1.SelectedNode = strom1.Nodes[1]; // the second pick replaces the first one's rows
             DataGridView dg = Pole<DataGridView>(f, "dataGridView1");
             Assert.Equal(2, dg.Rows.Count);
             Assert.Equal("2101.0000000", dg.Rows[0].Cells["A"].Value);
