@@ -10,15 +10,19 @@ namespace Menu.Tests
     public class ParametryNadrziTest
     {
         /// <summary>
-        /// A project of 2 reservoirs with evaporation, method "2" tables (zt0.dat), Reservoir1.form and Bat1.form;
+        /// A project of 2 reservoirs (by default with evaporation, loss method "1" and method "2" tables in zt0.dat),
+        /// Reservoir1.form (stav "1" = Stávající, "0" = Navrhovaná) and Bat1.form;
         /// "Simulace → Vstupní data" of the main window opens the form.
         /// </summary>
-        private static Parametry_nádrží Otevri(out string projekt)
+        private static Parametry_nádrží Otevri(out string projekt, string zt0 = "2", string vypar = "ANO", string ztraty = "1", string stav = "1")
         {
-            projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", "2", "1", "1", "", "", "", "ANO", "1", "95");
+            projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", "2", "1", "1", "", "", "", vypar, ztraty, "95");
             File.WriteAllText(Path.Combine(projekt, "Data1"), "stara data\r\n");
-            File.WriteAllText(Path.Combine(projekt, "zt0.dat"), "2 0\r\n");
-            File.WriteAllText(Path.Combine(projekt, "Reservoir1.form"), "10 100 50 0 1 2 3 4 5 6 7 8 9 10 11 12 0.5 0.1 2 60 1 2 3 4 5 6 7 8 9 10 11 12");
+            if (zt0 != null)
+            {
+                File.WriteAllText(Path.Combine(projekt, "zt0.dat"), zt0 + " 0\r\n");
+            }
+            File.WriteAllText(Path.Combine(projekt, "Reservoir1.form"), "10 100 50 " + stav + " 1 2 3 4 5 6 7 8 9 10 11 12 0.5 0.1 2 60 1 2 3 4 5 6 7 8 9 10 11 12");
             File.WriteAllText(Path.Combine(projekt, "Bat1.form"), "2\r\n100 0 0 \r\n105 10 5 \r\n");
             mainProgram main = Pomocnik.Otevri(projekt);
             Pomocnik.Klik(main, "vstupniDataToolStripMenuItem_Click");
@@ -60,15 +64,90 @@ namespace Menu.Tests
 
             Assert.True(f.IsDisposed);
             string[] data1 = File.ReadAllLines(Path.Combine(projekt, "Data1"));
-            Assert.Equal(new[] { "10 100 50 0", "1 2 3 4 5 6 7 8 9 10 11 12", "3 3 3 0", "3 3 3 3 3 3 3 3 3 3 3 3" }, data1);
+            Assert.Equal(new[] { "10 100 50 1", "1 2 3 4 5 6 7 8 9 10 11 12", "3 3 3 0", "3 3 3 3 3 3 3 3 3 3 3 3" }, data1);
             Assert.StartsWith("1\n0.5 0.1 2 60\n3 3 3 3\n3\n", File.ReadAllText(Path.Combine(projekt, "Data4")).Replace("\r", ""));
-            Assert.StartsWith("10 100 50 0 1 2 3", File.ReadAllText(Path.Combine(projekt, "Reservoir1.form")));
+            Assert.StartsWith("10 100 50 1 1 2 3", File.ReadAllText(Path.Combine(projekt, "Reservoir1.form")));
             Assert.StartsWith("3 3 3 0 3 3", File.ReadAllText(Path.Combine(projekt, "Reservoir2.form")));
             Assert.Equal("2\r\n100 0 0 \r\n105 10 5 \r\n", File.ReadAllText(Path.Combine(projekt, "Bat1.form")));
             Assert.Equal("1\r\n4 4 \r\n", File.ReadAllText(Path.Combine(projekt, "Netes2.form")));
             Assert.Equal("2\n100 0 0 \n105 10 5 \n1\n4 4 4 \n", File.ReadAllText(Path.Combine(projekt, "bat.dat")));
             Assert.Equal("1\n4 4 \n1\n4 4 \n", File.ReadAllText(Path.Combine(projekt, "prus.dat")));
             Assert.Equal(projekt, File.ReadAllLines(Path.Combine(Path.GetTempPath(), "config.set"))[1]);
+            Pomocnik.ZavriVse();
+        }
+
+        /// <summary>
+        /// Whether a control can be seen: it and its parents are visible, and no visible sibling in front covers it.
+        /// </summary>
+        private static bool VeVyhledu(Control c)
+        {
+            for (; c.Parent != null; c = c.Parent)
+            {
+                if (!c.Visible)
+                {
+                    return false;
+                }
+                foreach (Control s in c.Parent.Controls)
+                {
+                    if (s == c)
+                    {
+                        break;
+                    }
+                    if (s.Visible && s.Bounds.IntersectsWith(c.Bounds))
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
+        /// <summary>Fills, as a user can, the empty boxes and tables in sight, going through every tab.</summary>
+        private static void VyplnVidene(Control c)
+        {
+            if (c is TabControl && VeVyhledu(c))
+            {
+                foreach (TabPage p in ((TabControl)c).TabPages)
+                {
+                    ((TabControl)c).SelectedTab = p;
+                    VyplnVidene(p);
+                }
+            }
+            else if (c is TextBox && c.Text == "" && VeVyhledu(c))
+            {
+                c.Text = "3";
+            }
+            else if (c is DataGridView && VeVyhledu(c) && ((DataGridView)c).Rows[0].Cells[0].Value == null)
+            {
+                foreach (DataGridViewCell b in ((DataGridView)c).Rows[0].Cells)
+                {
+                    b.Value = "4";
+                }
+            }
+            else
+            {
+                foreach (Control d in c.Controls)
+                {
+                    VyplnVidene(d);
+                }
+            }
+        }
+
+        // zt0.dat, evaporation, loss method, reservoir 1's state ("0" Navrhovaná, "1" Stávající).
+        [Theory]
+        [InlineData("2", "ANO", "1", "0")]  // Bat/Prus/Netes tables and the loss fields at once
+        [InlineData("1", "ANO", "2", "0")]  // the CelkZ table and loss fields that no state rule fills
+        [InlineData("1", "NE", "1", "1")]   // Stávající under loss method "1": no CelkZ table to check
+        [InlineData(null, "ANO", "2", "1")] // no tables: the loss fields in their place
+        public void WhatOkChecksIsInSightSoTheUserCanFillItAndSave(string zt0, string vypar, string ztraty, string stav)
+        {
+            string projekt;
+            Parametry_nádrží f = Otevri(out projekt, zt0, vypar, ztraty, stav);
+            VyplnVidene(Pomocnik.Pole<TabControl>(f, "tabControl1"));
+
+            Assert.Equal("", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
+            Assert.True(f.IsDisposed);
+            Assert.Equal(zt0 == "2", File.Exists(Path.Combine(projekt, "netes.dat")));
             Pomocnik.ZavriVse();
         }
 
