@@ -1726,10 +1726,10 @@ namespace Menu
                         fText4 = thefile4.ReadToEnd();
                     }
 
-                    // The same newline conversion as for Data1, applied to all of Data4. It runs
+                    // All of Data4 gets one "\r\n" per line end ("\r\n" back to "\n" first). It runs
                     // only on the evaporation path, because the "0"-only file has no line breaks.
                     string replaceNewlineWith4 = "\r\n";
-                    string newText4 = fText4.Replace("\n", replaceNewlineWith4);
+                    string newText4 = fText4.Replace("\r\n", "\n").Replace("\n", replaceNewlineWith4);
 
                     using (StreamWriter thefile4 = new StreamWriter(projektPatch + "\\Data4"))
                     {

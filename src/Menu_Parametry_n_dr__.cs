@@ -1908,7 +1908,7 @@ namespace Menu
 					
 					//převedení konců řádků v Data4 na windowsovské (\r\n)
                     string textx;
-                    // Data4 gets the same \n to \r\n conversion as Data1. It happens only on the
+                    // Data4 gets \r\n line ends (\r\n back to \n first). It happens only on the
                     // evaporation branch, because the "0" file contains no line breaks.
                     using (StreamReader sr = new StreamReader(projektPatch + "\\Data4"))
                     {
@@ -1916,7 +1916,7 @@ namespace Menu
                     }
                     // For example, "1\n2 3 4 5\n" becomes "1\r\n2 3 4 5\r\n". The last monthly
                     // value stays without a line ending.
-                    string outputOneEndx = textx.Replace("\n", "\r\n");
+                    string outputOneEndx = textx.Replace("\r\n", "\n").Replace("\n", "\r\n");
                     using (StreamWriter sw = new StreamWriter(projektPatch + "\\Data4"))
                     {
                         sw.Write(outputOneEndx);

@@ -1909,7 +1909,7 @@ public partial class Parametry_nádrží : Form
                 using (StreamReader reader2 = new StreamReader(projektPatch + "\\Data4")) {
                     str116 = reader2.ReadToEnd();
                 }
-                string str117 = str116.Replace("\n", "\r\n");
+                string str117 = str116.Replace("\r\n", "\n").Replace("\n", "\r\n");
                 using (StreamWriter streamWriter2 = new StreamWriter(projektPatch + "\\Data4")) {
                     streamWriter2.Write(str117);
                     streamWriter2.Close();

@@ -1744,13 +1744,13 @@ namespace Menu
                     sv.Write(this.tbVyparRij5.Text);
                     sv.Close();
                     string text1;//načítání souboru a převedení do proměnné
-                    // Data4 is read back and converted to "\r\n" line endings in the same way as
-                    // Data1 above.
+                    // Data4 is read back and converted to one "\r\n" per line end, so the lines
+                    // an earlier reservoir converted stay as they are.
                     using (System.IO.StreamReader streamReader = new System.IO.StreamReader(projektPatch + "\\Data4"))
                     {
                         text1 = streamReader.ReadToEnd();
                     }
-                    string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText1);
@@ -2098,7 +2098,7 @@ namespace Menu
                     {
                         text1 = streamReader.ReadToEnd();
                     }
-                    string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText1);
@@ -2438,7 +2438,7 @@ namespace Menu
                     {
                         text1 = streamReader.ReadToEnd();
                     }
-                    string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText1);
@@ -2775,7 +2775,7 @@ namespace Menu
                     {
                         text1 = streamReader.ReadToEnd();
                     }
-                    string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText1);
@@ -3114,7 +3114,7 @@ namespace Menu
                     {
                         text1 = streamReader.ReadToEnd();
                     }
-                    string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText1);

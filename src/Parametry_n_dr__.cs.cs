@@ -2981,14 +2981,14 @@ namespace Menu
 					sw3.Close();
 
 
-					// Data4 gets the same "\n" to "\r\n" conversion as Data1. This happens only in
+					// Data4 gets "\r\n" line ends ("\r\n" back to "\n" first). This happens only in
 					// the evaporation branch.
 					string t = "";
 					using (System.IO.StreamReader jNtext = new System.IO.StreamReader(projektPatch + "\\Data4"))
 					{
 						t = jNtext.ReadToEnd();
 					}
-					string result2 = t.Replace("\n", "\r\n");
+					string result2 = t.Replace("\r\n", "\n").Replace("\n", "\r\n");
 					using (System.IO.StreamWriter outText2 = new System.IO.StreamWriter(projektPatch + "\\Data4"))
 					{
 						outText2.Write(result2);
@@ -3595,7 +3595,7 @@ namespace Menu
 					{
 						t = jNtext.ReadToEnd();
 					}
-					string result2 = t.Replace("\n", "\r\n");
+					string result2 = t.Replace("\r\n", "\n").Replace("\n", "\r\n");
 					using (System.IO.StreamWriter outText2 = new System.IO.StreamWriter(projektPatch + "\\Data4"))
 					{
 						outText2.Write(result2);

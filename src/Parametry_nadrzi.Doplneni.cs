@@ -734,7 +734,7 @@ namespace Menu
                         swParametryProjektu4.Close();
 
                         string readText = File.ReadAllText(projektPatch + @"\Data4");
-                        readText = readText.Replace("\n", "\r\n");
+                        readText = readText.Replace("\r\n", "\n").Replace("\n", "\r\n");
                         using (StreamWriter writer = new StreamWriter(projektPatch + @"\Data4"))
                         {
                             writer.Write(readText);
@@ -1149,7 +1149,7 @@ namespace Menu
                         {
                             text1 = streamReader.ReadToEnd();
                         }
-                        string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                        string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                         using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                         {
                             streamWriter.Write(updatedText1);
@@ -1495,7 +1495,7 @@ namespace Menu
                         {
                             text1 = streamReader.ReadToEnd();
                         }
-                        string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                        string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                         using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                         {
                             streamWriter.Write(updatedText1);
@@ -1841,7 +1841,7 @@ namespace Menu
                         {
                             text1 = streamReader.ReadToEnd();
                         }
-                        string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                        string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                         using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                         {
                             streamWriter.Write(updatedText1);
@@ -2187,7 +2187,7 @@ namespace Menu
                         {
                             text1 = streamReader.ReadToEnd();
                         }
-                        string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                        string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                         using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                         {
                             streamWriter.Write(updatedText1);
@@ -2533,7 +2533,7 @@ namespace Menu
                         {
                             text1 = streamReader.ReadToEnd();
                         }
-                        string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                        string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                         using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                         {
                             streamWriter.Write(updatedText1);
@@ -2879,7 +2879,7 @@ namespace Menu
                         {
                             text1 = streamReader.ReadToEnd();
                         }
-                        string updatedText1 = text1.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                        string updatedText1 = text1.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                         using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data4"))//přepis souboru novým modifikovaným souborem
                         {
                             streamWriter.Write(updatedText1);

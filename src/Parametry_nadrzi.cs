@@ -2148,10 +2148,9 @@ namespace Menu
                     // therefore continue on this same line.
                     wdd5.Write(tbVyparRij5.Text);
                     wdd5.Close();
-                    // Converts Data4 line endings to "\r\n" in the same one-shot way as Data1
-                    // above.
+                    // Converts Data4 line endings to "\r\n", turning "\r\n" back into "\n" first.
                     string s6 = File.ReadAllText(projektPatch + "\\Data4");
-                    s6 = s6.Replace("\n", "\r\n");
+                    s6 = s6.Replace("\r\n", "\n").Replace("\n", "\r\n");
                     File.WriteAllText(projektPatch + "\\Data4", s6);
                 }
                 else

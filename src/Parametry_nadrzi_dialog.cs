@@ -553,7 +553,7 @@ namespace Menu
                         // Reads the file back and rewrites it so that every "\n" becomes "\r\n".
                         // For example, "1\n2 3 4 5\n" becomes "1\r\n2 3 4 5\r\n".
                         string readText = File.ReadAllText(projektPatch + @"\Data4");
-                        readText = readText.Replace("\n", "\r\n");
+                        readText = readText.Replace("\r\n", "\n").Replace("\n", "\r\n");
                         using (StreamWriter writer = new StreamWriter(projektPatch + @"\Data4"))
                         {
                             writer.Write(readText);
@@ -1015,10 +1015,10 @@ namespace Menu
                             swParametryProjektu4.Write(tbVyparRij2.Text);
                             swParametryProjektu4.Close();
 
-                            // The whole file is rewritten with "\r\n", including the lines that
-                            // were already converted in the reservoir 1 block.
+                            // The whole file is rewritten with "\r\n"; the lines already converted in
+                            // the reservoir 1 block are turned back to "\n" first, so they keep one "\r\n".
                             string readText4 = File.ReadAllText(projektPatch + @"\Data4");
-                            readText4 = readText4.Replace("\n", "\r\n");
+                            readText4 = readText4.Replace("\r\n", "\n").Replace("\n", "\r\n");
                             using (StreamWriter writer = new StreamWriter(projektPatch + @"\Data4"))
                             {
                                 writer.Write(readText4);

@@ -312,7 +312,7 @@ namespace Menu
                 }
                 // Only the whole of system.dat is normalised here, so earlier content also gets
                 // CRLF line ends and commas turned to dots.
-                string text4 = text3.Replace("\n", "\r\n");
+                string text4 = text3.Replace("\r\n", "\n").Replace("\n", "\r\n");
                 text4 = text4.Replace(",", ".");
                 using (StreamWriter writer = new StreamWriter(projektPatch + "\\system.dat"))
                 {

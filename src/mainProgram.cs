@@ -17,11 +17,15 @@ namespace Menu
         }
 
         /// <summary>
-        /// Po otevření okna pMVS zvolí model a sám se zavře; zobrazí se jen, zůstane-li otevřený.
+        /// Po otevření okna, je-li v temp config.set posledního projektu, pMVS zvolí model a sám se zavře;
+        /// zobrazí se jen, zůstane-li otevřený.
         /// </summary>
         private void mainProgram_Load(object sender, EventArgs e)
         {
-            zobrazeni(new pMVS(this));
+            if (File.Exists(tempPatch + "config.set"))
+            {
+                zobrazeni(new pMVS(this));
+            }
         }
 
         private void zobrazeni(Form f)
@@ -58,7 +62,7 @@ namespace Menu
 
         /// <summary>
         /// Zapíše do temp config.set, config_copy.set a (je-li v projektu) Opt_config.set
-        /// s 2. řádkem nastaveným na adresář projektu.
+        /// s 2. řádkem nastaveným na adresář projektu; pak pMVS zvolí model.
         /// </summary>
         private void otevreniProjektu(string config)
         {
@@ -69,6 +73,7 @@ namespace Menu
             {
                 zapisNastaveni(Path.Combine(projekt, "Opt_config.set"), "Opt_config.set", projekt);
             }
+            zobrazeni(new pMVS(this));
         }
 
         private void zapisNastaveni(string zdroj, string cil, string projekt)

@@ -10,7 +10,7 @@ namespace Menu
 {
     /// <summary>
     /// Dialog holding a maximum and a minimum row per withdrawal point, one column per time step;
-    /// saving writes mmodbery.form and appends the step values to odber.dat.
+    /// saving writes mmodbery.form and rewrites odber.dat with the step values.
     /// </summary>
     public class maxMinOdberyOpt : Form
     {
@@ -186,7 +186,7 @@ namespace Menu
         }
 
         /// <summary>
-        /// Validates every cell, rewrites mmodbery.form and, only when all cells parse, appends to
+        /// Validates every cell, rewrites mmodbery.form and, only when all cells parse, rewrites
         /// odber.dat and hands control back to the main program.
         /// </summary>
         private void okeySave()
@@ -318,8 +318,6 @@ namespace Menu
 
             if (err == 0)
             {
-                // odber.dat is appended to, not replaced, so saving again adds another block of
-                // values.
                 uloz();
                 main.vytvoreniPritokyDoSystemuOpt();
                 Close();
@@ -335,7 +333,7 @@ namespace Menu
         }
 
         /// <summary>
-        /// Appends the step values only, skipping the image and number columns, with '\n' converted
+        /// Writes the step values only, skipping the image and number columns, with '\n' converted
         /// to "\r\n" and commas to dots afterwards.
         /// </summary>
         private void uloz()
@@ -344,6 +342,7 @@ namespace Menu
             int sloupcu = dgPritDoSys.Columns.Count;
 
 
+            File.Delete(projektPatch + "\\" + "odber.dat");
             FileStream fso = new FileStream(projektPatch + "\\" + "odber.dat", FileMode.Append);
             StreamWriter soubor = new StreamWriter(fso);
 

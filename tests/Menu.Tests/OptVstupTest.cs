@@ -126,6 +126,10 @@ namespace Menu.Tests
             Assert.Equal("3\r\n1 2 2 2 \r\n1 0 0 0 \r\n2 3 3 3 \r\n2 1 1 1 ", Soubor("mmodbery.form"));
             Assert.Equal("2 2 2 \r\n0 0 0 \r\n3 3 3 \r\n1 1 1 ", Soubor("odber.dat"));
             Assert.NotNull(Pomocnik.Otevreny<pritokyDoSystemuOpt>());
+
+            main.vytvoreniOdberyOpt(); // a second OK writes the table once
+            Pomocnik.Klik(Pomocnik.Otevreny<maxMinOdberyOpt>(), "button1_Click");
+            Assert.Equal("2 2 2 \r\n0 0 0 \r\n3 3 3 \r\n1 1 1 ", Soubor("odber.dat"));
             Pomocnik.ZavriVse();
         }
 

@@ -61,7 +61,7 @@ namespace Menu.Tests
             Assert.True(f.IsDisposed);
             string[] data1 = File.ReadAllLines(Path.Combine(projekt, "Data1"));
             Assert.Equal(new[] { "10 100 50 0", "1 2 3 4 5 6 7 8 9 10 11 12", "3 3 3 0", "3 3 3 3 3 3 3 3 3 3 3 3" }, data1);
-            Assert.StartsWith("1\n0.5 0.1 2 60\n3 3 3 3\n3\n", File.ReadAllText(Path.Combine(projekt, "Data4")).Replace("\r", ""));
+            Assert.StartsWith("1\r\n0.5 0.1 2 60\r\n3 3 3 3\r\n3\r\n", File.ReadAllText(Path.Combine(projekt, "Data4")));
             Assert.StartsWith("10 100 50 0 1 2 3", File.ReadAllText(Path.Combine(projekt, "Reservoir1.form")));
             Assert.StartsWith("3 3 3 0 3 3", File.ReadAllText(Path.Combine(projekt, "Reservoir2.form")));
             Assert.Equal("2\r\n100 0 0 \r\n105 10 5 \r\n", File.ReadAllText(Path.Combine(projekt, "Bat1.form")));

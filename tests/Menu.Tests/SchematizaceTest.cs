@@ -63,6 +63,10 @@ namespace Menu.Tests
             Assert.Equal(new[] { "", "1 2 1 ", "2 3 0 ", "3 0 0" }, Radky(projekt, "system.dat"));
             Assert.True(f.IsDisposed);
             Assert.NotNull(Pomocnik.Otevreny<maxMinVH>());
+
+            main.vytvoreniSchematizaceSoustavy(); // a second OK keeps one "\r\n" per line end
+            Pomocnik.Klik(Pomocnik.Otevreny<SchematizaceSoustavyOpt>(), "button1_Click");
+            Assert.DoesNotContain("\r\r", File.ReadAllText(Path.Combine(projekt, "system.dat")));
             Pomocnik.ZavriVse();
         }
 

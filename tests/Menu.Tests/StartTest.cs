@@ -30,5 +30,20 @@ namespace Menu.Tests
             Assert.NotNull(Pomocnik.Otevreny<maxMinVH>());
             Pomocnik.ZavriVse();
         }
+
+        [Fact]
+        public void WithNoProjectEverOpenedSimulaceStaysDisabledUntilOneIsOpened()
+        {
+            File.Delete(Path.GetTempPath() + "config.set");
+            mainProgram main = new mainProgram();
+            main.Show();
+            ToolStripMenuItem simulace = Pomocnik.Pole<ToolStripMenuItem>(main, "simulaceToolStripMenuItem");
+            Assert.False(simulace.Enabled);
+
+            string projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "3", "1", "2", "2", "2");
+            Pomocnik.Zavolej(main, "otevreniProjektu", Path.Combine(projekt, "config.set"));
+            Assert.True(simulace.Enabled);
+            Pomocnik.ZavriVse();
+        }
     }
 }
