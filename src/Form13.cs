@@ -1661,11 +1661,10 @@ namespace Menu
                 }
 
                 string replaceNewlineWith = "\r\n";
-                // Every "\n" becomes "\r\n". The records above are written with a bare "\n", so
-                // each gets exactly one "\r". Any line in Data1 that already ended in "\r\n"
-                // before this run would become "\r\r\n". Example: "10 20 15 1\n" becomes "10 20 15
+                // Every line end becomes one "\r\n" ("\r\n" is turned back into "\n" first, so a line
+                // that already ended in "\r\n" keeps one "\r"). Example: "10 20 15 1\n" becomes "10 20 15
                 // 1\r\n".
-                string newText = fText.Replace("\n", replaceNewlineWith);
+                string newText = fText.Replace("\r\n", "\n").Replace("\n", replaceNewlineWith);
 
                 // This StreamWriter overwrites Data1 completely with the converted text. The file
                 // must already be closed by the reader above, which the using block guarantees.

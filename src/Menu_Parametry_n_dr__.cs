@@ -1852,9 +1852,8 @@ namespace Menu
                     text = sr.ReadToEnd();
                 }
                 // Every \n becomes \r\n. For example, "a b\nc d\n" becomes "a b\r\nc d\r\n". A
-                // line that already ends in \r\n would gain a second \r, so all writers of Data1
-                // use bare \n.
-                string outputOneEnd = text.Replace("\n", "\r\n");
+                // line that already ends in \r\n is turned back into \n first, so it keeps one \r.
+                string outputOneEnd = text.Replace("\r\n", "\n").Replace("\n", "\r\n");
                 // The StreamWriter constructor with a path overwrites the file. The reader was
                 // disposed by the using block above, so the file is no longer locked.
                 using (StreamWriter sw = new StreamWriter(projektPatch + "\\Data1"))

@@ -1852,9 +1852,9 @@ public partial class Parametry_nádrží : Form
             using (StreamReader reader = new StreamReader(projektPatch + "\\Data1")) {
                 str114 = reader.ReadToEnd();
             }
-            // Replace acts on every "\n" in the file, including any already preceded by "\r". The
-            // conversion is meant to run once per freshly built file.
-            string str115 = str114.Replace("\n", "\r\n");
+            // A "\n" already preceded by "\r" is turned back into "\n" first, so each line end
+            // keeps one "\r".
+            string str115 = str114.Replace("\r\n", "\n").Replace("\n", "\r\n");
             // This StreamWriter constructor truncates Data1 before writing the converted text.
             using (StreamWriter streamWriter = new StreamWriter(projektPatch + "\\Data1")) {
                 streamWriter.Write(str115);

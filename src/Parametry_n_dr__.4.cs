@@ -1710,7 +1710,7 @@ namespace Menu
                 }
                 // Every "\n" becomes "\r\n", the Windows line ending, across the whole file,
                 // including lines written by earlier reservoirs in this run.
-                string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                 // A StreamWriter built from a path overwrites the file, so Data1 ends up holding
                 // only the converted text.
                 using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
@@ -2065,7 +2065,7 @@ namespace Menu
                 {
                     text = streamReader.ReadToEnd();
                 }
-                string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                 using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                 {
                     streamWriter.Write(updatedText);
@@ -2406,7 +2406,7 @@ namespace Menu
                 {
                     text = streamReader.ReadToEnd();
                 }
-                string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                 using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                 {
                     streamWriter.Write(updatedText);
@@ -2744,7 +2744,7 @@ namespace Menu
                 {
                     text = streamReader.ReadToEnd();
                 }
-                string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                 using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                 {
                     streamWriter.Write(updatedText);
@@ -3083,7 +3083,7 @@ namespace Menu
                 {
                     text = streamReader.ReadToEnd();
                 }
-                string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                 using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                 {
                     streamWriter.Write(updatedText);

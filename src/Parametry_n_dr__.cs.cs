@@ -2929,7 +2929,7 @@ namespace Menu
 				}
 				// Every "\n" becomes "\r\n". For example, "1 5 3 0\n" becomes "1 5 3 0\r\n". At
 				// this point Data1 holds reservoirs 1 to 5.
-				string result = s.Replace("\n", "\r\n");
+				string result = s.Replace("\r\n", "\n").Replace("\n", "\r\n");
 				// A StreamWriter on a path overwrites the file, so Data1 is replaced by the
 				// converted text. The explicit Close inside the using block only repeats what
 				// Dispose does.
@@ -3541,7 +3541,7 @@ namespace Menu
 				{
 					s = iNtext.ReadToEnd();
 				}
-				string result = s.Replace("\n", "\r\n");
+				string result = s.Replace("\r\n", "\n").Replace("\n", "\r\n");
 				using (System.IO.StreamWriter outText = new System.IO.StreamWriter(projektPatch + "\\Data1"))
 				{
 					outText.Write(result);

@@ -705,7 +705,7 @@ namespace Menu
                     swParametryProjektu.Close();
 
                     string readText1 = File.ReadAllText(projektPatch + @"\Data1");
-                    readText1 = readText1.Replace("\n", "\r\n");
+                    readText1 = readText1.Replace("\r\n", "\n").Replace("\n", "\r\n");
                     using (StreamWriter writer = new StreamWriter(projektPatch + @"\Data1"))
                     {
                         writer.Write(readText1);
@@ -1119,7 +1119,7 @@ namespace Menu
                     {
                         text = streamReader.ReadToEnd();
                     }
-                    string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText);
@@ -1465,7 +1465,7 @@ namespace Menu
                     {
                         text = streamReader.ReadToEnd();
                     }
-                    string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText);
@@ -1811,7 +1811,7 @@ namespace Menu
                     {
                         text = streamReader.ReadToEnd();
                     }
-                    string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText);
@@ -2157,7 +2157,7 @@ namespace Menu
                     {
                         text = streamReader.ReadToEnd();
                     }
-                    string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText);
@@ -2503,7 +2503,7 @@ namespace Menu
                     {
                         text = streamReader.ReadToEnd();
                     }
-                    string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText);
@@ -2849,7 +2849,7 @@ namespace Menu
                     {
                         text = streamReader.ReadToEnd();
                     }
-                    string updatedText = text.Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
+                    string updatedText = text.Replace("\r\n", "\n").Replace("\n", "\r\n");//nahrazení znaku \n, v novějších verzích je los to potřeba. Pro správnou funkci na všech počítačích. 
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(projektPatch + "\\Data1"))//přepis souboru novým modifikovaným souborem
                     {
                         streamWriter.Write(updatedText);

@@ -2102,11 +2102,10 @@ namespace Menu
                 wd5.Write(tbOminRij5.Text);
                 wd5.Write("\n");
                 wd5.Close();
-                // Converts every "\n" in Data1, including those of reservoirs 1 to 4, to "\r\n".
-                // This runs once, while the file still has bare "\n" endings only. Applying it
-                // again would turn "\r\n" into "\r\r\n".
+                // Converts every line end in Data1, including those of reservoirs 1 to 4, to one
+                // "\r\n" ("\r\n" is turned back into "\n" first).
                 string s5 = File.ReadAllText(projektPatch + "\\Data1");
-                s5 = s5.Replace("\n", "\r\n");
+                s5 = s5.Replace("\r\n", "\n").Replace("\n", "\r\n");
                 File.WriteAllText(projektPatch + "\\Data1", s5);
                 if (pocitejSvyparem == "ANO")
                 {

@@ -963,7 +963,7 @@ namespace Menu
                         // The "\n" to "\r\n" rewrite runs over the whole of Data1, including what
                         // the file held before this call.
                         string readText = File.ReadAllText(projektPatch + @"\Data1");
-                        readText = readText.Replace("\n", "\r\n");
+                        readText = readText.Replace("\r\n", "\n").Replace("\n", "\r\n");
                         using (StreamWriter writer = new StreamWriter(projektPatch + @"\Data1"))
                         {
                             writer.Write(readText);

@@ -152,6 +152,29 @@ namespace Menu.Tests
         }
 
         [Fact]
+        public void TenReservoirsKeepOneLineEndPerLineInData1()
+        {
+            string projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", "10", "1", "1", "", "", "", "NE", "1", "95");
+            File.WriteAllText(Path.Combine(projekt, "Data1"), "");
+            mainProgram main = Pomocnik.Otevri(projekt);
+            Pomocnik.Klik(main, "vstupniDataToolStripMenuItem_Click");
+            Parametry_nádrží f = Pomocnik.Otevreny<Parametry_nádrží>();
+            foreach (FieldInfo p in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            {
+                if (p.FieldType == typeof(TextBox) && p.Name.StartsWith("tb"))
+                {
+                    ((TextBox)p.GetValue(f)).Text = "3";
+                }
+            }
+
+            Assert.Equal("", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
+            string data1 = File.ReadAllText(Path.Combine(projekt, "Data1"));
+            Assert.DoesNotContain("\r\r", data1);
+            Assert.Equal(20, data1.Split(new[] { "\r\n" }, System.StringSplitOptions.RemoveEmptyEntries).Length);
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
         public void ANonNumberIsMarkedRedAndStopsTheHandOn()
         {
             string projekt;
