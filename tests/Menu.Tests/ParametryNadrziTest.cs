@@ -10,13 +10,13 @@ namespace Menu.Tests
     public class ParametryNadrziTest
     {
         /// <summary>
-        /// A project of 2 reservoirs (by default with evaporation, loss method "1" and method "2" tables in zt0.dat),
+        /// A project of 2 (or nadrzi) reservoirs (by default with evaporation, loss method "1" and method "2" tables in zt0.dat),
         /// Reservoir1.form (stav "1" = Stávající, "0" = Navrhovaná) and Bat1.form;
         /// "Simulace → Vstupní data" of the main window opens the form.
         /// </summary>
-        private static Parametry_nádrží Otevri(out string projekt, string zt0 = "2", string vypar = "ANO", string ztraty = "1", string stav = "1")
+        private static Parametry_nádrží Otevri(out string projekt, string zt0 = "2", string vypar = "ANO", string ztraty = "1", string stav = "1", int nadrzi = 2)
         {
-            projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", "2", "1", "1", "", "", "", vypar, ztraty, "95");
+            projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", nadrzi.ToString(), "1", "1", "", "", "", vypar, ztraty, "95");
             File.WriteAllText(Path.Combine(projekt, "Data1"), "stara data\r\n");
             if (zt0 != null)
             {
@@ -154,18 +154,9 @@ namespace Menu.Tests
         [Fact]
         public void TenReservoirsKeepOneLineEndPerLineInData1()
         {
-            string projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", "10", "1", "1", "", "", "", "NE", "1", "95");
-            File.WriteAllText(Path.Combine(projekt, "Data1"), "");
-            mainProgram main = Pomocnik.Otevri(projekt);
-            Pomocnik.Klik(main, "vstupniDataToolStripMenuItem_Click");
-            Parametry_nádrží f = Pomocnik.Otevreny<Parametry_nádrží>();
-            foreach (FieldInfo p in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-            {
-                if (p.FieldType == typeof(TextBox) && p.Name.StartsWith("tb"))
-                {
-                    ((TextBox)p.GetValue(f)).Text = "3";
-                }
-            }
+            string projekt;
+            Parametry_nádrží f = Otevri(out projekt, null, "NE", "1", "1", 10);
+            VyplnVidene(Pomocnik.Pole<TabControl>(f, "tabControl1"));
 
             Assert.Equal("", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
             string data1 = File.ReadAllText(Path.Combine(projekt, "Data1"));
