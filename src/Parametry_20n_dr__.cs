@@ -2750,6 +2750,7 @@ namespace Menu {
                     fs206 = new FileStream(projektPatch + "\\Data4", FileMode.Append);
                     StreamWriter s206;
                     s206 = new StreamWriter(fs206);
+                    s206.Write("\n");
                     s206.Write(tbZprus6.Text);
                     s206.Write(" ");
                     s206.Write(tbNetesUzaver6.Text);
@@ -3225,6 +3226,7 @@ namespace Menu {
                     fs207 = new FileStream(projektPatch + "\\Data4", FileMode.Append);
                     StreamWriter s207;
                     s207 = new StreamWriter(fs207);
+                    s207.Write("\n");
                     s207.Write(tbZprus7.Text);
                     s207.Write(" ");
                     s207.Write(tbNetesUzaver7.Text);

@@ -2078,7 +2078,7 @@ namespace Menu
                     // newline.
                     System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                     System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                    sv.Write(this.tbZprus6.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver6.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys6.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr6.Text); sv.Write("\n");
+                    sv.Write("\n"); sv.Write(this.tbZprus6.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver6.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys6.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr6.Text); sv.Write("\n");
                     //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                     sv.Write(this.tbVyparLis6.Text); sv.Write("\n");
                     sv.Write(this.tbVyparPro6.Text); sv.Write("\n");
@@ -2418,7 +2418,7 @@ namespace Menu
                     // then twelve monthly lines.
                     System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                     System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                    sv.Write(this.tbZprus7.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver7.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys7.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr7.Text); sv.Write("\n");
+                    sv.Write("\n"); sv.Write(this.tbZprus7.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver7.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys7.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr7.Text); sv.Write("\n");
                     //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                     sv.Write(this.tbVyparLis7.Text); sv.Write("\n");
                     sv.Write(this.tbVyparPro7.Text); sv.Write("\n");
@@ -2755,7 +2755,7 @@ namespace Menu
                     // Reservoir 8's evaporation data uses the reservoir 5 layout.
                     System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                     System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                    sv.Write(this.tbZprus8.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver8.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys8.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr8.Text); sv.Write("\n");
+                    sv.Write("\n"); sv.Write(this.tbZprus8.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver8.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys8.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr8.Text); sv.Write("\n");
                     //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                     sv.Write(this.tbVyparLis8.Text); sv.Write("\n");
                     sv.Write(this.tbVyparPro8.Text); sv.Write("\n");
@@ -3094,7 +3094,7 @@ namespace Menu
                     // Reservoir 9's evaporation data uses the reservoir 5 layout.
                     System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                     System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                    sv.Write(this.tbZprus9.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver9.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys9.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr9.Text); sv.Write("\n");
+                    sv.Write("\n"); sv.Write(this.tbZprus9.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver9.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys9.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr9.Text); sv.Write("\n");
                     //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                     sv.Write(this.tbVyparLis9.Text); sv.Write("\n");
                     sv.Write(this.tbVyparPro9.Text); sv.Write("\n");

@@ -3555,6 +3555,7 @@ namespace Menu
 					// in the same layout as reservoir 5's.
 					System.IO.FileStream Soubor3 = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
 					System.IO.StreamWriter sw3 = new System.IO.StreamWriter(Soubor3);
+					sw3.Write("\n");
 					sw3.Write(tbZprus6.Text);
 					sw3.Write(" ");
 					sw3.Write(tbNetesUzaver6.Text);

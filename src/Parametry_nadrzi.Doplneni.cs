@@ -1129,7 +1129,7 @@ namespace Menu
                     {
                         System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                         System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                        sv.Write(this.tbZprus10.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver10.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys10.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr10.Text); sv.Write("\n");
+                        sv.Write("\n"); sv.Write(this.tbZprus10.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver10.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys10.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr10.Text); sv.Write("\n");
                         //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                         sv.Write(this.tbVyparLis10.Text); sv.Write("\n");
                         sv.Write(this.tbVyparPro10.Text); sv.Write("\n");
@@ -1475,7 +1475,7 @@ namespace Menu
                     {
                         System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                         System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                        sv.Write(this.tbZprus11.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver11.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys11.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr11.Text); sv.Write("\n");
+                        sv.Write("\n"); sv.Write(this.tbZprus11.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver11.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys11.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr11.Text); sv.Write("\n");
                         //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                         sv.Write(this.tbVyparLis11.Text); sv.Write("\n");
                         sv.Write(this.tbVyparPro11.Text); sv.Write("\n");
@@ -1821,7 +1821,7 @@ namespace Menu
                     {
                         System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                         System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                        sv.Write(this.tbZprus12.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver12.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys12.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr12.Text); sv.Write("\n");
+                        sv.Write("\n"); sv.Write(this.tbZprus12.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver12.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys12.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr12.Text); sv.Write("\n");
                         //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                         sv.Write(this.tbVyparLis12.Text); sv.Write("\n");
                         sv.Write(this.tbVyparPro12.Text); sv.Write("\n");
@@ -2167,7 +2167,7 @@ namespace Menu
                     {
                         System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                         System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                        sv.Write(this.tbZprus13.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver13.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys13.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr13.Text); sv.Write("\n");
+                        sv.Write("\n"); sv.Write(this.tbZprus13.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver13.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys13.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr13.Text); sv.Write("\n");
                         //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                         sv.Write(this.tbVyparLis13.Text); sv.Write("\n");
                         sv.Write(this.tbVyparPro13.Text); sv.Write("\n");
@@ -2513,7 +2513,7 @@ namespace Menu
                     {
                         System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                         System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                        sv.Write(this.tbZprus14.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver14.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys14.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr14.Text); sv.Write("\n");
+                        sv.Write("\n"); sv.Write(this.tbZprus14.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver14.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys14.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr14.Text); sv.Write("\n");
                         //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                         sv.Write(this.tbVyparLis14.Text); sv.Write("\n");
                         sv.Write(this.tbVyparPro14.Text); sv.Write("\n");
@@ -2859,7 +2859,7 @@ namespace Menu
                     {
                         System.IO.FileStream fs = new System.IO.FileStream(projektPatch + "\\Data4", System.IO.FileMode.Append);
                         System.IO.StreamWriter sv = new System.IO.StreamWriter(fs);
-                        sv.Write(this.tbZprus15.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver15.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys15.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr15.Text); sv.Write("\n");
+                        sv.Write("\n"); sv.Write(this.tbZprus15.Text); sv.Write(" "); sv.Write(this.tbNetesUzaver15.Text); sv.Write(" "); sv.Write(this.tbPrumNadVys15.Text); sv.Write(" "); sv.Write(this.tbPrumObjemNadr15.Text); sv.Write("\n");
                         //pro každý výpar je jeden ovládací prvek --- do struktury se navkládají hodnoty pro jednotlivé mněsíce daného výparu (na další řádek se použije znak \n)
                         sv.Write(this.tbVyparLis15.Text); sv.Write("\n");
                         sv.Write(this.tbVyparPro15.Text); sv.Write("\n");

@@ -2143,8 +2143,8 @@ namespace Menu
                     wdd5.Write("\n");
                     wdd5.Write(tbVyparZar5.Text);
                     wdd5.Write("\n");
-                    // No newline follows the last month. The next reservoir's basin values
-                    // therefore continue on this same line.
+                    // No newline follows the last month. A later reservoir writes one before its
+                    // basin values, so they start on a new line.
                     wdd5.Write(tbVyparRij5.Text);
                     wdd5.Close();
                     // Converts Data4 line endings to "\r\n", turning "\r\n" back into "\n" first.
@@ -2562,6 +2562,7 @@ namespace Menu
                     // Appends the basin line and twelve evaporation lines of reservoir 6 to Data4.
                     FileStream rdd6 = new FileStream(projektPatch + "\\Data4", FileMode.Append);
                     StreamWriter wdd6 = new StreamWriter(rdd6);
+                    wdd6.Write("\n");
                     wdd6.Write(tbZprus6.Text);
                     wdd6.Write(" ");
                     wdd6.Write(tbNetesUzaver6.Text);
@@ -3009,6 +3010,7 @@ namespace Menu
                     // Appends the basin line and twelve evaporation lines of reservoir 7 to Data4.
                     FileStream rdd7 = new FileStream(projektPatch + "\\Data4", FileMode.Append);
                     StreamWriter wdd7 = new StreamWriter(rdd7);
+                    wdd7.Write("\n");
                     wdd7.Write(tbZprus7.Text);
                     wdd7.Write(" ");
                     wdd7.Write(tbNetesUzaver7.Text);
@@ -3442,6 +3444,7 @@ namespace Menu
                     // Appends the basin line and twelve evaporation lines of reservoir 8 to Data4.
                     FileStream rdd8 = new FileStream(projektPatch + "\\Data4", FileMode.Append);
                     StreamWriter wdd8 = new StreamWriter(rdd8);
+                    wdd8.Write("\n");
                     wdd8.Write(tbZprus8.Text);
                     wdd8.Write(" ");
                     wdd8.Write(tbNetesUzaver8.Text);

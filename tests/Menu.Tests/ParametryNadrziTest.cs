@@ -151,17 +151,26 @@ namespace Menu.Tests
             Pomocnik.ZavriVse();
         }
 
-        [Fact]
-        public void TenReservoirsKeepOneLineEndPerLineInData1()
+        // each count saves through its own writer: sepisN6, sepisN7, sepisN8, and sepisN9 chained on to sepisN15
+        [Theory]
+        [InlineData(6)]
+        [InlineData(7)]
+        [InlineData(8)]
+        [InlineData(15)]
+        public void ManyReservoirsKeepOneLineEndPerLineInData1AndData4(int nadrzi)
         {
             string projekt;
-            Parametry_nádrží f = Otevri(out projekt, null, "NE", "1", "1", 10);
+            Parametry_nádrží f = Otevri(out projekt, null, "ANO", "1", "1", nadrzi);
             VyplnVidene(Pomocnik.Pole<TabControl>(f, "tabControl1"));
 
             Assert.Equal("", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
             string data1 = File.ReadAllText(Path.Combine(projekt, "Data1"));
             Assert.DoesNotContain("\r\r", data1);
-            Assert.Equal(20, data1.Split(new[] { "\r\n" }, System.StringSplitOptions.RemoveEmptyEntries).Length);
+            Assert.Equal(2 * nadrzi, data1.Split(new[] { "\r\n" }, System.StringSplitOptions.RemoveEmptyEntries).Length);
+            string data4 = File.ReadAllText(Path.Combine(projekt, "Data4"));
+            Assert.DoesNotContain("\r\r", data4);
+            // a first line, four values for each of reservoirs 1 to 4, then four values and twelve months for each further one
+            Assert.Equal(1 + 4 + (nadrzi - 4) * 13, data4.Split(new[] { "\r\n" }, System.StringSplitOptions.None).Length);
             Pomocnik.ZavriVse();
         }
 
