@@ -706,11 +706,16 @@ namespace Menu
 			// Shows the source path in the read-only box next to the button.
 			jménoSouboru.Text=odkud;
 			TextReader tReader = theSourceFile.OpenText();
+			try
+			{
 			string řádka = tReader.ReadLine();
 
 			while(řádka!=null)
 			{
-				dgHodOdber.Rows.Add();
+				if(řádek>=dgHodOdber.Rows.Count)
+				{
+					dgHodOdber.Rows.Add();
+				}
 				char[] hodně = {' '};
 				string[] radekPole;
 				radekPole = řádka.Split(hodně);
@@ -733,8 +738,16 @@ namespace Menu
 				řádek++;
 				řádka = tReader.ReadLine();
 			}
-			tReader.Close();
 			MessageBox.Show("Data načteny","Info",MessageBoxButtons.OK,MessageBoxIcon.Information); 
+			}
+			catch(IndexOutOfRangeException)
+			{
+				MessageBox.Show("Soubor obsahuje řádek s neplatným počtem hodnot.","Chyba",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
+			finally
+			{
+				tReader.Close();
+			}
 		}
 		
 		//vymazání označených řádků
