@@ -23,9 +23,8 @@ namespace Menu
 			string rd =tr.ReadLine();
 			char[] del = {' '};
 			string[] subs;
+			dgHodPritoku6.Rows.Clear();
 			while (rd!= null) {
-				// Rows[poradi] counts from 0, so rows already in the grid are overwritten from the
-				// top while the new rows are appended.
 				dgHodPritoku6.Rows.Add();
 				// Only single spaces separate fields, and a picked file is not tidied first. Two
 				// spaces in a row shift every later field by one.
@@ -70,6 +69,7 @@ namespace Menu
 			string rd =tr.ReadLine();
 			char[] del = {' '};
 			string[] subs;
+			dgHodPritoku7.Rows.Clear();
 			while (rd!= null) {
 				dgHodPritoku7.Rows.Add();
 				subs = rd.Split(del);
@@ -107,6 +107,7 @@ namespace Menu
 			string rd =tr.ReadLine();
 			char[] del = {' '};
 			string[] subs;
+			dgHodPritoku8.Rows.Clear();
 			while (rd!= null) {
 				dgHodPritoku8.Rows.Add();
 				subs = rd.Split(del);
