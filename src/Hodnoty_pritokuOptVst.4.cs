@@ -347,10 +347,10 @@ namespace Menu
             string[] val;
             // ReadLine returns null at end of file. An empty file adds no rows but still reports
             // success.
+            dgHodPritoku1.Rows.Clear();
             while (row != null)
             {
-                // The values below go to row i, counted from 0 by lines read. That is the row just
-                // added only while the table starts with no data rows.
+                // The values below go to row i, counted from 0 by lines read in the emptied table.
                 dgHodPritoku1.Rows.Add();
                 // Splitting on a single space keeps empty fields. For example, "1.2  3.4" gives
                 // "1.2", "", "3.4", which shifts the later values one column right.
