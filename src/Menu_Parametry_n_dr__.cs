@@ -21,6 +21,7 @@ namespace Menu
             // Overwrite is allowed so a copy left in the temp folder by an earlier confirmation is
             // replaced. If Data1 does not exist yet, the copy throws and nothing below runs.
             File.Copy(x, newFile, true); 
+            zalohujVystupy(false);
             
 			//nastavuje se proměnná "set1", která sděluje, zda jsou data v pořádku; výchozí hodnota 0 znamená bez chyby.
 			set1 = 0;
@@ -2013,6 +2014,7 @@ namespace Menu
                 // Overwriting puts Data1 back to its content from before this call, which removes
                 // any reservoir lines appended before the failing reservoir was reached.
                 File.Copy(newFile,x,true);
+                zalohujVystupy(true);
                 // The message appears once, however many fields are invalid. The red fields show
                 // which ones need a numeric value.
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -2020,5 +2022,21 @@ namespace Menu
             }
         }
 
+        // Data4 and the .form files are written reservoir by reservoir before a later reservoir's
+        // fields are checked, so they are copied to the temp folder with Data1 (obnovit false)
+        // and put back with it (obnovit true). A file that did not exist is removed again.
+        private void zalohujVystupy(bool obnovit)
+        {
+            for (int i = 0; i <= 15; i++)
+            {
+                string soubor = i == 0 ? "Data4" : "Reservoir" + i + ".form";
+                string zdroj = obnovit ? tempPatch + soubor : projektPatch + "\\" + soubor;
+                string cil = obnovit ? projektPatch + "\\" + soubor : tempPatch + soubor;
+                if (File.Exists(zdroj))
+                    File.Copy(zdroj, cil, true);
+                else
+                    File.Delete(cil);
+            }
+        }
     }
 }
