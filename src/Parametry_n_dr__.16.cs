@@ -26,9 +26,9 @@ namespace Menu
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
                 // This first split only runs when the second line exists. If the file has just one
-                // line, ReadLine gives null here and Split throws. Inside the loop each line is
+                // line, ReadLine gives null here and pp stays null. Inside the loop each line is
                 // split again, so this result is never used.
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 // Reading stops at end of file, so the file sets the row count. A trailing blank
                 // line still adds a row, and that row's Split gives one empty field.
