@@ -17,6 +17,7 @@ public partial class Parametry_nádrží : Form
         // The overwrite flag lets an old backup from an earlier run be replaced. Without it,
         // File.Copy would throw once the temp file exists.
         File.Copy(item, str, true);
+        zalohujVystupy(false);
         string str2 = this.tbVmax1.Text;
         // Every field goes through the same steps. The separator1 text is swapped for separator2,
         // double.Parse is tried with the current culture, and on success the box is rewritten with
@@ -1996,12 +1997,13 @@ public partial class Parametry_nádrží : Form
             }
         }
         // set1 is 1 if any checked field in any reservoir failed. Data1 is then put back from the
-        // temp copy, which undoes every append made before the failure. Data4 and any .form files
-        // already written for earlier reservoirs are not restored here.
+        // temp copy, which undoes every append made before the failure. Data4 and the .form files
+        // already written for earlier reservoirs are put back with it.
         if (set1 == 1) {
             // The copy goes from temp back to the project path with overwrite, the reverse of the
             // backup at the start.
             File.Copy(str, item, true);
+            zalohujVystupy(true);
             // One message is shown however many fields failed. The red boxes are what tell the
             // user which values to correct.
             MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
