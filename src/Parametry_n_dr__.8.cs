@@ -20,11 +20,11 @@ namespace Menu
             //********************     Nádrž 1      *************************
             if (File.Exists(projektPatch + "\\Reservoir1.form"))
             {
-                // Opening with FileMode.Open and no FileAccess argument asks for read and write
-                // access. A file marked read-only therefore throws UnauthorizedAccessException
-                // even though it is only read. If the file is deleted between File.Exists and this
-                // line, FileNotFoundException is thrown. Neither exception is caught here.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open);
+                // Opening with FileMode.Open and FileAccess.Read asks only for read access, and
+                // FileShare.ReadWrite lets other programs keep the file open. If the file is
+                // deleted between File.Exists and this line, FileNotFoundException is thrown. That
+                // exception is not caught here.
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 // Only the first line of the file is read, and anything after it is ignored. The
@@ -125,7 +125,7 @@ namespace Menu
             {
                 // Reservoir 2 uses the same field layout, the same failure behaviour and the same
                 // "0" rule as reservoir 1, applied to the controls ending in 2.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 // As for reservoir 1: an empty file throws here, and a line with fewer than 16
@@ -193,7 +193,7 @@ namespace Menu
             {
                 // Reservoir 3 uses the same layout as reservoir 1. A failure here leaves
                 // reservoirs 4 to 13 unread.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -258,7 +258,7 @@ namespace Menu
             {
                 // Reservoir 4 uses the same layout as reservoir 1, applied to the controls ending
                 // in 4.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -322,7 +322,7 @@ namespace Menu
             {
                 // Reservoir 5 uses the same layout as reservoir 1, applied to the controls ending
                 // in 5.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -386,7 +386,7 @@ namespace Menu
             {
                 // Reservoir 6 uses the same layout as reservoir 1, applied to the controls ending
                 // in 6.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -449,7 +449,7 @@ namespace Menu
             {
                 // Reservoir 7 uses the same layout as reservoir 1, applied to the controls ending
                 // in 7.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -513,7 +513,7 @@ namespace Menu
             {
                 // Reservoir 8 uses the same layout as reservoir 1, applied to the controls ending
                 // in 8.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -577,7 +577,7 @@ namespace Menu
             {
                 // Reservoir 9 uses the same layout as reservoir 1, applied to the controls ending
                 // in 9.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -641,7 +641,7 @@ namespace Menu
             {
                 // Reservoir 10 uses the same layout as reservoir 1. The file name has two digits,
                 // Reservoir10.form, with no zero padding on the single-digit names.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -705,7 +705,7 @@ namespace Menu
             {
                 // Reservoir 11 uses the same layout as reservoir 1, applied to the controls ending
                 // in 11.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -769,7 +769,7 @@ namespace Menu
             {
                 // Reservoir 12 uses the same layout as reservoir 1, applied to the controls ending
                 // in 12.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
@@ -833,7 +833,7 @@ namespace Menu
             {
                 // Reservoir 13 is the last block read. This method never looks for files numbered
                 // above 13.
-                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open);
+                FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
