@@ -23,7 +23,7 @@ namespace Menu
             // The path is built by joining strings with a backslash, so projektPatch is expected
             // to be a folder path without a trailing separator. With a trailing separator the path
             // would hold a doubled backslash.
-            if (File.Exists(projektPatch + "\\Reservoir1.form"))
+            if (File.Exists(projektPatch + "\\Reservoir1.form") && new FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
                 // FileMode.Open without an explicit FileAccess opens the file for reading and
                 // writing. Because of that, a file marked read-only or locked by another process
@@ -111,7 +111,7 @@ namespace Menu
 
             // Reservoir 2 follows the same format and rules as reservoir 1. A failure while
             // reading reservoir 1's first 16 tokens means this block is never reached.
-            if (File.Exists(projektPatch + "\\Reservoir2.form"))
+            if (File.Exists(projektPatch + "\\Reservoir2.form") && new FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -167,7 +167,7 @@ namespace Menu
 
             // Reservoir 3 uses the same token layout, with tokens 0 to 15 required and tokens 16
             // to 31 optional.
-            if (File.Exists(projektPatch + "\\Reservoir3.form"))
+            if (File.Exists(projektPatch + "\\Reservoir3.form") && new FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -221,7 +221,7 @@ namespace Menu
             }
 
             // Reservoir 4 uses the same token layout as the blocks above.
-            if (File.Exists(projektPatch + "\\Reservoir4.form"))
+            if (File.Exists(projektPatch + "\\Reservoir4.form") && new FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -275,7 +275,7 @@ namespace Menu
             }
 
             // Reservoir 5 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir5.form"))
+            if (File.Exists(projektPatch + "\\Reservoir5.form") && new FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -329,7 +329,7 @@ namespace Menu
             }
 
             // Reservoir 6 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir6.form"))
+            if (File.Exists(projektPatch + "\\Reservoir6.form") && new FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -384,7 +384,7 @@ namespace Menu
             }
 
             // Reservoir 7 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir7.form"))
+            if (File.Exists(projektPatch + "\\Reservoir7.form") && new FileInfo(projektPatch + "\\Reservoir7.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -438,7 +438,7 @@ namespace Menu
             }
 
             // Reservoir 8 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir8.form"))
+            if (File.Exists(projektPatch + "\\Reservoir8.form") && new FileInfo(projektPatch + "\\Reservoir8.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -492,7 +492,7 @@ namespace Menu
             }
 
             // Reservoir 9 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir9.form"))
+            if (File.Exists(projektPatch + "\\Reservoir9.form") && new FileInfo(projektPatch + "\\Reservoir9.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -547,7 +547,7 @@ namespace Menu
 
             // Reservoir 10 uses the same token layout. The file name has a two-digit suffix, so it
             // is Reservoir10.form, not a zero-padded name.
-            if (File.Exists(projektPatch + "\\Reservoir10.form"))
+            if (File.Exists(projektPatch + "\\Reservoir10.form") && new FileInfo(projektPatch + "\\Reservoir10.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -601,7 +601,7 @@ namespace Menu
             }
 
             // Reservoir 11 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir11.form"))
+            if (File.Exists(projektPatch + "\\Reservoir11.form") && new FileInfo(projektPatch + "\\Reservoir11.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -655,7 +655,7 @@ namespace Menu
             }
 
             // Reservoir 12 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir12.form"))
+            if (File.Exists(projektPatch + "\\Reservoir12.form") && new FileInfo(projektPatch + "\\Reservoir12.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -709,7 +709,7 @@ namespace Menu
             }
 
             // Reservoir 13 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir13.form"))
+            if (File.Exists(projektPatch + "\\Reservoir13.form") && new FileInfo(projektPatch + "\\Reservoir13.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
@@ -764,7 +764,7 @@ namespace Menu
 
             // Reservoir 14 is the last one loaded. A file such as Reservoir15.form is never read
             // by this method.
-            if (File.Exists(projektPatch + "\\Reservoir14.form"))
+            if (File.Exists(projektPatch + "\\Reservoir14.form") && new FileInfo(projektPatch + "\\Reservoir14.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir14.form", FileMode.Open);
                 StreamReader sr = new StreamReader(fs);
