@@ -699,8 +699,8 @@ namespace Menu
         /// </summary>
         private void dlgOtevřítOK1(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Row index for writing. It restarts at 0 on every load, so line i of the file always
-            // goes into row i, counted from the top of the grid, whatever the grid already holds.
+            // Row index for writing. The grid is emptied before the first line is read, so line i
+            // of the file goes into row i.
             int i = 0;
             string fileName = dlgOtevřít1.FileName;
             FileInfo myFile = new FileInfo(fileName);
@@ -715,11 +715,10 @@ namespace Menu
             string line = tr.ReadLine();
             char[] delimiterChars = { ' ' };
             string[] words;
+            dgHodPritoku1.Rows.Clear();
             while (line != null)
             {
-                // Adds one row per file line so that row i exists before its cells are written. If
-                // the grid already has rows, the added row goes below them, but the values still
-                // go into row i.
+                // Adds one row per file line so that row i exists before its cells are written.
                 dgHodPritoku1.Rows.Add();
                 // Splits on single spaces only. For example, "1 2  3" gives "1", "2", "", "3", so
                 // a double space produces an empty field and shifts every later value one column
@@ -727,8 +726,15 @@ namespace Menu
                 words = line.Split(delimiterChars);
 
                 // Each line needs at least twelve fields. A shorter line, including an empty one,
-                // throws IndexOutOfRangeException here, before tr.Close is reached. Fields after
-                // the twelfth are ignored.
+                // stops the load with a warning and its row is removed. Fields after the twelfth
+                // are ignored.
+                if (words.Length < 12)
+                {
+                    dgHodPritoku1.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgHodPritoku1.Rows[i].Cells["A"].Value = words[0].ToString();
                 dgHodPritoku1.Rows[i].Cells["B"].Value = words[1].ToString();
                 dgHodPritoku1.Rows[i].Cells["C"].Value = words[2].ToString();
@@ -752,7 +758,7 @@ namespace Menu
         }
         /// <summary>
         /// Same loading as dlgOtevřítOK1, for dgHodPritoku2 and columns suffixed 2. The same rules
-        /// apply: rows are written from index 0, each line needs twelve single-space fields, and
+        /// apply: the grid is emptied first, each line needs twelve single-space fields, and
         /// the name is shown first.
         /// </summary>
         private void dlgOtevřítOK2(object sender, System.ComponentModel.CancelEventArgs e)
@@ -766,6 +772,7 @@ namespace Menu
             string line = tr.ReadLine();
             char[] delimiterChars = { ' ' };
             string[] words;
+            dgHodPritoku2.Rows.Clear();
             while (line != null)
             {
                 dgHodPritoku2.Rows.Add();
