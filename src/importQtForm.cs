@@ -52,6 +52,7 @@ namespace Menu
         private int pocKroku;
         private string úplnáCesta;
         private string pracCesta;
+        private bool importOk;
 
         private void dlgOtevřítOK(object sender, CancelEventArgs e)
         {
@@ -92,7 +93,13 @@ namespace Menu
             if (krok >= 2 && krok <= pocKroku
                 && test1 == 0 && test2 == 0)
             {
+                importOk = false;
                 importSatelit(krok - 1);
+                if (!importOk)
+                {
+                    okey.Enabled = true;
+                    return;
+                }
                 krok++;
 
                 // krok has already been incremented here. So krok-1 == pocKroku means the step
@@ -122,7 +129,13 @@ namespace Menu
                 // After the first step the exit button is hidden. With no control box, the form
                 // then closes only through the K key or after the last step.
                 btKonec.Visible = false;
+                importOk = false;
                 importCentral();
+                if (!importOk)
+                {
+                    btKonec.Visible = true;
+                    return;
+                }
                 krok++;
                 // The repetition count is locked after the outflows, so every inflow writes the
                 // same number of files as the outflows did.
@@ -238,6 +251,7 @@ namespace Menu
 
                 soub.Close();
                 progressBar1.PerformStep();
+                importOk = true;
             }
             catch
             {
@@ -335,6 +349,7 @@ namespace Menu
                 soub.Close();
 
                 progressBar1.PerformStep();
+                importOk = true;
             }
             catch
             {
