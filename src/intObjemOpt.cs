@@ -517,6 +517,7 @@ namespace Menu
                 // Enter saves from anywhere in the form, including while a cell is being edited,
                 // and the key is not passed on to the grid.
                 case Keys.Return:
+                    dgPritDoSys.EndEdit();
                     okeySave();
                     return true;
             }
