@@ -554,6 +554,7 @@ namespace Menu
 				// Enter confirms the dialog with the same check-and-save as the OK button instead
 				// of being handled by the grid.
 				case Keys.Return:
+					dgPritDoSys.EndEdit();
 					okeySave();
 					return true;			
 			}
