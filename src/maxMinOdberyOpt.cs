@@ -392,6 +392,7 @@ namespace Menu
         {
             if (keyData == Keys.Enter)
             {
+                dgPritDoSys.EndEdit();
                 okeySave();
                 return true;
             }
