@@ -178,8 +178,12 @@ namespace Menu
 
         private void okeySave()
         {
+            byte[] stary = null;
             if (File.Exists(projektPatch + "\\mmTur.form"))
+            {
+                stary = File.ReadAllBytes(projektPatch + "\\mmTur.form");
                 File.Delete(projektPatch + "\\mmTur.form");
+            }
 
             int rowsPocet = dgPritDoSys.Rows.Count;
             int columnsPocet = dgPritDoSys.Columns.Count;
@@ -314,6 +318,8 @@ namespace Menu
             else
             {
                 File.Delete(projektPatch + "\\mmTur.form"); //pokud neprojde kontrolou musí se delete
+                if (stary != null)
+                    File.WriteAllBytes(projektPatch + "\\mmTur.form", stary);
             }
         }//okeySave
 
