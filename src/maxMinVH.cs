@@ -420,6 +420,7 @@ namespace Menu
                 // Enter saves from anywhere in the form, including while a cell is being edited.
                 // Returning true keeps the grid from also handling the key.
                 case Keys.Return:
+                    dgPritDoSys.EndEdit();
                     okeySave();
                     return true;
                 default:
