@@ -304,6 +304,7 @@ namespace Menu
             // Enter saves from anywhere on the form, including while a grid cell is being edited.
             if (keyData == Keys.Enter)//enter
             {
+                dgPritDoSys.EndEdit();
                 okeySave();
                 return true;
             }
