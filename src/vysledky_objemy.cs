@@ -116,7 +116,7 @@ namespace Menu
 		{				
 			try{
 									
-				someNumber = double.Parse(myNumber);
+				someNumber = double.Parse(myNumber, System.Globalization.NumberStyles.AllowDecimalPoint);
 				
 				separator1 = ",";
 				separator2 = ".";
@@ -677,6 +677,8 @@ namespace Menu
 				zg1.Enabled = true;
             	zg1.RestoreScale( pane );
 				ctifader.Close();					
+				if (cNadr > 0)
+					sepisVysledTab(cNadr);
 		}
 		}
 				
