@@ -537,7 +537,7 @@ namespace Menu
             {
                 // Parsing "1.1" tests the current culture. If it succeeds, "." is the decimal mark
                 // and commas in the file become dots. If it fails, dots become commas.
-                this.someNumber = Double.Parse(this.myNumber);
+                this.someNumber = Double.Parse(this.myNumber, System.Globalization.NumberStyles.AllowDecimalPoint);
                 this.separator1 = ",";
                 this.separator2 = ".";
             }
