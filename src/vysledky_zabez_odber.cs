@@ -644,7 +644,7 @@ namespace Menu
                 // Parsing "1.1" with the current culture decides the separator. If it parses, the
                 // culture uses a point, so commas in the files are turned into points; if it
                 // throws, the culture uses a comma and points are turned into commas.
-                someNumber = Double.Parse(myNumber);        // lze převést - používá se jako oddělovat desetin "."
+                someNumber = Double.Parse(myNumber, System.Globalization.NumberStyles.AllowDecimalPoint);        // lze převést - používá se jako oddělovat desetin "."
                 separator1 = ",";
                 separator2 = ".";
             }
@@ -759,7 +759,7 @@ namespace Menu
                 swHtml.Write("\n");
 
                 swHtml.Write("<td bordercolor='black'>");
-                Object ab2 = dataGridView3.Rows[i].Cells["BBB"].Value;
+                Object ab2 = i < dataGridView3.Rows.Count ? dataGridView3.Rows[i].Cells["BBB"].Value : null;
                 swHtml.Write(ab2);
                 swHtml.Write("</td>");
                 swHtml.Write("\n");
@@ -771,7 +771,7 @@ namespace Menu
                 swHtml.Write("\n");
 
                 swHtml.Write("<td bordercolor='black'>");
-                Object bb2 = dataGridView2.Rows[i].Cells["BB"].Value;
+                Object bb2 = i < dataGridView2.Rows.Count ? dataGridView2.Rows[i].Cells["BB"].Value : null;
                 swHtml.Write(bb2);
                 swHtml.Write("</td>");
                 swHtml.Write("\n");
