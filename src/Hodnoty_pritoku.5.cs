@@ -29,8 +29,15 @@ namespace Menu
 				// Only single spaces separate fields, and a picked file is not tidied first. Two
 				// spaces in a row shift every later field by one.
 				subs = rd.Split(del);
+				if (subs.Length < 12)
+				{
+					dgHodPritoku6.Rows.RemoveAt(poradi);
+					tr.Close();
+					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				// Picked files map fields 0 to 11 straight onto the 12 columns. Extra fields are
-				// ignored, and fewer than 12 throws.
+				// ignored, and fewer than 12 stop the load above.
 				dgHodPritoku6.Rows[poradi].Cells["A6"].Value = subs[0].ToString();
 				dgHodPritoku6.Rows[poradi].Cells["B6"].Value = subs[1].ToString();
 				dgHodPritoku6.Rows[poradi].Cells["C6"].Value = subs[2].ToString();
@@ -46,7 +53,6 @@ namespace Menu
 				poradi++;
 				rd=tr.ReadLine();	
 			}
-			// Close is skipped if a line throws, so the file stays open.
 			tr.Close();
 			// Shown after the whole file is read. An empty file gives no rows and still shows the
 			// message.
@@ -73,6 +79,13 @@ namespace Menu
 			while (rd!= null) {
 				dgHodPritoku7.Rows.Add();
 				subs = rd.Split(del);
+				if (subs.Length < 12)
+				{
+					dgHodPritoku7.Rows.RemoveAt(poradi);
+					tr.Close();
+					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				dgHodPritoku7.Rows[poradi].Cells["A7"].Value = subs[0].ToString();
 				dgHodPritoku7.Rows[poradi].Cells["B7"].Value = subs[1].ToString();
 				dgHodPritoku7.Rows[poradi].Cells["C7"].Value = subs[2].ToString();
@@ -111,6 +124,13 @@ namespace Menu
 			while (rd!= null) {
 				dgHodPritoku8.Rows.Add();
 				subs = rd.Split(del);
+				if (subs.Length < 12)
+				{
+					dgHodPritoku8.Rows.RemoveAt(poradi);
+					tr.Close();
+					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				dgHodPritoku8.Rows[poradi].Cells["A8"].Value = subs[0].ToString();
 				dgHodPritoku8.Rows[poradi].Cells["B8"].Value = subs[1].ToString();
 				dgHodPritoku8.Rows[poradi].Cells["C8"].Value = subs[2].ToString();

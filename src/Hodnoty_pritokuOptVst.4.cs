@@ -355,9 +355,16 @@ namespace Menu
                 // Splitting on a single space keeps empty fields. For example, "1.2  3.4" gives
                 // "1.2", "", "3.4", which shifts the later values one column right.
                 val = row.Split(separator);
-                // Each line needs at least twelve fields. A shorter or empty line throws here,
-                // rows already added remain, and the success message is not shown. Fields past the
-                // twelfth are ignored.
+                if (val.Length < 12)
+                {
+                    dgHodPritoku1.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // Each line needs at least twelve fields. A shorter or empty line stops the load
+                // above with a warning, rows already added remain, and the success message is not
+                // shown. Fields past the twelfth are ignored.
                 dgHodPritoku1.Rows[i].Cells["A"].Value = val[0].ToString();
                 dgHodPritoku1.Rows[i].Cells["B"].Value = val[1].ToString();
                 dgHodPritoku1.Rows[i].Cells["C"].Value = val[2].ToString();
@@ -397,10 +404,18 @@ namespace Menu
             string row = tr.ReadLine();
             char[] separator = { ' ' };
             string[] val;
+            dgHodPritoku2.Rows.Clear();
             while (row != null)
             {
                 dgHodPritoku2.Rows.Add();
                 val = row.Split(separator);
+                if (val.Length < 12)
+                {
+                    dgHodPritoku2.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgHodPritoku2.Rows[i].Cells["A2"].Value = val[0].ToString();
                 dgHodPritoku2.Rows[i].Cells["B2"].Value = val[1].ToString();
                 dgHodPritoku2.Rows[i].Cells["C2"].Value = val[2].ToString();
@@ -436,10 +451,18 @@ namespace Menu
             string row = tr.ReadLine();
             char[] separator = { ' ' };
             string[] val;
+            dgHodPritoku3.Rows.Clear();
             while (row != null)
             {
                 dgHodPritoku3.Rows.Add();
                 val = row.Split(separator);
+                if (val.Length < 12)
+                {
+                    dgHodPritoku3.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgHodPritoku3.Rows[i].Cells["A3"].Value = val[0].ToString();
                 dgHodPritoku3.Rows[i].Cells["B3"].Value = val[1].ToString();
                 dgHodPritoku3.Rows[i].Cells["C3"].Value = val[2].ToString();
@@ -474,10 +497,18 @@ namespace Menu
             string row = tr.ReadLine();
             char[] separator = { ' ' };
             string[] val;
+            dgHodPritoku4.Rows.Clear();
             while (row != null)
             {
                 dgHodPritoku4.Rows.Add();
                 val = row.Split(separator);
+                if (val.Length < 12)
+                {
+                    dgHodPritoku4.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgHodPritoku4.Rows[i].Cells["A4"].Value = val[0].ToString();
                 dgHodPritoku4.Rows[i].Cells["B4"].Value = val[1].ToString();
                 dgHodPritoku4.Rows[i].Cells["C4"].Value = val[2].ToString();
@@ -512,10 +543,18 @@ namespace Menu
             string row = tr.ReadLine();
             char[] separator = { ' ' };
             string[] val;
+            dgHodPritoku5.Rows.Clear();
             while (row != null)
             {
                 dgHodPritoku5.Rows.Add();
                 val = row.Split(separator);
+                if (val.Length < 12)
+                {
+                    dgHodPritoku5.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgHodPritoku5.Rows[i].Cells["A5"].Value = val[0].ToString();
                 dgHodPritoku5.Rows[i].Cells["B5"].Value = val[1].ToString();
                 dgHodPritoku5.Rows[i].Cells["C5"].Value = val[2].ToString();
@@ -550,10 +589,18 @@ namespace Menu
             string row = tr.ReadLine();
             char[] separator = { ' ' };
             string[] val;
+            dgHodPritoku6.Rows.Clear();
             while (row != null)
             {
                 dgHodPritoku6.Rows.Add();
                 val = row.Split(separator);
+                if (val.Length < 12)
+                {
+                    dgHodPritoku6.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgHodPritoku6.Rows[i].Cells["A6"].Value = val[0].ToString();
                 dgHodPritoku6.Rows[i].Cells["B6"].Value = val[1].ToString();
                 dgHodPritoku6.Rows[i].Cells["C6"].Value = val[2].ToString();
@@ -589,10 +636,18 @@ namespace Menu
             string row = tr.ReadLine();
             char[] separator = { ' ' };
             string[] val;
+            dgHodPritoku7.Rows.Clear();
             while (row != null)
             {
                 dgHodPritoku7.Rows.Add();
                 val = row.Split(separator);
+                if (val.Length < 12)
+                {
+                    dgHodPritoku7.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgHodPritoku7.Rows[i].Cells["A7"].Value = val[0].ToString();
                 dgHodPritoku7.Rows[i].Cells["B7"].Value = val[1].ToString();
                 dgHodPritoku7.Rows[i].Cells["C7"].Value = val[2].ToString();
@@ -628,10 +683,18 @@ namespace Menu
             string row = tr.ReadLine();
             char[] separator = { ' ' };
             string[] val;
+            dgHodPritoku8.Rows.Clear();
             while (row != null)
             {
                 dgHodPritoku8.Rows.Add();
                 val = row.Split(separator);
+                if (val.Length < 12)
+                {
+                    dgHodPritoku8.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgHodPritoku8.Rows[i].Cells["A8"].Value = val[0].ToString();
                 dgHodPritoku8.Rows[i].Cells["B8"].Value = val[1].ToString();
                 dgHodPritoku8.Rows[i].Cells["C8"].Value = val[2].ToString();

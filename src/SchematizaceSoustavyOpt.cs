@@ -332,8 +332,8 @@ namespace Menu
 
         /// <summary>
         /// Runs when the user confirms a file in the open dialog. Lines are split on single spaces
-        /// and need at least three values. Values go into grid rows from the top, and Rows.Add adds
-        /// one row per line.
+        /// and need at least three values; a shorter line stops the load with a warning. The grid is
+        /// emptied first, and Rows.Add adds one row per line.
         /// </summary>
         private void dlgOtevřítOK(object sender, CancelEventArgs e)
         {
@@ -345,10 +345,18 @@ namespace Menu
             sLine = sr.ReadLine();
             char[] delimiterChars = { ' ' };
             string[] words = sLine.Split(delimiterChars);
+            dgSchematizaceSoustavy.Rows.Clear();
             while (sLine != null)
             {
                 dgSchematizaceSoustavy.Rows.Add();
                 words = sLine.Split(delimiterChars);
+                if (words.Length < 3)
+                {
+                    dgSchematizaceSoustavy.Rows.RemoveAt(i);
+                    sr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgSchematizaceSoustavy.Rows[i].Cells["A"].Value = words[0].ToString();
                 dgSchematizaceSoustavy.Rows[i].Cells["B"].Value = words[1].ToString();
                 dgSchematizaceSoustavy.Rows[i].Cells["C"].Value = words[2].ToString();

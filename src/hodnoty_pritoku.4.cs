@@ -778,6 +778,13 @@ namespace Menu
                 dgHodPritoku2.Rows.Add();
                 // A double space yields an empty field here too and shifts the later columns.
                 words = line.Split(delimiterChars);
+                if (words.Length < 12)
+                {
+                    dgHodPritoku2.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 dgHodPritoku2.Rows[i].Cells["A2"].Value = words[0].ToString();
                 dgHodPritoku2.Rows[i].Cells["B2"].Value = words[1].ToString();
@@ -813,12 +820,20 @@ namespace Menu
             string line = tr.ReadLine();
             char[] delimiterChars = { ' ' };
             string[] words;
+            dgHodPritoku3.Rows.Clear();
             while (line != null)
             {
                 dgHodPritoku3.Rows.Add();
                 words = line.Split(delimiterChars);
+                if (words.Length < 12)
+                {
+                    dgHodPritoku3.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
-                // Needs at least twelve fields; a short or empty line throws here.
+                // Needs at least twelve fields; a short or empty line stops the load above.
                 dgHodPritoku3.Rows[i].Cells["A3"].Value = words[0].ToString();
                 dgHodPritoku3.Rows[i].Cells["B3"].Value = words[1].ToString();
                 dgHodPritoku3.Rows[i].Cells["C3"].Value = words[2].ToString();
@@ -852,10 +867,18 @@ namespace Menu
             string line = tr.ReadLine();
             char[] delimiterChars = { ' ' };
             string[] words;
+            dgHodPritoku4.Rows.Clear();
             while (line != null)
             {
                 dgHodPritoku4.Rows.Add();
                 words = line.Split(delimiterChars);
+                if (words.Length < 12)
+                {
+                    dgHodPritoku4.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 dgHodPritoku4.Rows[i].Cells["A4"].Value = words[0].ToString();
                 dgHodPritoku4.Rows[i].Cells["B4"].Value = words[1].ToString();
@@ -890,10 +913,18 @@ namespace Menu
             string line = tr.ReadLine();
             char[] delimiterChars = { ' ' };
             string[] words;
+            dgHodPritoku5.Rows.Clear();
             while (line != null)
             {
                 dgHodPritoku5.Rows.Add();
                 words = line.Split(delimiterChars);
+                if (words.Length < 12)
+                {
+                    dgHodPritoku5.Rows.RemoveAt(i);
+                    tr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 dgHodPritoku5.Rows[i].Cells["A5"].Value = words[0].ToString();
                 dgHodPritoku5.Rows[i].Cells["B5"].Value = words[1].ToString();
