@@ -71,7 +71,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -101,7 +101,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -131,7 +131,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -161,7 +161,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -191,7 +191,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -223,7 +223,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -253,7 +253,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -283,7 +283,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -313,7 +313,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -343,7 +343,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {

@@ -414,11 +414,11 @@ namespace Menu
 
                 // Each remaining line holds one tank: number, seepage, gate leakage, elevation and
                 // area, separated by single spaces. A file with only two lines makes line null
-                // here, and Split throws.
+                // here, and no row is read.
                 line = sr.ReadLine();
 
                 char[] delimiter = new char[] { ' ' };
-                string[] field = line.Split(delimiter);
+                string[] field = line != null ? line.Split(delimiter) : null;
 
                 while (line != null)
                 {
