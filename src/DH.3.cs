@@ -38,7 +38,7 @@ namespace Menu {
                 // The normalised text overwrites the data file in place. Later runs therefore read
                 // an already-cleaned file, and the replacements then change nothing.
                 using (StreamWriter sw = new StreamWriter(cestaKprogram + "\\DGDH")) { sw.Write(s7); sw.Close(); }
-                FileStream aFile = new FileStream(cestaKprogram + "\\DGDH", FileMode.Open);
+                FileStream aFile = new FileStream(cestaKprogram + "\\DGDH", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr1 = new StreamReader(aFile);
                 // This is only a placeholder; radek and slova are overwritten by the first
                 // ReadLine.

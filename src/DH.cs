@@ -149,7 +149,7 @@ namespace Menu
 
 
                             // Pak dohledani daného souboru a jeho precteni a nacteni do datagridu
-                            FileStream fs = new FileStream(cestaKprogram + "\\dh_step", FileMode.Open);
+                            FileStream fs = new FileStream(cestaKprogram + "\\dh_step", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                             StreamReader sr = new StreamReader(fs);
                             string str = sr.ReadLine();
@@ -282,7 +282,7 @@ namespace Menu
                                 sw.Close();
                             }
 
-                            FileStream fs = new FileStream(cestaKprogram + "\\score", FileMode.Open);
+                            FileStream fs = new FileStream(cestaKprogram + "\\score", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                             StreamReader sr = new StreamReader(fs);
                             string str = sr.ReadLine();

@@ -605,7 +605,7 @@ namespace Menu
 			//načtení hodnot 
 			if(File.Exists(projektPatch+@"\Data2.form"))
 			{
-				FileStream fs = new FileStream(projektPatch+@"\Data2.form", FileMode.Open);
+				FileStream fs = new FileStream(projektPatch+@"\Data2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader sr = new StreamReader(fs);
 
 				int řádekPoleČíslo=0;

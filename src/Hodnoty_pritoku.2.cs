@@ -16,7 +16,7 @@ namespace Menu
             //Načtení dat do tabulky
             if (File.Exists(projektPatch + "\\Inflow2.form") == true)
             {
-                FileStream fr1 = new FileStream(projektPatch + "\\Inflow2.form", FileMode.Open);
+                FileStream fr1 = new FileStream(projektPatch + "\\Inflow2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr1 = new StreamReader(fr1);
                 int count = 0;
                 string radek = sr1.ReadLine();
@@ -87,7 +87,7 @@ namespace Menu
             //Načtení dat do tabulky
             if (File.Exists(projektPatch + "\\Inflow3.form") == true)
             {
-                FileStream fr2 = new FileStream(projektPatch + "\\Inflow3.form", FileMode.Open);
+                FileStream fr2 = new FileStream(projektPatch + "\\Inflow3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr2 = new StreamReader(fr2);
                 int count = 0;
                 string radek = sr2.ReadLine();
@@ -152,7 +152,7 @@ namespace Menu
             //Načtení dat do tabulky
             if (File.Exists(projektPatch + "\\Inflow4.form") == true)
             {
-                FileStream fr3 = new FileStream(projektPatch + "\\Inflow4.form", FileMode.Open);
+                FileStream fr3 = new FileStream(projektPatch + "\\Inflow4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr3 = new StreamReader(fr3);
                 int count = 0;
                 string radek = sr3.ReadLine();
@@ -215,7 +215,7 @@ namespace Menu
             //Načtení dat do tabulky
             if (File.Exists(projektPatch + "\\Inflow5.form") == true)
             {
-                FileStream fr4 = new FileStream(projektPatch + "\\Inflow5.form", FileMode.Open);
+                FileStream fr4 = new FileStream(projektPatch + "\\Inflow5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr4 = new StreamReader(fr4);
                 int count = 0;
                 string radek = sr4.ReadLine();
@@ -278,7 +278,7 @@ namespace Menu
             //Načtení dat do tabulky
             if (File.Exists(projektPatch + "\\Inflow6.form") == true)
             {
-                FileStream fr5 = new FileStream(projektPatch + "\\Inflow6.form", FileMode.Open);
+                FileStream fr5 = new FileStream(projektPatch + "\\Inflow6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr5 = new StreamReader(fr5);
                 int count = 0;
                 string radek = sr5.ReadLine();
@@ -341,7 +341,7 @@ namespace Menu
             //Načtení dat do tabulky
             if (File.Exists(projektPatch + "\\Inflow7.form") == true)
             {
-                FileStream fr6 = new FileStream(projektPatch + "\\Inflow7.form", FileMode.Open);
+                FileStream fr6 = new FileStream(projektPatch + "\\Inflow7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr6 = new StreamReader(fr6);
                 int count = 0;
                 string radek = sr6.ReadLine();
@@ -404,7 +404,7 @@ namespace Menu
             //Načtení dat do tabulky
             if (File.Exists(projektPatch + "\\Inflow8.form") == true)
             {
-                FileStream fr = new FileStream(projektPatch + "\\Inflow8.form", FileMode.Open);
+                FileStream fr = new FileStream(projektPatch + "\\Inflow8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fr);
                 int count = 0;
                 string radek = sr.ReadLine();

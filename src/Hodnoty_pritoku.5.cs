@@ -401,10 +401,8 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				// FileStream with only a FileMode opens for read and write, so the file must be
-				// writable even though it is only read here. The writer above must already be
-				// closed, or this open fails on the file lock.
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS1\\" + nazevSouboru, FileMode.Open);
+				// The file is opened for reading only. The writer above is already closed.
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS1\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -464,7 +462,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS2\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS2\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -515,7 +513,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS3\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS3\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -566,7 +564,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS4\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS4\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -617,7 +615,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS5\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS5\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -667,7 +665,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS6\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS6\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -717,7 +715,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS7\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS7\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();

@@ -38,7 +38,7 @@ namespace Menu
                         writer.Close();
                     }
                     // read the rewritten file line per line
-                    FileStream fs = new FileStream(projektPatch + "\\Qt\\SS8\\" + nazevSouboru, FileMode.Open);
+                    FileStream fs = new FileStream(projektPatch + "\\Qt\\SS8\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     StreamReader sr = new StreamReader(fs);
                     // counting rows readed in file
                     int rowscounter = 0;

@@ -495,7 +495,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Qt.form"))
             {
-                FileStream file = new FileStream(projektPatch + "\\Qt.form", FileMode.Open);
+                FileStream file = new FileStream(projektPatch + "\\Qt.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(file);
                 int counter = 0;
                 string line = sr.ReadLine();
@@ -697,7 +697,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\Inflow1.form"))
             {
-                FileStream file = new FileStream(projektPatch + "\\Inflow1.form", FileMode.Open);
+                FileStream file = new FileStream(projektPatch + "\\Inflow1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(file);
                 int counter = 0;
                 string line = sr.ReadLine();

@@ -18,7 +18,7 @@ namespace Menu
 		{
 			if (File.Exists(projektPatch + "\\Inflow5.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Inflow5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Inflow5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
                 int i = 0;
                 string radek = reader.ReadLine();
@@ -64,7 +64,7 @@ namespace Menu
 		{
 			if (File.Exists(projektPatch + "\\Inflow6.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Inflow6.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Inflow6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
                 int i = 0;
                 string radek = reader.ReadLine();
@@ -103,7 +103,7 @@ namespace Menu
 		{
 			if (File.Exists(projektPatch + "\\Inflow7.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Inflow7.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Inflow7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
                 int i = 0;
                 string radek = reader.ReadLine();
@@ -143,7 +143,7 @@ namespace Menu
 		{
 			if (File.Exists(projektPatch + "\\Inflow8.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Inflow8.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Inflow8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
                 int i = 0;
                 string radek = reader.ReadLine();

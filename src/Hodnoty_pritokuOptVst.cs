@@ -516,7 +516,7 @@ namespace Menu
 			if (System.IO.File.Exists(projektPatch +  "\\Inflow1.form"))
 			{
 				// FileMode.Open needs the file to exist, which the check above ensures.
-				System.IO.FileStream fs1 = new System.IO.FileStream(projektPatch + "\\Inflow1.form", FileMode.Open);
+				System.IO.FileStream fs1 = new System.IO.FileStream(projektPatch + "\\Inflow1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				System.IO.StreamReader sr = new System.IO.StreamReader(fs1);
 				int g = 0;
 				string str = sr.ReadLine();
@@ -562,7 +562,7 @@ namespace Menu
 		{
 			if (System.IO.File.Exists(projektPatch + "\\Inflow2.form"))
 			{
-				System.IO.FileStream fs1 = new System.IO.FileStream(projektPatch + "\\Inflow2.form", FileMode.Open);
+				System.IO.FileStream fs1 = new System.IO.FileStream(projektPatch + "\\Inflow2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				System.IO.StreamReader sr = new System.IO.StreamReader(fs1);
 				int g = 0;
 				string str = sr.ReadLine();
@@ -601,7 +601,7 @@ namespace Menu
 		{
 			if (System.IO.File.Exists(projektPatch + "\\Inflow3.form"))
 			{
-				System.IO.FileStream fs1 = new System.IO.FileStream(projektPatch + "\\Inflow3.form", FileMode.Open);
+				System.IO.FileStream fs1 = new System.IO.FileStream(projektPatch + "\\Inflow3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				System.IO.StreamReader sr = new System.IO.StreamReader(fs1);
 				int g = 0;
 				string str = sr.ReadLine();
@@ -639,7 +639,7 @@ namespace Menu
 		{
 			if (System.IO.File.Exists(projektPatch + "\\Inflow4.form"))
 			{
-				System.IO.FileStream fs1 = new System.IO.FileStream(projektPatch + "\\Inflow4.form", FileMode.Open);
+				System.IO.FileStream fs1 = new System.IO.FileStream(projektPatch + "\\Inflow4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				System.IO.StreamReader sr = new System.IO.StreamReader(fs1);
 				int g = 0;
 				string str = sr.ReadLine();

@@ -23,7 +23,7 @@ namespace Menu
                  // The file is opened with the default share mode for reading. The reader is
                  // closed before the fields are filled, so the file is not held open while the
                  // text boxes update.
-                 FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open);
+                 FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  StreamReader sr = new StreamReader(fs);
                  // Only the first line of the file is read, so every value of a reservoir has to
                  // sit on that one line. If the file is empty, ReadLine returns null and the Split
@@ -103,7 +103,7 @@ namespace Menu
              //Načteni formu 2
             if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form"))
              {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -161,7 +161,7 @@ namespace Menu
              //Načteni formu 3
             if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -221,7 +221,7 @@ namespace Menu
              //Načteni formu 4
             if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -277,7 +277,7 @@ namespace Menu
              //Načteni formu 5
             if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -343,7 +343,7 @@ namespace Menu
             //Načteni formu 1
             if (System.IO.File.Exists(projektPatch + "\\Reservoir1.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -403,7 +403,7 @@ namespace Menu
              //Načteni formu 2
             if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -458,7 +458,7 @@ namespace Menu
              //Načteni formu 3
             if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -515,7 +515,7 @@ namespace Menu
              //Načteni formu 4
             if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -568,7 +568,7 @@ namespace Menu
              //Načteni formu 5
             if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
@@ -623,7 +623,7 @@ namespace Menu
             {
                 // Only this method reads the sixth file. The shown nactiN5 never touches the
                 // fields with suffix 6.
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };

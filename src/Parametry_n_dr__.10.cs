@@ -21,11 +21,10 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\Reservoir1.form"))
             {
-                // FileMode.Open without an explicit access mode asks for read and write access. A
-                // file marked read-only, or one another process holds open for writing, throws
-                // here even though File.Exists succeeded. If the file is missing, this block is
-                // skipped and the reservoir's controls keep whatever text they already had.
-                FileStream f = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open);
+                // The file is opened for reading only, and another process may hold it open. If
+                // the file is missing, this block is skipped and the reservoir's controls keep
+                // whatever text they already had.
+                FileStream f = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 // Only the first line of the file is read; any further lines are ignored. The line
                 // is split on single spaces with empty entries kept, so two spaces in a row add an
@@ -114,7 +113,7 @@ namespace Menu
             // ending in 2.
             if (File.Exists(projektPatch + "\\Reservoir2.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -172,7 +171,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 3.
             if (File.Exists(projektPatch + "\\Reservoir3.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -228,7 +227,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 4.
             if (File.Exists(projektPatch + "\\Reservoir4.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -284,7 +283,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 5.
             if (File.Exists(projektPatch + "\\Reservoir5.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -340,7 +339,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 6.
             if (File.Exists(projektPatch + "\\Reservoir6.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -396,7 +395,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 7.
             if (File.Exists(projektPatch + "\\Reservoir7.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -452,7 +451,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 8.
             if (File.Exists(projektPatch + "\\Reservoir8.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -508,7 +507,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 9.
             if (File.Exists(projektPatch + "\\Reservoir9.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -565,7 +564,7 @@ namespace Menu
             // The file name is Reservoir10.form, with no leading zero.
             if (File.Exists(projektPatch + "\\Reservoir10.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -621,7 +620,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 11.
             if (File.Exists(projektPatch + "\\Reservoir11.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -677,7 +676,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 12.
             if (File.Exists(projektPatch + "\\Reservoir12.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -733,7 +732,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 13.
             if (File.Exists(projektPatch + "\\Reservoir13.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -789,7 +788,7 @@ namespace Menu
             // Same layout and rules as the first block, writing only to the controls ending in 14.
             if (File.Exists(projektPatch + "\\Reservoir14.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir14.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();
@@ -847,7 +846,7 @@ namespace Menu
             // method.
             if (File.Exists(projektPatch + "\\Reservoir15.form"))
             {
-                FileStream f = new FileStream(projektPatch + "\\Reservoir15.form", FileMode.Open);
+                FileStream f = new FileStream(projektPatch + "\\Reservoir15.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 cte.Close();

@@ -21,9 +21,8 @@ namespace Menu
             // end in one.
             if (File.Exists(projektPatch + "\\Netes2.form"))
             {
-                // FileMode.Open with no access argument opens the file for reading and writing, so
-                // a read-only file throws here rather than loading.
-                FileStream IN2 = new FileStream(projektPatch + "\\Netes2.form", FileMode.Open); // Создать входной поток
+                // The file is opened for reading only, so a read-only file loads too.
+                FileStream IN2 = new FileStream(projektPatch + "\\Netes2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader2 = new StreamReader(IN2);
                 int i = 0;
                 // Skips the header line; its content is never checked.
@@ -76,9 +75,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes3.form"))
             {
-                // This opens the file with read and write access, so a read-only Netes3.form
-                // throws.
-                FileStream IN3 = new FileStream(projektPatch + "\\Netes3.form", FileMode.Open); // Создать входной поток
+                FileStream IN3 = new FileStream(projektPatch + "\\Netes3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader3 = new StreamReader(IN3);
                 int i = 0;
                 reader3.ReadLine();
@@ -119,7 +116,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes4.form"))
             {
-                FileStream IN4 = new FileStream(projektPatch + "\\Netes4.form", FileMode.Open); // Создать входной поток
+                FileStream IN4 = new FileStream(projektPatch + "\\Netes4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader4 = new StreamReader(IN4);
                 int i = 0;
                 reader4.ReadLine();
@@ -155,7 +152,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes5.form"))
             {
-                FileStream IN5 = new FileStream(projektPatch + "\\Netes5.form", FileMode.Open); // Создать входной поток
+                FileStream IN5 = new FileStream(projektPatch + "\\Netes5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader5 = new StreamReader(IN5);
                 int i = 0;
                 reader5.ReadLine();
@@ -191,7 +188,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes6.form"))
             {
-                FileStream IN6 = new FileStream(projektPatch + "\\Netes6.form", FileMode.Open); // Создать входной поток
+                FileStream IN6 = new FileStream(projektPatch + "\\Netes6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader6 = new StreamReader(IN6);
                 int i = 0;
                 reader6.ReadLine();
@@ -227,7 +224,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes7.form"))
             {
-                FileStream IN7 = new FileStream(projektPatch + "\\Netes7.form", FileMode.Open); // Создать входной поток
+                FileStream IN7 = new FileStream(projektPatch + "\\Netes7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader7 = new StreamReader(IN7);
                 int i = 0;
                 reader7.ReadLine();
@@ -263,7 +260,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes8.form"))
             {
-                FileStream IN8 = new FileStream(projektPatch + "\\Netes8.form", FileMode.Open); // Создать входной поток
+                FileStream IN8 = new FileStream(projektPatch + "\\Netes8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader8 = new StreamReader(IN8);
                 int i = 0;
                 reader8.ReadLine();
@@ -299,7 +296,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes9.form"))
             {
-                FileStream IN9 = new FileStream(projektPatch + "\\Netes9.form", FileMode.Open); // Создать входной поток
+                FileStream IN9 = new FileStream(projektPatch + "\\Netes9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader9 = new StreamReader(IN9);
                 int i = 0;
                 reader9.ReadLine();
@@ -335,7 +332,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes10.form"))
             {
-                FileStream IN10 = new FileStream(projektPatch + "\\Netes10.form", FileMode.Open); // Создать входной поток
+                FileStream IN10 = new FileStream(projektPatch + "\\Netes10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader10 = new StreamReader(IN10);
                 int i = 0;
                 reader10.ReadLine();
@@ -371,7 +368,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes11.form"))
             {
-                FileStream IN11 = new FileStream(projektPatch + "\\Netes11.form", FileMode.Open); // Создать входной поток
+                FileStream IN11 = new FileStream(projektPatch + "\\Netes11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader11 = new StreamReader(IN11);
                 int i = 0;
                 reader11.ReadLine();
@@ -407,7 +404,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes12.form"))
             {
-                FileStream IN12 = new FileStream(projektPatch + "\\Netes12.form", FileMode.Open); // Создать входной поток
+                FileStream IN12 = new FileStream(projektPatch + "\\Netes12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader12 = new StreamReader(IN12);
                 int i = 0;
                 reader12.ReadLine();
@@ -443,7 +440,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes13.form"))
             {
-                FileStream IN13 = new FileStream(projektPatch + "\\Netes13.form", FileMode.Open); // Создать входной поток
+                FileStream IN13 = new FileStream(projektPatch + "\\Netes13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader13 = new StreamReader(IN13);
                 int i = 0;
                 reader13.ReadLine();
@@ -479,7 +476,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes14.form"))
             {
-                FileStream IN14 = new FileStream(projektPatch + "\\Netes14.form", FileMode.Open); // Создать входной поток
+                FileStream IN14 = new FileStream(projektPatch + "\\Netes14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader14 = new StreamReader(IN14);
                 int i = 0;
                 reader14.ReadLine();
@@ -515,7 +512,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes15.form"))
             {
-                FileStream IN15 = new FileStream(projektPatch + "\\Netes15.form", FileMode.Open); // Создать входной поток
+                FileStream IN15 = new FileStream(projektPatch + "\\Netes15.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader15 = new StreamReader(IN15);
                 int i = 0;
                 reader15.ReadLine();

@@ -18,7 +18,7 @@ namespace Menu
             // calls.
             if (File.Exists(projektPatch + "\\CelkZ5.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 // The first line is read and thrown away, so data rows start on the second line.
@@ -65,7 +65,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ6.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ6.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -95,7 +95,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ7.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ7.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -125,7 +125,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ8.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ8.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -155,7 +155,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ9.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ9.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -185,7 +185,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ10.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ10.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -217,7 +217,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ11.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ11.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -247,7 +247,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ12.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ12.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -277,7 +277,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ13.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ13.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -307,7 +307,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ14.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ14.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -337,7 +337,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ15.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ15.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ15.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();

@@ -97,7 +97,7 @@ namespace Menu
             {
                 // FileMode.Open fails if the file is removed between the Exists check and this
                 // call. The file must already exist; it is never created here.
-                System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open);
+                System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader1 = new System.IO.StreamReader(fileStreamTop);
 
                 // Only the first line of the file is read, and the rest is ignored. For an empty
@@ -168,7 +168,7 @@ namespace Menu
         {
             if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true)
             {
-                System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open);
+                System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader1 = new System.IO.StreamReader(fileStreamTop);
 
                 string input = streamReader1.ReadLine();
@@ -207,7 +207,7 @@ namespace Menu
             if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true)
             {
                 // This open fails if another process holds Reservoir2.form without read sharing.
-                System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open);
+                System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader2 = new System.IO.StreamReader(FileStreamLeft);
                 string input = streamReader2.ReadLine();
 
@@ -248,7 +248,7 @@ namespace Menu
         {
             if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true)
             {
-                System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open);
+                System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader1 = new System.IO.StreamReader(fileStreamTop);
 
                 string input = streamReader1.ReadLine();
@@ -286,7 +286,7 @@ namespace Menu
             // they held before.
             if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true)
             {
-                System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open);
+                System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader2 = new System.IO.StreamReader(FileStreamLeft);
                 string input = streamReader2.ReadLine();
 
@@ -322,7 +322,7 @@ namespace Menu
             // already filled.
             if (System.IO.File.Exists(projektPatch + @"\Reservoir3.form") == true)
             {
-                System.IO.FileStream FileStreamRight = new System.IO.FileStream(projektPatch + @"\Reservoir3.form", System.IO.FileMode.Open);
+                System.IO.FileStream FileStreamRight = new System.IO.FileStream(projektPatch + @"\Reservoir3.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader3 = new System.IO.StreamReader(FileStreamRight);
                 string input = streamReader3.ReadLine();
 
@@ -368,7 +368,7 @@ namespace Menu
         {
             if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true)
             {
-                System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open);
+                System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader1 = new System.IO.StreamReader(fileStreamTop);
 
                 string input = streamReader1.ReadLine();
@@ -406,7 +406,7 @@ namespace Menu
             // reservoir.
             if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true)
             {
-                System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open);
+                System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader2 = new System.IO.StreamReader(FileStreamLeft);
                 string input = streamReader2.ReadLine();
 
@@ -442,7 +442,7 @@ namespace Menu
             // reservoir.
             if (System.IO.File.Exists(projektPatch + @"\Reservoir3.form") == true)
             {
-                System.IO.FileStream FileStreamRight = new System.IO.FileStream(projektPatch + @"\Reservoir3.form", System.IO.FileMode.Open);
+                System.IO.FileStream FileStreamRight = new System.IO.FileStream(projektPatch + @"\Reservoir3.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader3 = new System.IO.StreamReader(FileStreamRight);
                 string input = streamReader3.ReadLine();
 
@@ -480,7 +480,7 @@ namespace Menu
             // fields 16 to 31 are optional.
             if (System.IO.File.Exists(projektPatch + @"\Reservoir4.form") == true)
             {
-                System.IO.FileStream FileStreamFourth = new System.IO.FileStream(projektPatch + @"\Reservoir4.form", System.IO.FileMode.Open);
+                System.IO.FileStream FileStreamFourth = new System.IO.FileStream(projektPatch + @"\Reservoir4.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader4 = new System.IO.StreamReader(FileStreamFourth);
                 string input = streamReader4.ReadLine();
 

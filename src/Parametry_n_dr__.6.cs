@@ -26,7 +26,7 @@ namespace Menu
             if (File.Exists(projektPatch + @"\" + @"Reservoir1.form") == true)
             {
                 // jestlize existuje soubor nastaveni parametru nadrze , potom načti a zapiš nastavení do textových polí
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir1.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // Closing the reader also closes the FileStream beneath it, so souborN1.Close()
                 // below is the only release of the file handle.
                 StreamReader souborN1 = new System.IO.StreamReader(soubor);
@@ -114,7 +114,7 @@ namespace Menu
             // layout and the same rules for missing, empty or short files.
             if (File.Exists(projektPatch + @"\" + @"Reservoir2.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir2.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN2 = new System.IO.StreamReader(soubor);
                 // An empty file gives null here, so the file needs at least one line.
                 string radekParam = souborN2.ReadLine();
@@ -174,7 +174,7 @@ namespace Menu
             // optional ones.
             if (File.Exists(projektPatch + @"\" + @"Reservoir3.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir3.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN3 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN3.ReadLine();
                 char[] sedmimezery = { ' ' };
@@ -230,7 +230,7 @@ namespace Menu
             // This block handles Reservoir4 with the same layout and the same rules as Reservoir1.
             if (File.Exists(projektPatch + @"\" + @"Reservoir4.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir4.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN4 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN4.ReadLine();
                 char[] sedmimezery = { ' ' };
@@ -286,7 +286,7 @@ namespace Menu
             // This block handles Reservoir5 with the same layout and the same rules as Reservoir1.
             if (File.Exists(projektPatch + @"\" + @"Reservoir5.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir5.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN5 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN5.ReadLine();
                 char[] sedmimezery = { ' ' };
@@ -342,7 +342,7 @@ namespace Menu
             // This block handles Reservoir6 with the same layout and the same rules as Reservoir1.
             if (File.Exists(projektPatch + @"\" + @"Reservoir6.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir6.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN6 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN6.ReadLine();
                 char[] sedmimezery = { ' ' };
@@ -398,7 +398,7 @@ namespace Menu
             // This block handles Reservoir7 with the same layout and the same rules as Reservoir1.
             if (File.Exists(projektPatch + @"\" + @"Reservoir7.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir7.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN7 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN7.ReadLine();
                 char[] sedmimezery = { ' ' };
@@ -454,7 +454,7 @@ namespace Menu
             // This block handles Reservoir8 with the same layout and the same rules as Reservoir1.
             if (File.Exists(projektPatch + @"\" + @"Reservoir8.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir8.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN8 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN8.ReadLine();
                 char[] sedmimezery = { ' ' };
@@ -510,7 +510,7 @@ namespace Menu
             // This block handles Reservoir9 with the same layout and the same rules as Reservoir1.
             if (File.Exists(projektPatch + @"\" + @"Reservoir9.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir9.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN9 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN9.ReadLine();
                 char[] sedmimezery = { ' ' };
@@ -567,7 +567,7 @@ namespace Menu
             // name. The layout is the same as for the other reservoirs.
             if (File.Exists(projektPatch + @"\" + @"Reservoir10.form") == true)
             {
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir10.form", FileMode.Open);
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN10 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN10.ReadLine();
                 char[] sedmimezery = { ' ' };
@@ -625,7 +625,7 @@ namespace Menu
             if (File.Exists(projektPatch + @"\" + @"Reservoir11.form") == true)
             {
                 // jestlize existuje soubor nastaveni parametru nadrze , potom načti a zapiš nastavení do textových polí
-                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir11.form", FileMode.Open);                 // přiřaď cestu k nactení souboru
+                FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);                 // přiřaď cestu k nactení souboru
                 StreamReader souborN11 = new System.IO.StreamReader(soubor);
                 // An empty file gives null here, and the Split on the next lines would throw.
                 string radekParam = souborN11.ReadLine();                                      // načti celý řádek   

@@ -8,7 +8,7 @@ namespace Menu
         {
             if (System.IO.File.Exists(projektPatch + "\\Reservoir1.form"))
             {
-                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir1.form", System.IO.FileMode.Open);
+                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr1 = new System.IO.StreamReader(frmVypust);
                 string slozkaN = sr1.ReadLine();
                 string[] sloN = slozkaN.Split(' ');
@@ -61,7 +61,7 @@ namespace Menu
 
             if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form"))
             {
-                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir2.form", System.IO.FileMode.Open);
+                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir2.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr2 = new System.IO.StreamReader(frmVypust);
                 string slozkaN = sr2.ReadLine();
                 string[] sloN = slozkaN.Split(' ');
@@ -114,7 +114,7 @@ namespace Menu
 
             if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form"))
             {
-                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir3.form", System.IO.FileMode.Open);
+                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir3.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr3 = new System.IO.StreamReader(frmVypust);
                 string slozkaN = sr3.ReadLine();
                 string[] sloN = slozkaN.Split(' ');
@@ -167,7 +167,7 @@ namespace Menu
 
             if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form"))
             {
-                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir4.form", System.IO.FileMode.Open);
+                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir4.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr4 = new System.IO.StreamReader(frmVypust);
                 string slozkaN = sr4.ReadLine();
                 string[] sloN = slozkaN.Split(' ');
@@ -220,7 +220,7 @@ namespace Menu
 
             if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form"))
             {
-                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir5.form", System.IO.FileMode.Open);
+                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir5.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr5 = new System.IO.StreamReader(frmVypust);
                 string slozkaN = sr5.ReadLine();
                 string[] sloN = slozkaN.Split(' ');
@@ -273,7 +273,7 @@ namespace Menu
 
             if (System.IO.File.Exists(projektPatch + "\\Reservoir6.form"))
             {
-                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir6.form", System.IO.FileMode.Open);
+                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir6.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr6 = new System.IO.StreamReader(frmVypust);
                 string slozkaN = sr6.ReadLine();
                 string[] sloN = slozkaN.Split(' ');
@@ -326,7 +326,7 @@ namespace Menu
 
             if (System.IO.File.Exists(projektPatch + "\\Reservoir7.form"))
             {
-                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir7.form", System.IO.FileMode.Open);
+                System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir7.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr7 = new System.IO.StreamReader(frmVypust);
                 string slozkaN = sr7.ReadLine();
                 string[] sloN = slozkaN.Split(' ');

@@ -19,7 +19,7 @@ namespace Menu
             //načtení parametru z těchto souborů do
             if (File.Exists(projektPatch + "\\Reservoir1.form") == true)
             {
-                FileStream fs1 = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open);
+                FileStream fs1 = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // With no encoding given, the StreamReader reads UTF-8 and switches only if the
                 // file starts with a byte order mark. Values written in another code page may read
                 // back differently.
@@ -116,7 +116,7 @@ namespace Menu
             // fields, and 32 when evaporation is included.
             if (File.Exists(projektPatch + "\\Reservoir2.form") == true)
             {
-                FileStream fs2 = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
+                FileStream fs2 = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr2 = new StreamReader(fs2);
                 // Only the first line is used. An empty file gives null here and stops the whole
                 // method.
@@ -184,7 +184,7 @@ namespace Menu
             // Reservoir 3 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir3.form") == true)
             {
-                FileStream fs3 = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
+                FileStream fs3 = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr3 = new StreamReader(fs3);
                 // An empty file gives null here and stops the method before reservoirs 4 to 12.
                 string lines3 = sr3.ReadLine();
@@ -251,7 +251,7 @@ namespace Menu
             // Reservoir 4 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir4.form") == true)
             {
-                FileStream fs4 = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
+                FileStream fs4 = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr4 = new StreamReader(fs4);
                 string lines4 = sr4.ReadLine();
                 char[] delimiters4 = new char[] { ' ' };
@@ -315,7 +315,7 @@ namespace Menu
             // Reservoir 5 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir5.form") == true)
             {
-                FileStream fs5 = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
+                FileStream fs5 = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr5 = new StreamReader(fs5);
                 string lines5 = sr5.ReadLine();
                 char[] delimiters5 = new char[] { ' ' };
@@ -378,7 +378,7 @@ namespace Menu
             // Reservoir 6 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir6.form") == true)
             {
-                FileStream fs6 = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open);
+                FileStream fs6 = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr6 = new StreamReader(fs6);
                 string lines6 = sr6.ReadLine();
                 char[] delimiters6 = new char[] { ' ' };
@@ -441,7 +441,7 @@ namespace Menu
             // Reservoir 7 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir7.form") == true)
             {
-                FileStream fs7 = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open);
+                FileStream fs7 = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr7 = new StreamReader(fs7);
                 string lines7 = sr7.ReadLine();
                 char[] delimiters7 = new char[] { ' ' };
@@ -504,7 +504,7 @@ namespace Menu
             // Reservoir 8 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir8.form") == true)
             {
-                FileStream fs8 = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open);
+                FileStream fs8 = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr8 = new StreamReader(fs8);
                 string lines8 = sr8.ReadLine();
                 char[] delimiters8 = new char[] { ' ' };
@@ -567,7 +567,7 @@ namespace Menu
             // Reservoir 9 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir9.form") == true)
             {
-                FileStream fs9 = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open);
+                FileStream fs9 = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr9 = new StreamReader(fs9);
                 string lines9 = sr9.ReadLine();
                 char[] delimiters9 = new char[] { ' ' };
@@ -630,7 +630,7 @@ namespace Menu
             // Reservoir 10 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir10.form") == true)
             {
-                FileStream fs10 = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open);
+                FileStream fs10 = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr10 = new StreamReader(fs10);
                 string lines10 = sr10.ReadLine();
                 char[] delimiters10 = new char[] { ' ' };
@@ -693,7 +693,7 @@ namespace Menu
             // Reservoir 11 uses the same layout and rules as reservoir 1.
             if (File.Exists(projektPatch + "\\Reservoir11.form") == true)
             {
-                FileStream fs11 = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open);
+                FileStream fs11 = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr11 = new StreamReader(fs11);
                 string lines11 = sr11.ReadLine();
                 char[] delimiters11 = new char[] { ' ' };
@@ -756,7 +756,7 @@ namespace Menu
             // Reservoir 12 is the last one. Its failures can only affect its own controls.
             if (File.Exists(projektPatch + "\\Reservoir12.form") == true)
             {
-                FileStream fs12 = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open);
+                FileStream fs12 = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr12 = new StreamReader(fs12);
                 string lines12 = sr12.ReadLine();
                 char[] delimiters12 = new char[] { ' ' };

@@ -25,10 +25,9 @@ namespace Menu
             // would hold a doubled backslash.
             if (File.Exists(projektPatch + "\\Reservoir1.form") && new FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
-                // FileMode.Open without an explicit FileAccess opens the file for reading and
-                // writing. Because of that, a file marked read-only or locked by another process
-                // throws here instead of being read.
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open);
+                // The file is opened for reading only, so a file marked read-only or held open by
+                // another process is read too.
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 // Everything after the first line is never looked at. A file whose first line is
                 // empty gives a single empty token, so reading token 1 below throws.
@@ -113,7 +112,7 @@ namespace Menu
             // reading reservoir 1's first 16 tokens means this block is never reached.
             if (File.Exists(projektPatch + "\\Reservoir2.form") && new FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -169,7 +168,7 @@ namespace Menu
             // to 31 optional.
             if (File.Exists(projektPatch + "\\Reservoir3.form") && new FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -223,7 +222,7 @@ namespace Menu
             // Reservoir 4 uses the same token layout as the blocks above.
             if (File.Exists(projektPatch + "\\Reservoir4.form") && new FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -277,7 +276,7 @@ namespace Menu
             // Reservoir 5 uses the same token layout.
             if (File.Exists(projektPatch + "\\Reservoir5.form") && new FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -331,7 +330,7 @@ namespace Menu
             // Reservoir 6 uses the same token layout.
             if (File.Exists(projektPatch + "\\Reservoir6.form") && new FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -386,7 +385,7 @@ namespace Menu
             // Reservoir 7 uses the same token layout.
             if (File.Exists(projektPatch + "\\Reservoir7.form") && new FileInfo(projektPatch + "\\Reservoir7.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -440,7 +439,7 @@ namespace Menu
             // Reservoir 8 uses the same token layout.
             if (File.Exists(projektPatch + "\\Reservoir8.form") && new FileInfo(projektPatch + "\\Reservoir8.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -494,7 +493,7 @@ namespace Menu
             // Reservoir 9 uses the same token layout.
             if (File.Exists(projektPatch + "\\Reservoir9.form") && new FileInfo(projektPatch + "\\Reservoir9.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -549,7 +548,7 @@ namespace Menu
             // is Reservoir10.form, not a zero-padded name.
             if (File.Exists(projektPatch + "\\Reservoir10.form") && new FileInfo(projektPatch + "\\Reservoir10.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -603,7 +602,7 @@ namespace Menu
             // Reservoir 11 uses the same token layout.
             if (File.Exists(projektPatch + "\\Reservoir11.form") && new FileInfo(projektPatch + "\\Reservoir11.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -657,7 +656,7 @@ namespace Menu
             // Reservoir 12 uses the same token layout.
             if (File.Exists(projektPatch + "\\Reservoir12.form") && new FileInfo(projektPatch + "\\Reservoir12.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -711,7 +710,7 @@ namespace Menu
             // Reservoir 13 uses the same token layout.
             if (File.Exists(projektPatch + "\\Reservoir13.form") && new FileInfo(projektPatch + "\\Reservoir13.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -766,7 +765,7 @@ namespace Menu
             // by this method.
             if (File.Exists(projektPatch + "\\Reservoir14.form") && new FileInfo(projektPatch + "\\Reservoir14.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir14.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');

@@ -16,7 +16,7 @@ namespace Menu
             {
                 // FileMode.Open never creates a file; the File.Exists check just above is what
                 // keeps an absent reservoir from being opened.
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 // Only the first line is used, and it is split on single spaces. Two spaces in a
                 // row or a trailing space produce empty entries, which shift every later index, so
@@ -88,7 +88,7 @@ namespace Menu
             // the control suffix differs.
             if (File.Exists(projektPatch + "\\Reservoir2.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string[] hodnoty = sr.ReadLine().Split(' ');
                 sr.Close();
@@ -137,7 +137,7 @@ namespace Menu
             // and 16 to 31 are read only for "ANO".
             if (File.Exists(projektPatch + "\\Reservoir3.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string[] hodnoty = sr.ReadLine().Split(' ');
                 sr.Close();
@@ -186,7 +186,7 @@ namespace Menu
             // and 16 to 31 are read only for "ANO".
             if (File.Exists(projektPatch + "\\Reservoir4.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string[] hodnoty = sr.ReadLine().Split(' ');
                 sr.Close();
@@ -235,7 +235,7 @@ namespace Menu
             // and 16 to 31 are read only for "ANO".
             if (File.Exists(projektPatch + "\\Reservoir5.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string[] hodnoty = sr.ReadLine().Split(' ');
                 sr.Close();
@@ -284,7 +284,7 @@ namespace Menu
             // and 16 to 31 are read only for "ANO".
             if (File.Exists(projektPatch + "\\Reservoir6.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string[] hodnoty = sr.ReadLine().Split(' ');
                 sr.Close();
@@ -333,7 +333,7 @@ namespace Menu
             // and 16 to 31 are read only for "ANO".
             if (File.Exists(projektPatch + "\\Reservoir7.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string[] hodnoty = sr.ReadLine().Split(' ');
                 sr.Close();
@@ -383,7 +383,7 @@ namespace Menu
             // reservoir stops the ones after it from loading.
             if (File.Exists(projektPatch + "\\Reservoir8.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string[] hodnoty = sr.ReadLine().Split(' ');
                 sr.Close();

@@ -23,7 +23,7 @@ namespace Menu
             {
                 // The file is opened with FileMode.Open and default sharing. If another process
                 // holds it open for writing, the constructor throws and nothing here catches it.
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir1.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 // Only the first line of the file is read. Every value for the reservoir must sit
                 // on that single line, separated by single spaces.
@@ -100,7 +100,7 @@ namespace Menu
             // with suffix 2.
             if (File.Exists(projektPatch + @"\Reservoir2.form"))
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir2.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -156,7 +156,7 @@ namespace Menu
             // Reservoir 3 uses the same single-line, space-separated layout of 16 or 32 entries.
             if (File.Exists(projektPatch + @"\Reservoir3.form"))
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir3.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -212,7 +212,7 @@ namespace Menu
             // suffix 4.
             if (File.Exists(projektPatch + @"\Reservoir4.form"))
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir4.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -268,7 +268,7 @@ namespace Menu
             // suffix 5.
             if (File.Exists(projektPatch + @"\Reservoir5.form"))
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir5.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -323,7 +323,7 @@ namespace Menu
             // suffix 6.
             if (File.Exists(projektPatch + @"\Reservoir6.form"))
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir6.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -380,7 +380,7 @@ namespace Menu
             // suffix 7.
             if (File.Exists(projektPatch + @"\Reservoir7.form"))
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir7.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -436,7 +436,7 @@ namespace Menu
             // suffix 8.
             if (File.Exists(projektPatch + @"\Reservoir8.form"))
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir8.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -492,7 +492,7 @@ namespace Menu
             // Reservoir 9 is the last file checked. Files numbered above 9 are never read.
             if (File.Exists(projektPatch + @"\Reservoir9.form"))
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir9.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 // An empty file makes ReadLine return null, and the Split on the next line then
                 // throws NullReferenceException before Close is reached.

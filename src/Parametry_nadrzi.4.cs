@@ -24,7 +24,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir1" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir1" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir1" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 // The whole record must sit on the first line. Everything below depends on at
                 // least 16 fields being present there.
@@ -112,7 +112,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir2" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir2" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir2" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };
@@ -174,7 +174,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir3" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir3" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir3" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };
@@ -236,7 +236,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir4" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir4" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir4" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };
@@ -297,7 +297,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir5" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir5" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir5" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };
@@ -359,7 +359,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir6" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir6" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir6" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };
@@ -421,7 +421,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir7" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir7" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir7" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };
@@ -482,7 +482,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir8" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir8" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir8" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };
@@ -543,7 +543,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir9" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir9" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir9" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };
@@ -606,7 +606,7 @@ namespace Menu {
             if (File.Exists(projektPatch + "\\" + "Reservoir10" + ".form"))
             {
                 //nacitani formulare
-                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir10" + ".form", FileMode.Open);
+                FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir10" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader nadrz_Stream_read = new StreamReader(nadrz_read);
                 string carkaNadrz = nadrz_Stream_read.ReadLine();
                 char[] oddelovacNadrz = { ' ' };

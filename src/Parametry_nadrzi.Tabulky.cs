@@ -15,7 +15,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Netes1.form"))
             {
-                FileStream IN1 = new FileStream(projektPatch + "\\Netes1.form", FileMode.Open); // Создать входной поток
+                FileStream IN1 = new FileStream(projektPatch + "\\Netes1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader1 = new StreamReader(IN1);
                 int i = 0;
                 reader1.ReadLine();
@@ -48,7 +48,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ1.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ1.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -78,7 +78,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ2.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ2.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -108,7 +108,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ3.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ3.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -138,7 +138,7 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ4.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ4.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
@@ -169,7 +169,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat1.form"))
             {
-                FileStream IN1 = new FileStream(projektPatch + "\\Bat1.form", FileMode.Open); // Создать входной поток
+                FileStream IN1 = new FileStream(projektPatch + "\\Bat1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader1 = new StreamReader(IN1);
                 int i = 0;
                 reader1.ReadLine();
@@ -204,7 +204,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat2.form"))
             {
-                FileStream IN2 = new FileStream(projektPatch + "\\Bat2.form", FileMode.Open); // Создать входной поток
+                FileStream IN2 = new FileStream(projektPatch + "\\Bat2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader2 = new StreamReader(IN2);
                 int i = 0;
                 reader2.ReadLine();
@@ -239,7 +239,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat3.form"))
             {
-                FileStream IN3 = new FileStream(projektPatch + "\\Bat3.form", FileMode.Open); // Создать входной поток
+                FileStream IN3 = new FileStream(projektPatch + "\\Bat3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader3 = new StreamReader(IN3);
                 int i = 0;
                 reader3.ReadLine();
@@ -274,7 +274,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat4.form"))
             {
-                FileStream IN4 = new FileStream(projektPatch + "\\Bat4.form", FileMode.Open); // Создать входной поток
+                FileStream IN4 = new FileStream(projektPatch + "\\Bat4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader4 = new StreamReader(IN4);
                 int i = 0;
                 reader4.ReadLine();
@@ -309,7 +309,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat5.form"))
             {
-                FileStream IN5 = new FileStream(projektPatch + "\\Bat5.form", FileMode.Open); // Создать входной поток
+                FileStream IN5 = new FileStream(projektPatch + "\\Bat5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader5 = new StreamReader(IN5);
                 int i = 0;
                 reader5.ReadLine();
@@ -344,7 +344,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat6.form"))
             {
-                FileStream IN6 = new FileStream(projektPatch + "\\Bat6.form", FileMode.Open); // Создать входной поток
+                FileStream IN6 = new FileStream(projektPatch + "\\Bat6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader6 = new StreamReader(IN6);
                 int i = 0;
                 reader6.ReadLine();
@@ -379,7 +379,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat7.form"))
             {
-                FileStream IN7 = new FileStream(projektPatch + "\\Bat7.form", FileMode.Open); // Создать входной поток
+                FileStream IN7 = new FileStream(projektPatch + "\\Bat7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader7 = new StreamReader(IN7);
                 int i = 0;
                 reader7.ReadLine();
@@ -414,7 +414,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat8.form"))
             {
-                FileStream IN8 = new FileStream(projektPatch + "\\Bat8.form", FileMode.Open); // Создать входной поток
+                FileStream IN8 = new FileStream(projektPatch + "\\Bat8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader8 = new StreamReader(IN8);
                 int i = 0;
                 reader8.ReadLine();
@@ -449,7 +449,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat9.form"))
             {
-                FileStream IN9 = new FileStream(projektPatch + "\\Bat9.form", FileMode.Open); // Создать входной поток
+                FileStream IN9 = new FileStream(projektPatch + "\\Bat9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader9 = new StreamReader(IN9);
                 int i = 0;
                 reader9.ReadLine();
@@ -484,7 +484,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat10.form"))
             {
-                FileStream IN10 = new FileStream(projektPatch + "\\Bat10.form", FileMode.Open); // Создать входной поток
+                FileStream IN10 = new FileStream(projektPatch + "\\Bat10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader10 = new StreamReader(IN10);
                 int i = 0;
                 reader10.ReadLine();
@@ -519,7 +519,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat11.form"))
             {
-                FileStream IN11 = new FileStream(projektPatch + "\\Bat11.form", FileMode.Open); // Создать входной поток
+                FileStream IN11 = new FileStream(projektPatch + "\\Bat11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader11 = new StreamReader(IN11);
                 int i = 0;
                 reader11.ReadLine();
@@ -554,7 +554,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat12.form"))
             {
-                FileStream IN12 = new FileStream(projektPatch + "\\Bat12.form", FileMode.Open); // Создать входной поток
+                FileStream IN12 = new FileStream(projektPatch + "\\Bat12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader12 = new StreamReader(IN12);
                 int i = 0;
                 reader12.ReadLine();
@@ -589,7 +589,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat13.form"))
             {
-                FileStream IN13 = new FileStream(projektPatch + "\\Bat13.form", FileMode.Open); // Создать входной поток
+                FileStream IN13 = new FileStream(projektPatch + "\\Bat13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader13 = new StreamReader(IN13);
                 int i = 0;
                 reader13.ReadLine();
@@ -624,7 +624,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat14.form"))
             {
-                FileStream IN14 = new FileStream(projektPatch + "\\Bat14.form", FileMode.Open); // Создать входной поток
+                FileStream IN14 = new FileStream(projektPatch + "\\Bat14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader14 = new StreamReader(IN14);
                 int i = 0;
                 reader14.ReadLine();
@@ -659,7 +659,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Bat15.form"))
             {
-                FileStream IN15 = new FileStream(projektPatch + "\\Bat15.form", FileMode.Open); // Создать входной поток
+                FileStream IN15 = new FileStream(projektPatch + "\\Bat15.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader15 = new StreamReader(IN15);
                 int i = 0;
                 reader15.ReadLine();
@@ -694,7 +694,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus1.form"))
             {
-                FileStream IN1 = new FileStream(projektPatch + "\\Prus1.form", FileMode.Open); // Создать входной поток
+                FileStream IN1 = new FileStream(projektPatch + "\\Prus1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader1 = new StreamReader(IN1);
                 int i = 0;
                 reader1.ReadLine();
@@ -728,7 +728,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus2.form"))
             {
-                FileStream IN2 = new FileStream(projektPatch + "\\Prus2.form", FileMode.Open); // Создать входной поток
+                FileStream IN2 = new FileStream(projektPatch + "\\Prus2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader2 = new StreamReader(IN2);
                 int i = 0;
                 reader2.ReadLine();
@@ -762,7 +762,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus3.form"))
             {
-                FileStream IN3 = new FileStream(projektPatch + "\\Prus3.form", FileMode.Open); // Создать входной поток
+                FileStream IN3 = new FileStream(projektPatch + "\\Prus3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader3 = new StreamReader(IN3);
                 int i = 0;
                 reader3.ReadLine();
@@ -796,7 +796,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus4.form"))
             {
-                FileStream IN4 = new FileStream(projektPatch + "\\Prus4.form", FileMode.Open); // Создать входной поток
+                FileStream IN4 = new FileStream(projektPatch + "\\Prus4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader4 = new StreamReader(IN4);
                 int i = 0;
                 reader4.ReadLine();
@@ -830,7 +830,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus5.form"))
             {
-                FileStream IN5 = new FileStream(projektPatch + "\\Prus5.form", FileMode.Open); // Создать входной поток
+                FileStream IN5 = new FileStream(projektPatch + "\\Prus5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader5 = new StreamReader(IN5);
                 int i = 0;
                 reader5.ReadLine();
@@ -864,7 +864,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus6.form"))
             {
-                FileStream IN6 = new FileStream(projektPatch + "\\Prus6.form", FileMode.Open); // Создать входной поток
+                FileStream IN6 = new FileStream(projektPatch + "\\Prus6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader6 = new StreamReader(IN6);
                 int i = 0;
                 reader6.ReadLine();
@@ -898,7 +898,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus7.form"))
             {
-                FileStream IN7 = new FileStream(projektPatch + "\\Prus7.form", FileMode.Open); // Создать входной поток
+                FileStream IN7 = new FileStream(projektPatch + "\\Prus7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader7 = new StreamReader(IN7);
                 int i = 0;
                 reader7.ReadLine();
@@ -932,7 +932,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus8.form"))
             {
-                FileStream IN8 = new FileStream(projektPatch + "\\Prus8.form", FileMode.Open); // Создать входной поток
+                FileStream IN8 = new FileStream(projektPatch + "\\Prus8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader8 = new StreamReader(IN8);
                 int i = 0;
                 reader8.ReadLine();
@@ -966,7 +966,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus9.form"))
             {
-                FileStream IN9 = new FileStream(projektPatch + "\\Prus9.form", FileMode.Open); // Создать входной поток
+                FileStream IN9 = new FileStream(projektPatch + "\\Prus9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader9 = new StreamReader(IN9);
                 int i = 0;
                 reader9.ReadLine();
@@ -1000,7 +1000,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus10.form"))
             {
-                FileStream IN10 = new FileStream(projektPatch + "\\Prus10.form", FileMode.Open); // Создать входной поток
+                FileStream IN10 = new FileStream(projektPatch + "\\Prus10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader10 = new StreamReader(IN10);
                 int i = 0;
                 reader10.ReadLine();
@@ -1034,7 +1034,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus11.form"))
             {
-                FileStream IN11 = new FileStream(projektPatch + "\\Prus11.form", FileMode.Open); // Создать входной поток
+                FileStream IN11 = new FileStream(projektPatch + "\\Prus11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader11 = new StreamReader(IN11);
                 int i = 0;
                 reader11.ReadLine();
@@ -1068,7 +1068,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus12.form"))
             {
-                FileStream IN12 = new FileStream(projektPatch + "\\Prus12.form", FileMode.Open); // Создать входной поток
+                FileStream IN12 = new FileStream(projektPatch + "\\Prus12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader12 = new StreamReader(IN12);
                 int i = 0;
                 reader12.ReadLine();
@@ -1102,7 +1102,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus13.form"))
             {
-                FileStream IN13 = new FileStream(projektPatch + "\\Prus13.form", FileMode.Open); // Создать входной поток
+                FileStream IN13 = new FileStream(projektPatch + "\\Prus13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader13 = new StreamReader(IN13);
                 int i = 0;
                 reader13.ReadLine();
@@ -1136,7 +1136,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus14.form"))
             {
-                FileStream IN14 = new FileStream(projektPatch + "\\Prus14.form", FileMode.Open); // Создать входной поток
+                FileStream IN14 = new FileStream(projektPatch + "\\Prus14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader14 = new StreamReader(IN14);
                 int i = 0;
                 reader14.ReadLine();
@@ -1170,7 +1170,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Prus15.form"))
             {
-                FileStream IN15 = new FileStream(projektPatch + "\\Prus15.form", FileMode.Open); // Создать входной поток
+                FileStream IN15 = new FileStream(projektPatch + "\\Prus15.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite); // Создать входной поток
                 StreamReader reader15 = new StreamReader(IN15);
                 int i = 0;
                 reader15.ReadLine();

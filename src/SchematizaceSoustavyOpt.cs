@@ -86,7 +86,7 @@ namespace Menu
             {
 
                 System.IO.FileStream filestream = new System.IO.FileStream(projektPatch + "\\SystemOpt.form",
-                         System.IO.FileMode.Open);
+                         System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader r = new System.IO.StreamReader(filestream as System.IO.Stream);
                 int i = 0;
                 string oneLine;

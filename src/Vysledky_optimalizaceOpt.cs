@@ -61,7 +61,7 @@ namespace Menu
             // Without ut.dat, UT stays 0, so the start-volume panel is neither filled nor shown.
             if (File.Exists(pracovniCesta + "\\ut.dat"))//kontola existence souboru s nastavenim optimalizace
             {
-                FileStream fs_O = new FileStream(pracovniCesta + "\\ut.dat", FileMode.Open);
+                FileStream fs_O = new FileStream(pracovniCesta + "\\ut.dat", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr_O = new StreamReader(fs_O);  //souboru pro cteni
                 UT = Int32.Parse(sr_O.ReadLine());           //Uvazovano tranzitni proudeni? 0=ne, 1=ano
                 if (UT == 0)
@@ -195,7 +195,7 @@ namespace Menu
                 dataGridView2.Columns["1"].ReadOnly = true;//sloupce jen pro čtení
             }
             // aplikace pro cteni souboru
-            FileStream fs3 = new FileStream(pracovniCesta + "\\solution.form", FileMode.Open);
+            FileStream fs3 = new FileStream(pracovniCesta + "\\solution.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             StreamReader sr3 = new StreamReader(fs3);  //souboru pro cteni
             Qxy = global::Menu.Properties.Resources.q;
             Oxy = global::Menu.Properties.Resources.o;
@@ -257,7 +257,7 @@ namespace Menu
             // nacteni hodnot z reseni
             {
                 //pracovni cesta k souboru s vysledkem
-                FileStream fs7 = new FileStream(pracovniCesta + "\\SOLUTION.DAT", FileMode.Open);
+                FileStream fs7 = new FileStream(pracovniCesta + "\\SOLUTION.DAT", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr7 = new StreamReader(fs7);  //souboru pro cteni
 
                 // The first line of SOLUTION.DAT is the objective value. Every following line

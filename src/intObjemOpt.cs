@@ -182,7 +182,7 @@ namespace Menu
             // "\intv.form".
             if (File.Exists(projektPatch+"\\intv.form"))       
             {
-                FileStream fs = new FileStream(projektPatch + "\\intv.form", System.IO.FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\intv.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr = new System.IO.StreamReader(fs);
                 int radka = 0;
 

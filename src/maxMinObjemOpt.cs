@@ -199,7 +199,7 @@ namespace Menu
 			// and the project settings are not used for layout.
 			if (File.Exists(projektPatch + "\\mmobj.form"))
 			{
-				FileStream fs = new FileStream(projektPatch + "\\mmobj.form", FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\mmobj.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader sr = new StreamReader(fs);
 
 				int k = 0;

@@ -57,7 +57,7 @@ namespace Menu
             // withdrawal counts in Opt_config.set.
             if (File.Exists(projektPatch + "\\" + "mmodbery.form"))
             {
-                FileStream fso = new FileStream(projektPatch + "\\" + "mmodbery.form", FileMode.Open);
+                FileStream fso = new FileStream(projektPatch + "\\" + "mmodbery.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader soubor = new StreamReader(fso);
 
                 int k = 0;

@@ -52,7 +52,7 @@ namespace Menu
             if (File.Exists(projektPatch + "\\mmTur.form"))
             {
                 //nacita max a min pritoku turbinou
-                FileStream fs = new FileStream(projektPatch + "\\mmTur.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\mmTur.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader osp = new StreamReader(fs);
                 int z = 0;
 

@@ -59,7 +59,7 @@ namespace Menu
                 // mmVH.form holds the step count on its first line, then pairs of lines (maximum
                 // row, then minimum row). Each line is an edge number followed by one
                 // space-separated value per step.
-                FileStream fs = new FileStream(projektPatch + "\\mmVH.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\mmVH.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int pocatek = 0;
 

@@ -101,7 +101,7 @@ namespace Menu {
       // ut.dat holds UT on its first line. With UT == 1 every reservoir gets a second row, so UT
       // must be read before any row count is computed.
       if (File.Exists(projektPatch + "\\ut.dat")) {
-        var f = new FileStream(projektPatch + "\\ut.dat", FileMode.Open);
+        var f = new FileStream(projektPatch + "\\ut.dat", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
         var r = new StreamReader(f);
         UT = int.Parse(r.ReadLine());
         r.Close();
@@ -112,7 +112,7 @@ namespace Menu {
       if (File.Exists(projektPatch + "\\sopt.form")) {
         // Načtení pořadí a násad
         int i;
-        var f = new FileStream(projektPatch + "\\sopt.form", FileMode.Open);
+        var f = new FileStream(projektPatch + "\\sopt.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
         var r = new StreamReader(f);
 
         // Row count, e.g. pocVH=1, pocPritoku=2, pocOdberu=1, pocNadrzi=2 gives 6 rows, or 8 when
@@ -161,7 +161,7 @@ namespace Menu {
 
         // načtení souboru s nastavení DE
         if (setDE == 1 && File.Exists(projektPatch + "\\setopt_de.dat")) {
-          f = new FileStream(projektPatch + "\\setopt_de.dat", FileMode.Open);
+          f = new FileStream(projektPatch + "\\setopt_de.dat", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
           r = new StreamReader(f);
           tbG.Text = r.ReadLine();
           tbNP.Text = r.ReadLine();
@@ -173,7 +173,7 @@ namespace Menu {
 
         // načtení souboru s nastavení MM
         if (setDE == 2 && File.Exists(projektPatch + "\\setopt_mm.dat")) {
-          f = new FileStream(projektPatch + "\\setopt_mm.dat", FileMode.Open);
+          f = new FileStream(projektPatch + "\\setopt_mm.dat", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
           r = new StreamReader(f);
           tbParMM.Text = r.ReadLine();
           r.Close();
@@ -182,7 +182,7 @@ namespace Menu {
 
         Qxy = Resources.q;
         if (File.Exists(projektPatch + "\\SystemOpt.form")) {
-          f = new FileStream(projektPatch + "\\SystemOpt.form", FileMode.Open);
+          f = new FileStream(projektPatch + "\\SystemOpt.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
           r = new StreamReader(f);
           line = r.ReadLine();
           var sep1 = new[] { ' ' };
@@ -211,7 +211,7 @@ namespace Menu {
 
         Oxy = Resources.o;
         if (File.Exists(projektPatch + "\\odbery.form")) {
-          f = new FileStream(projektPatch + "\\odbery.form", FileMode.Open);
+          f = new FileStream(projektPatch + "\\odbery.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
           r = new StreamReader(f);
           line = r.ReadLine();
           var sep1 = new[] { ' ' };
@@ -268,7 +268,7 @@ namespace Menu {
 
         Qxy = Resources.q;
         if (File.Exists(projektPatch + "\\SystemOpt.form")) {
-          var f = new FileStream(projektPatch + "\\SystemOpt.form", FileMode.Open);
+          var f = new FileStream(projektPatch + "\\SystemOpt.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
           var r = new StreamReader(f);
           string line = r.ReadLine();
           var sep = new[] { ' ' };
@@ -293,7 +293,7 @@ namespace Menu {
 
         Oxy = Resources.o;
         if (File.Exists(projektPatch + "\\odbery.form")) {
-          var f = new FileStream(projektPatch + "\\odbery.form", FileMode.Open);
+          var f = new FileStream(projektPatch + "\\odbery.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
           var r = new StreamReader(f);
           string line = r.ReadLine();
           var sep = new[] { ' ' };

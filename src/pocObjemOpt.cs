@@ -48,7 +48,7 @@ namespace Menu
             // A line with no space makes konv[1] throw.
             if (System.IO.File.Exists(projektPatch + "\\sobj.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\sobj.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\sobj.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int ii = 0;
                 string radek = sr.ReadLine();

@@ -52,7 +52,7 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\" + "InflowOpt.form"))
             {
-                FileStream fso = new FileStream(projektPatch + "\\" + "InflowOpt.form", FileMode.Open);
+                FileStream fso = new FileStream(projektPatch + "\\" + "InflowOpt.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader soubor = new StreamReader(fso);
 
                

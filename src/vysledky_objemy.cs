@@ -250,7 +250,7 @@ namespace Menu
 				
 
 				
-				FileStream fader = new FileStream(pracovniCesta + @"\OUT_V", FileMode.Open);
+				FileStream fader = new FileStream(pracovniCesta + @"\OUT_V", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				
 				StreamReader ctifader = new StreamReader(fader);
 				
@@ -497,7 +497,7 @@ namespace Menu
 			pane.XAxis.Title.Text = "Datum, Čas";
 			pane.YAxis.Title.Text = "V [m3]";		
 							
-				FileStream fader = new FileStream(pracovniCesta + @"\OUT_V", FileMode.Open);
+				FileStream fader = new FileStream(pracovniCesta + @"\OUT_V", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				
 				StreamReader ctifader = new StreamReader(fader);
 				

@@ -236,7 +236,7 @@ namespace Menu
                     sw.Write(temp7);
                     sw.Close();
                 }
-                using (System.IO.FileStream fs = new System.IO.FileStream(pracovniCesta + "\\OUT_O", System.IO.FileMode.Open))
+                using (System.IO.FileStream fs = new System.IO.FileStream(pracovniCesta + "\\OUT_O", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     using (System.IO.StreamReader sr1 = new System.IO.StreamReader(fs))
                     {
@@ -365,7 +365,7 @@ namespace Menu
                 myPane.XAxis.Title.Text = "Datum, Čas";
                 myPane.YAxis.Title.Text = "O [m3/s]";
 
-                using (System.IO.FileStream fs = new System.IO.FileStream(pracovniCesta + "\\OUT_O", System.IO.FileMode.Open))
+                using (System.IO.FileStream fs = new System.IO.FileStream(pracovniCesta + "\\OUT_O", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     using (System.IO.StreamReader sr1 = new System.IO.StreamReader(fs))
                     {

@@ -136,7 +136,7 @@ namespace Menu
                     sw.Close();
                 }
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PT_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PT_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPT = new StreamReader(fs);
 
                 řádek = srPT.ReadLine();
@@ -189,7 +189,7 @@ namespace Menu
                 }
 
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PD_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PD_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPD = new StreamReader(fs);
 
                 řádek = srPD.ReadLine();
@@ -233,7 +233,7 @@ namespace Menu
                     sw.Close();
                 }
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PO_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PO_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPO = new StreamReader(fs);
 
                 řádek = srPO.ReadLine();
@@ -294,7 +294,7 @@ namespace Menu
                 PT.YAxis.Title.Text = "Pt [%]";
 
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PT_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PT_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPT = new StreamReader(fs);
 
                 řádek = srPT.ReadLine();
@@ -424,7 +424,7 @@ namespace Menu
 
                 PD.YAxis.Title.Text = "Pd [%]";
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PD_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PD_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPD = new StreamReader(fs);
 
                 řádek = srPD.ReadLine();
@@ -548,7 +548,7 @@ namespace Menu
 
                 PO.YAxis.Title.Text = "Po [%]";
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PO_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PO_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPO = new StreamReader(fs);
 
                 řádek = srPO.ReadLine();

@@ -76,7 +76,7 @@ namespace Menu
                 StreamReader rd = null;
                 string text2;
 
-                fs = new FileStream(this.projektPatch + "\\xyFce.form", FileMode.Open);
+                fs = new FileStream(this.projektPatch + "\\xyFce.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 rd = new StreamReader(fs);
 
                 int row = 0;

@@ -361,7 +361,7 @@ namespace Menu
             //--------------------
             if (File.Exists(projektPatch + "\\zt1.form"))
             {
-                FileStream soubor = new FileStream(projektPatch + "\\zt1.form", FileMode.Open);
+                FileStream soubor = new FileStream(projektPatch + "\\zt1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(soubor);
                 int r = 0;
                 string line = sr.ReadLine();
@@ -473,7 +473,7 @@ namespace Menu
             //--------------------
             if (File.Exists(projektPatch + "\\zt2.form"))
             {
-                FileStream soubor = new FileStream(projektPatch + "\\zt2.form", FileMode.Open);
+                FileStream soubor = new FileStream(projektPatch + "\\zt2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(soubor);
                 int r = 0;
 
