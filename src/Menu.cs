@@ -18,7 +18,7 @@ namespace Menu
           private void nactiN5() //Načtení nádrží na N5
         { 
             //Načteni formu 1
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir1.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir1.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
                  // The file is opened with the default share mode for reading. The reader is
                  // closed before the fields are filled, so the file is not held open while the
@@ -26,8 +26,7 @@ namespace Menu
                  FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  StreamReader sr = new StreamReader(fs);
                  // Only the first line of the file is read, so every value of a reservoir has to
-                 // sit on that one line. If the file is empty, ReadLine returns null and the Split
-                 // below throws.
+                 // sit on that one line. An empty file is skipped by the check above.
                  string line = sr.ReadLine();
                  char[] delimiterChars = { ' ' };
                  // Splitting on a single space means two spaces in a row give an empty field. That
@@ -101,7 +100,7 @@ namespace Menu
             }
 
              //Načteni formu 2
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
              {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -159,7 +158,7 @@ namespace Menu
 
             }
              //Načteni formu 3
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -219,14 +218,13 @@ namespace Menu
 
 
              //Načteni formu 4
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
-                // Reservoir 4 uses the same layout. An empty file makes line null, and this call
-                // throws.
+                // Reservoir 4 uses the same layout.
                 string[] ZapisovanyRadek = line.Split(delimiterChars);
                 sr.Close();
                 //Vypln stranku
@@ -275,7 +273,7 @@ namespace Menu
                 }
             }
              //Načteni formu 5
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -341,7 +339,7 @@ namespace Menu
         private void nactiN6() //Načtení nádrží na N6
         {
             //Načteni formu 1
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir1.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir1.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -401,7 +399,7 @@ namespace Menu
             }
 
              //Načteni formu 2
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -456,7 +454,7 @@ namespace Menu
 
             }
              //Načteni formu 3
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -513,7 +511,7 @@ namespace Menu
             }
 
              //Načteni formu 4
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -566,7 +564,7 @@ namespace Menu
                 }
             }
              //Načteni formu 5
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -619,7 +617,7 @@ namespace Menu
                 }
             }
             //Načteni formu 6
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir6.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir6.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
                 // Only this method reads the sixth file. The shown nactiN5 never touches the
                 // fields with suffix 6.

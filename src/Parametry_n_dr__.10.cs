@@ -19,7 +19,7 @@ namespace Menu
         /// </summary>
         void nactiN15()
         {
-            if (File.Exists(projektPatch + "\\Reservoir1.form"))
+            if (File.Exists(projektPatch + "\\Reservoir1.form") && new FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
                 // The file is opened for reading only, and another process may hold it open. If
                 // the file is missing, this block is skipped and the reservoir's controls keep
@@ -28,9 +28,8 @@ namespace Menu
                 StreamReader cte = new StreamReader(f);
                 // Only the first line of the file is read; any further lines are ignored. The line
                 // is split on single spaces with empty entries kept, so two spaces in a row add an
-                // empty field and shift every later value one slot to the right. An empty file
-                // makes ReadLine return null, and Split then throws a NullReferenceException that
-                // leaves this method.
+                // empty field and shift every later value one slot to the right. An empty file is
+                // skipped by the check above.
                 string[] parametry = (cte.ReadLine()).Split(' ');
                 // Closing the reader also closes the FileStream it wraps, so the file is released
                 // before any control is filled. The rest of the block works only on the parametry
@@ -111,7 +110,7 @@ namespace Menu
             }
             // Same layout and rules as the block for Reservoir1.form, writing only to the controls
             // ending in 2.
-            if (File.Exists(projektPatch + "\\Reservoir2.form"))
+            if (File.Exists(projektPatch + "\\Reservoir2.form") && new FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -169,7 +168,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 3.
-            if (File.Exists(projektPatch + "\\Reservoir3.form"))
+            if (File.Exists(projektPatch + "\\Reservoir3.form") && new FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -225,7 +224,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 4.
-            if (File.Exists(projektPatch + "\\Reservoir4.form"))
+            if (File.Exists(projektPatch + "\\Reservoir4.form") && new FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -281,7 +280,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 5.
-            if (File.Exists(projektPatch + "\\Reservoir5.form"))
+            if (File.Exists(projektPatch + "\\Reservoir5.form") && new FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -337,7 +336,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 6.
-            if (File.Exists(projektPatch + "\\Reservoir6.form"))
+            if (File.Exists(projektPatch + "\\Reservoir6.form") && new FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -393,7 +392,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 7.
-            if (File.Exists(projektPatch + "\\Reservoir7.form"))
+            if (File.Exists(projektPatch + "\\Reservoir7.form") && new FileInfo(projektPatch + "\\Reservoir7.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -449,7 +448,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 8.
-            if (File.Exists(projektPatch + "\\Reservoir8.form"))
+            if (File.Exists(projektPatch + "\\Reservoir8.form") && new FileInfo(projektPatch + "\\Reservoir8.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -505,7 +504,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 9.
-            if (File.Exists(projektPatch + "\\Reservoir9.form"))
+            if (File.Exists(projektPatch + "\\Reservoir9.form") && new FileInfo(projektPatch + "\\Reservoir9.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -562,7 +561,7 @@ namespace Menu
             }
             // Same layout and rules as the first block, writing only to the controls ending in 10.
             // The file name is Reservoir10.form, with no leading zero.
-            if (File.Exists(projektPatch + "\\Reservoir10.form"))
+            if (File.Exists(projektPatch + "\\Reservoir10.form") && new FileInfo(projektPatch + "\\Reservoir10.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -618,7 +617,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 11.
-            if (File.Exists(projektPatch + "\\Reservoir11.form"))
+            if (File.Exists(projektPatch + "\\Reservoir11.form") && new FileInfo(projektPatch + "\\Reservoir11.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -674,7 +673,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 12.
-            if (File.Exists(projektPatch + "\\Reservoir12.form"))
+            if (File.Exists(projektPatch + "\\Reservoir12.form") && new FileInfo(projektPatch + "\\Reservoir12.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -730,7 +729,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 13.
-            if (File.Exists(projektPatch + "\\Reservoir13.form"))
+            if (File.Exists(projektPatch + "\\Reservoir13.form") && new FileInfo(projektPatch + "\\Reservoir13.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -786,7 +785,7 @@ namespace Menu
                 }
             }
             // Same layout and rules as the first block, writing only to the controls ending in 14.
-            if (File.Exists(projektPatch + "\\Reservoir14.form"))
+            if (File.Exists(projektPatch + "\\Reservoir14.form") && new FileInfo(projektPatch + "\\Reservoir14.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);
@@ -844,7 +843,7 @@ namespace Menu
             // Last reservoir. Same layout and rules as the first block, writing only to the
             // controls ending in 15. A Reservoir16.form file, if present, is never read by this
             // method.
-            if (File.Exists(projektPatch + "\\Reservoir15.form"))
+            if (File.Exists(projektPatch + "\\Reservoir15.form") && new FileInfo(projektPatch + "\\Reservoir15.form").Length > 0)
             {
                 FileStream f = new FileStream(projektPatch + "\\Reservoir15.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader cte = new StreamReader(f);

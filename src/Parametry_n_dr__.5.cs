@@ -93,15 +93,14 @@ namespace Menu
         /// </summary>
         private void nactiN1()
         {
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir1.form").Length > 0)
             {
                 // FileMode.Open fails if the file is removed between the Exists check and this
                 // call. The file must already exist; it is never created here.
                 System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader1 = new System.IO.StreamReader(fileStreamTop);
 
-                // Only the first line of the file is read, and the rest is ignored. For an empty
-                // file ReadLine returns null, and the Split below then throws.
+                // Only the first line of the file is read, and the rest is ignored.
                 string input = streamReader1.ReadLine();
 
                 // The fields are separated by single spaces. Two spaces in a row produce an empty
@@ -166,7 +165,7 @@ namespace Menu
         /// </summary>
         private void nactiN2()
         {
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir1.form").Length > 0)
             {
                 System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader1 = new System.IO.StreamReader(fileStreamTop);
@@ -204,7 +203,7 @@ namespace Menu
             // Reservoir 2 follows the same rules as reservoir 1: missing file, short line, mode
             // value and the optional evaporation block. If this line is too short it throws even
             // when reservoir 1 loaded, and reservoir 1's controls stay filled.
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir2.form").Length > 0)
             {
                 // This open fails if another process holds Reservoir2.form without read sharing.
                 System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
@@ -246,7 +245,7 @@ namespace Menu
         /// </summary>
         private void nactiN3()
         {
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir1.form").Length > 0)
             {
                 System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader1 = new System.IO.StreamReader(fileStreamTop);
@@ -284,7 +283,7 @@ namespace Menu
 
             // Reservoir 2 is loaded only if its file exists. Otherwise its controls keep whatever
             // they held before.
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir2.form").Length > 0)
             {
                 System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader2 = new System.IO.StreamReader(FileStreamLeft);
@@ -320,7 +319,7 @@ namespace Menu
             }
             // Reservoir 3 uses the same layout. An exception here leaves reservoirs 1 and 2
             // already filled.
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir3.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir3.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir3.form").Length > 0)
             {
                 System.IO.FileStream FileStreamRight = new System.IO.FileStream(projektPatch + @"\Reservoir3.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader3 = new System.IO.StreamReader(FileStreamRight);
@@ -366,7 +365,7 @@ namespace Menu
         /// </summary>
         private void nactiN4()
         {
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir1.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir1.form").Length > 0)
             {
                 System.IO.FileStream fileStreamTop = new System.IO.FileStream(projektPatch + @"\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader1 = new System.IO.StreamReader(fileStreamTop);
@@ -404,7 +403,7 @@ namespace Menu
 
             // Reservoir 2 is read only if its file exists. A missing file skips only this
             // reservoir.
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir2.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir2.form").Length > 0)
             {
                 System.IO.FileStream FileStreamLeft = new System.IO.FileStream(projektPatch + @"\Reservoir2.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader2 = new System.IO.StreamReader(FileStreamLeft);
@@ -440,7 +439,7 @@ namespace Menu
             }
             // Reservoir 3 is read only if its file exists. A missing file skips only this
             // reservoir.
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir3.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir3.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir3.form").Length > 0)
             {
                 System.IO.FileStream FileStreamRight = new System.IO.FileStream(projektPatch + @"\Reservoir3.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader3 = new System.IO.StreamReader(FileStreamRight);
@@ -478,7 +477,7 @@ namespace Menu
 
             // Reservoir 4 uses the same 32-field layout. The first 16 fields are required, and
             // fields 16 to 31 are optional.
-            if (System.IO.File.Exists(projektPatch + @"\Reservoir4.form") == true)
+            if (System.IO.File.Exists(projektPatch + @"\Reservoir4.form") == true && new System.IO.FileInfo(projektPatch + @"\Reservoir4.form").Length > 0)
             {
                 System.IO.FileStream FileStreamFourth = new System.IO.FileStream(projektPatch + @"\Reservoir4.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader streamReader4 = new System.IO.StreamReader(FileStreamFourth);

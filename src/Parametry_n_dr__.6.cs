@@ -23,15 +23,14 @@ namespace Menu
             // projektPatch is expected to be a folder path with no trailing separator. File.Exists
             // returns false for an empty or invalid path instead of throwing, so such a path
             // simply skips this reservoir.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir1.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir1.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir1.form").Length > 0)
             {
                 // jestlize existuje soubor nastaveni parametru nadrze , potom načti a zapiš nastavení do textových polí
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // Closing the reader also closes the FileStream beneath it, so souborN1.Close()
                 // below is the only release of the file handle.
                 StreamReader souborN1 = new System.IO.StreamReader(soubor);
-                // An empty file makes ReadLine return null, and the Split below would then throw.
-                // The file therefore needs at least one line.
+                // An empty file is skipped by the check above.
                 string radekParam = souborN1.ReadLine();
                 // Values are separated by exactly one space. Split with a single separator keeps
                 // empty entries, so two spaces in a row produce an empty field and move every
@@ -112,11 +111,10 @@ namespace Menu
 
             // This block repeats the Reservoir1 handling for Reservoir2, with the same 32-position
             // layout and the same rules for missing, empty or short files.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir2.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir2.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir2.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN2 = new System.IO.StreamReader(soubor);
-                // An empty file gives null here, so the file needs at least one line.
                 string radekParam = souborN2.ReadLine();
                 char[] sedmimezery = { ' ' };
                 string[] nastaveni = radekParam.Split(sedmimezery);
@@ -172,7 +170,7 @@ namespace Menu
 
             // This block handles Reservoir3 with the same layout: 16 required values and up to 16
             // optional ones.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir3.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir3.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir3.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN3 = new System.IO.StreamReader(soubor);
@@ -228,7 +226,7 @@ namespace Menu
             }
 
             // This block handles Reservoir4 with the same layout and the same rules as Reservoir1.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir4.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir4.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir4.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN4 = new System.IO.StreamReader(soubor);
@@ -284,7 +282,7 @@ namespace Menu
             }
 
             // This block handles Reservoir5 with the same layout and the same rules as Reservoir1.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir5.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir5.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir5.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN5 = new System.IO.StreamReader(soubor);
@@ -340,7 +338,7 @@ namespace Menu
             }
 
             // This block handles Reservoir6 with the same layout and the same rules as Reservoir1.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir6.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir6.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir6.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN6 = new System.IO.StreamReader(soubor);
@@ -396,7 +394,7 @@ namespace Menu
             }
 
             // This block handles Reservoir7 with the same layout and the same rules as Reservoir1.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir7.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir7.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir7.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN7 = new System.IO.StreamReader(soubor);
@@ -452,7 +450,7 @@ namespace Menu
             }
 
             // This block handles Reservoir8 with the same layout and the same rules as Reservoir1.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir8.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir8.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir8.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN8 = new System.IO.StreamReader(soubor);
@@ -508,7 +506,7 @@ namespace Menu
             }
 
             // This block handles Reservoir9 with the same layout and the same rules as Reservoir1.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir9.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir9.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir9.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN9 = new System.IO.StreamReader(soubor);
@@ -565,7 +563,7 @@ namespace Menu
 
             // The file name here has two digits, so it is Reservoir10.form and not a zero-padded
             // name. The layout is the same as for the other reservoirs.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir10.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir10.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir10.form").Length > 0)
             {
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN10 = new System.IO.StreamReader(soubor);
@@ -622,12 +620,11 @@ namespace Menu
 
             // This block handles Reservoir11, the last reservoir the form holds. It uses the same
             // layout and the same rules as Reservoir1.
-            if (File.Exists(projektPatch + @"\" + @"Reservoir11.form") == true)
+            if (File.Exists(projektPatch + @"\" + @"Reservoir11.form") == true && new FileInfo(projektPatch + @"\" + @"Reservoir11.form").Length > 0)
             {
                 // jestlize existuje soubor nastaveni parametru nadrze , potom načti a zapiš nastavení do textových polí
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);                 // přiřaď cestu k nactení souboru
                 StreamReader souborN11 = new System.IO.StreamReader(soubor);
-                // An empty file gives null here, and the Split on the next lines would throw.
                 string radekParam = souborN11.ReadLine();                                      // načti celý řádek   
                 char[] sedmimezery = { ' ' };
                 // Exactly one space must separate the values, because doubled spaces shift all

@@ -6,7 +6,7 @@ namespace Menu
     {
         private void nactiN7()
         {
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir1.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir1.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
                 System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir1.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr1 = new System.IO.StreamReader(frmVypust);
@@ -59,7 +59,7 @@ namespace Menu
                 }
             }
 
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir2.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
                 System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir2.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr2 = new System.IO.StreamReader(frmVypust);
@@ -112,7 +112,7 @@ namespace Menu
                 }
             }
 
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir3.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
                 System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir3.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr3 = new System.IO.StreamReader(frmVypust);
@@ -165,7 +165,7 @@ namespace Menu
                 }
             }
 
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir4.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
                 System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir4.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr4 = new System.IO.StreamReader(frmVypust);
@@ -218,7 +218,7 @@ namespace Menu
                 }
             }
 
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir5.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
                 System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir5.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr5 = new System.IO.StreamReader(frmVypust);
@@ -271,7 +271,7 @@ namespace Menu
                 }
             }
 
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir6.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir6.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
                 System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir6.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr6 = new System.IO.StreamReader(frmVypust);
@@ -324,7 +324,7 @@ namespace Menu
                 }
             }
 
-            if (System.IO.File.Exists(projektPatch + "\\Reservoir7.form"))
+            if (System.IO.File.Exists(projektPatch + "\\Reservoir7.form") && new System.IO.FileInfo(projektPatch + "\\Reservoir7.form").Length > 0)
             {
                 System.IO.FileStream frmVypust = new System.IO.FileStream(projektPatch + "\\Reservoir7.form", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader sr7 = new System.IO.StreamReader(frmVypust);

@@ -17,16 +17,15 @@ namespace Menu
         private void nactiN12()
         {
             //načtení parametru z těchto souborů do
-            if (File.Exists(projektPatch + "\\Reservoir1.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir1.form") == true && new FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
                 FileStream fs1 = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // With no encoding given, the StreamReader reads UTF-8 and switches only if the
                 // file starts with a byte order mark. Values written in another code page may read
                 // back differently.
                 StreamReader sr1 = new StreamReader(fs1);
-                // Only the first line is read, and anything after it is ignored. For an empty file
-                // ReadLine returns null, so the Split below throws and no later reservoir is
-                // loaded.
+                // Only the first line is read, and anything after it is ignored. An empty file is
+                // skipped by the check above.
                 string lines1 = sr1.ReadLine();
                 char[] delimiters1 = new char[] { ' ' };
                 // The split is on single spaces only. Two spaces in a row give an empty field that
@@ -114,12 +113,11 @@ namespace Menu
 
             // Reservoir 2 uses exactly the layout of reservoir 1: at least 16 space-separated
             // fields, and 32 when evaporation is included.
-            if (File.Exists(projektPatch + "\\Reservoir2.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir2.form") == true && new FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
                 FileStream fs2 = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr2 = new StreamReader(fs2);
-                // Only the first line is used. An empty file gives null here and stops the whole
-                // method.
+                // Only the first line is used.
                 string lines2 = sr2.ReadLine();
                 char[] delimiters2 = new char[] { ' ' };
                 // Consecutive spaces produce empty fields and shift all the indices that follow.
@@ -182,11 +180,10 @@ namespace Menu
             }
 
             // Reservoir 3 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir3.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir3.form") == true && new FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
                 FileStream fs3 = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr3 = new StreamReader(fs3);
-                // An empty file gives null here and stops the method before reservoirs 4 to 12.
                 string lines3 = sr3.ReadLine();
                 char[] delimiters3 = new char[] { ' ' };
                 string[] Data3 = lines3.Split(delimiters3);
@@ -249,7 +246,7 @@ namespace Menu
             }
 
             // Reservoir 4 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir4.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir4.form") == true && new FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
                 FileStream fs4 = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr4 = new StreamReader(fs4);
@@ -313,7 +310,7 @@ namespace Menu
             }
 
             // Reservoir 5 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir5.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir5.form") == true && new FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
                 FileStream fs5 = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr5 = new StreamReader(fs5);
@@ -376,7 +373,7 @@ namespace Menu
             }
 
             // Reservoir 6 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir6.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir6.form") == true && new FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
                 FileStream fs6 = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr6 = new StreamReader(fs6);
@@ -439,7 +436,7 @@ namespace Menu
             }
 
             // Reservoir 7 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir7.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir7.form") == true && new FileInfo(projektPatch + "\\Reservoir7.form").Length > 0)
             {
                 FileStream fs7 = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr7 = new StreamReader(fs7);
@@ -502,7 +499,7 @@ namespace Menu
             }
 
             // Reservoir 8 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir8.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir8.form") == true && new FileInfo(projektPatch + "\\Reservoir8.form").Length > 0)
             {
                 FileStream fs8 = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr8 = new StreamReader(fs8);
@@ -565,7 +562,7 @@ namespace Menu
             }
 
             // Reservoir 9 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir9.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir9.form") == true && new FileInfo(projektPatch + "\\Reservoir9.form").Length > 0)
             {
                 FileStream fs9 = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr9 = new StreamReader(fs9);
@@ -628,7 +625,7 @@ namespace Menu
             }
 
             // Reservoir 10 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir10.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir10.form") == true && new FileInfo(projektPatch + "\\Reservoir10.form").Length > 0)
             {
                 FileStream fs10 = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr10 = new StreamReader(fs10);
@@ -691,7 +688,7 @@ namespace Menu
             }
 
             // Reservoir 11 uses the same layout and rules as reservoir 1.
-            if (File.Exists(projektPatch + "\\Reservoir11.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir11.form") == true && new FileInfo(projektPatch + "\\Reservoir11.form").Length > 0)
             {
                 FileStream fs11 = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr11 = new StreamReader(fs11);
@@ -754,7 +751,7 @@ namespace Menu
             }
 
             // Reservoir 12 is the last one. Its failures can only affect its own controls.
-            if (File.Exists(projektPatch + "\\Reservoir12.form") == true)
+            if (File.Exists(projektPatch + "\\Reservoir12.form") == true && new FileInfo(projektPatch + "\\Reservoir12.form").Length > 0)
             {
                 FileStream fs12 = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr12 = new StreamReader(fs12);

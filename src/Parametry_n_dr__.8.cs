@@ -18,7 +18,7 @@ namespace Menu
         private void nactiN13()
         {
             //********************     Nádrž 1      *************************
-            if (File.Exists(projektPatch + "\\Reservoir1.form"))
+            if (File.Exists(projektPatch + "\\Reservoir1.form") && new FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
                 // Opening with FileMode.Open and FileAccess.Read asks only for read access, and
                 // FileShare.ReadWrite lets other programs keep the file open. If the file is
@@ -30,9 +30,7 @@ namespace Menu
                 // Only the first line of the file is read, and anything after it is ignored. The
                 // line is split on single spaces, so two spaces in a row give an empty field and
                 // shift every later value one index up. For example, "5  9 7" gives the fields
-                // "5", "", "9", "7". An empty file makes ReadLine return null, and calling Split
-                // on null throws before any control is touched. This block does not catch that
-                // exception.
+                // "5", "", "9", "7". An empty file is skipped by the check above.
                 string[] source = objReader.ReadLine().Split(' ');
 
                 // Closing the reader also closes objStrmFile. The file is released before the
@@ -121,15 +119,15 @@ namespace Menu
             }
 
             //********************     Nádrž 2      *************************
-            if (File.Exists(projektPatch + "\\Reservoir2.form"))
+            if (File.Exists(projektPatch + "\\Reservoir2.form") && new FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
                 // Reservoir 2 uses the same field layout, the same failure behaviour and the same
                 // "0" rule as reservoir 1, applied to the controls ending in 2.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader objReader = new StreamReader((Stream)objStrmFile);
 
-                // As for reservoir 1: an empty file throws here, and a line with fewer than 16
-                // fields throws below, leaving the reservoir 2 controls partly filled.
+                // As for reservoir 1: a line with fewer than 16 fields throws below, leaving the
+                // reservoir 2 controls partly filled.
                 string[] source = objReader.ReadLine().Split(' ');
 
                 objReader.Close();
@@ -189,7 +187,7 @@ namespace Menu
                 }
             }
             //********************     Nádrž 3      *************************
-            if (File.Exists(projektPatch + "\\Reservoir3.form"))
+            if (File.Exists(projektPatch + "\\Reservoir3.form") && new FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
                 // Reservoir 3 uses the same layout as reservoir 1. A failure here leaves
                 // reservoirs 4 to 13 unread.
@@ -254,7 +252,7 @@ namespace Menu
             }
 
             //********************     Nádrž 4      *************************
-            if (File.Exists(projektPatch + "\\Reservoir4.form"))
+            if (File.Exists(projektPatch + "\\Reservoir4.form") && new FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
                 // Reservoir 4 uses the same layout as reservoir 1, applied to the controls ending
                 // in 4.
@@ -318,7 +316,7 @@ namespace Menu
             }
 
             //********************     Nádrž 5      *************************
-            if (File.Exists(projektPatch + "\\Reservoir5.form"))
+            if (File.Exists(projektPatch + "\\Reservoir5.form") && new FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
                 // Reservoir 5 uses the same layout as reservoir 1, applied to the controls ending
                 // in 5.
@@ -382,7 +380,7 @@ namespace Menu
             }
 
             //********************     Nádrž 6      *************************
-            if (File.Exists(projektPatch + "\\Reservoir6.form"))
+            if (File.Exists(projektPatch + "\\Reservoir6.form") && new FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
                 // Reservoir 6 uses the same layout as reservoir 1, applied to the controls ending
                 // in 6.
@@ -445,7 +443,7 @@ namespace Menu
             }
 
             //********************     Nádrž 7      *************************
-            if (File.Exists(projektPatch + "\\Reservoir7.form"))
+            if (File.Exists(projektPatch + "\\Reservoir7.form") && new FileInfo(projektPatch + "\\Reservoir7.form").Length > 0)
             {
                 // Reservoir 7 uses the same layout as reservoir 1, applied to the controls ending
                 // in 7.
@@ -509,7 +507,7 @@ namespace Menu
             }
 
             //********************     Nádrž 8      *************************
-            if (File.Exists(projektPatch + "\\Reservoir8.form"))
+            if (File.Exists(projektPatch + "\\Reservoir8.form") && new FileInfo(projektPatch + "\\Reservoir8.form").Length > 0)
             {
                 // Reservoir 8 uses the same layout as reservoir 1, applied to the controls ending
                 // in 8.
@@ -573,7 +571,7 @@ namespace Menu
             }
 
             //********************     Nádrž 9      *************************
-            if (File.Exists(projektPatch + "\\Reservoir9.form"))
+            if (File.Exists(projektPatch + "\\Reservoir9.form") && new FileInfo(projektPatch + "\\Reservoir9.form").Length > 0)
             {
                 // Reservoir 9 uses the same layout as reservoir 1, applied to the controls ending
                 // in 9.
@@ -637,7 +635,7 @@ namespace Menu
             }
 
             //********************     Nádrž 10      *************************
-            if (File.Exists(projektPatch + "\\Reservoir10.form"))
+            if (File.Exists(projektPatch + "\\Reservoir10.form") && new FileInfo(projektPatch + "\\Reservoir10.form").Length > 0)
             {
                 // Reservoir 10 uses the same layout as reservoir 1. The file name has two digits,
                 // Reservoir10.form, with no zero padding on the single-digit names.
@@ -701,7 +699,7 @@ namespace Menu
             }
 
             //********************     Nádrž 11      *************************
-            if (File.Exists(projektPatch + "\\Reservoir11.form"))
+            if (File.Exists(projektPatch + "\\Reservoir11.form") && new FileInfo(projektPatch + "\\Reservoir11.form").Length > 0)
             {
                 // Reservoir 11 uses the same layout as reservoir 1, applied to the controls ending
                 // in 11.
@@ -765,7 +763,7 @@ namespace Menu
             }
 
             //********************     Nádrž 12      *************************
-            if (File.Exists(projektPatch + "\\Reservoir12.form"))
+            if (File.Exists(projektPatch + "\\Reservoir12.form") && new FileInfo(projektPatch + "\\Reservoir12.form").Length > 0)
             {
                 // Reservoir 12 uses the same layout as reservoir 1, applied to the controls ending
                 // in 12.
@@ -829,7 +827,7 @@ namespace Menu
             }
 
             //********************     Nádrž 13      *************************
-            if (File.Exists(projektPatch + "\\Reservoir13.form"))
+            if (File.Exists(projektPatch + "\\Reservoir13.form") && new FileInfo(projektPatch + "\\Reservoir13.form").Length > 0)
             {
                 // Reservoir 13 is the last block read. This method never looks for files numbered
                 // above 13.

@@ -12,7 +12,7 @@ namespace Menu
         /// </summary>
         private void nactiN8()
         {
-            if (File.Exists(projektPatch + "\\Reservoir1.form"))
+            if (File.Exists(projektPatch + "\\Reservoir1.form") && new FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
                 // FileMode.Open never creates a file; the File.Exists check just above is what
                 // keeps an absent reservoir from being opened.
@@ -86,7 +86,7 @@ namespace Menu
             }
             // Reservoir 2 uses the same line layout and the same "ANO" rule as reservoir 1. Only
             // the control suffix differs.
-            if (File.Exists(projektPatch + "\\Reservoir2.form"))
+            if (File.Exists(projektPatch + "\\Reservoir2.form") && new FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -135,7 +135,7 @@ namespace Menu
             }
             // Reservoir 3 follows the same layout as reservoir 1. Indexes 0 to 15 are required,
             // and 16 to 31 are read only for "ANO".
-            if (File.Exists(projektPatch + "\\Reservoir3.form"))
+            if (File.Exists(projektPatch + "\\Reservoir3.form") && new FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -184,7 +184,7 @@ namespace Menu
             }
             // Reservoir 4 follows the same layout as reservoir 1. Indexes 0 to 15 are required,
             // and 16 to 31 are read only for "ANO".
-            if (File.Exists(projektPatch + "\\Reservoir4.form"))
+            if (File.Exists(projektPatch + "\\Reservoir4.form") && new FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -233,7 +233,7 @@ namespace Menu
             }
             // Reservoir 5 follows the same layout as reservoir 1. Indexes 0 to 15 are required,
             // and 16 to 31 are read only for "ANO".
-            if (File.Exists(projektPatch + "\\Reservoir5.form"))
+            if (File.Exists(projektPatch + "\\Reservoir5.form") && new FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -282,7 +282,7 @@ namespace Menu
             }
             // Reservoir 6 follows the same layout as reservoir 1. Indexes 0 to 15 are required,
             // and 16 to 31 are read only for "ANO".
-            if (File.Exists(projektPatch + "\\Reservoir6.form"))
+            if (File.Exists(projektPatch + "\\Reservoir6.form") && new FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -331,7 +331,7 @@ namespace Menu
             }
             // Reservoir 7 follows the same layout as reservoir 1. Indexes 0 to 15 are required,
             // and 16 to 31 are read only for "ANO".
-            if (File.Exists(projektPatch + "\\Reservoir7.form"))
+            if (File.Exists(projektPatch + "\\Reservoir7.form") && new FileInfo(projektPatch + "\\Reservoir7.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
@@ -381,7 +381,7 @@ namespace Menu
             // Reservoir 8 is the last one read. Its layout matches reservoir 1, and the reservoirs
             // are processed in order 1 to 8, so an exception outside a try block in an earlier
             // reservoir stops the ones after it from loading.
-            if (File.Exists(projektPatch + "\\Reservoir8.form"))
+            if (File.Exists(projektPatch + "\\Reservoir8.form") && new FileInfo(projektPatch + "\\Reservoir8.form").Length > 0)
             {
                 FileStream fs = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);

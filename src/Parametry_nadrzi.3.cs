@@ -19,7 +19,7 @@ namespace Menu
         {
             // The path is built by plain concatenation with a backslash, so projektPatch is
             // expected to have no trailing separator.
-            if (File.Exists(projektPatch + @"\Reservoir1.form"))
+            if (File.Exists(projektPatch + @"\Reservoir1.form") && new FileInfo(projektPatch + @"\Reservoir1.form").Length > 0)
             {
                 // The file is opened with FileMode.Open and default sharing. If another process
                 // holds it open for writing, the constructor throws and nothing here catches it.
@@ -98,7 +98,7 @@ namespace Menu
 
             // Reservoir 2 uses the same layout and rules as reservoir 1, writing into the controls
             // with suffix 2.
-            if (File.Exists(projektPatch + @"\Reservoir2.form"))
+            if (File.Exists(projektPatch + @"\Reservoir2.form") && new FileInfo(projektPatch + @"\Reservoir2.form").Length > 0)
             {
                 FileStream inputN = new FileStream(projektPatch + @"\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
@@ -154,7 +154,7 @@ namespace Menu
             }
 
             // Reservoir 3 uses the same single-line, space-separated layout of 16 or 32 entries.
-            if (File.Exists(projektPatch + @"\Reservoir3.form"))
+            if (File.Exists(projektPatch + @"\Reservoir3.form") && new FileInfo(projektPatch + @"\Reservoir3.form").Length > 0)
             {
                 FileStream inputN = new FileStream(projektPatch + @"\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
@@ -210,7 +210,7 @@ namespace Menu
 
             // Reservoir 4 uses the same layout as the others, writing into the controls with
             // suffix 4.
-            if (File.Exists(projektPatch + @"\Reservoir4.form"))
+            if (File.Exists(projektPatch + @"\Reservoir4.form") && new FileInfo(projektPatch + @"\Reservoir4.form").Length > 0)
             {
                 FileStream inputN = new FileStream(projektPatch + @"\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
@@ -266,7 +266,7 @@ namespace Menu
 
             // Reservoir 5 uses the same layout as the others, writing into the controls with
             // suffix 5.
-            if (File.Exists(projektPatch + @"\Reservoir5.form"))
+            if (File.Exists(projektPatch + @"\Reservoir5.form") && new FileInfo(projektPatch + @"\Reservoir5.form").Length > 0)
             {
                 FileStream inputN = new FileStream(projektPatch + @"\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
@@ -321,7 +321,7 @@ namespace Menu
 
             // Reservoir 6 uses the same layout as the others, writing into the controls with
             // suffix 6.
-            if (File.Exists(projektPatch + @"\Reservoir6.form"))
+            if (File.Exists(projektPatch + @"\Reservoir6.form") && new FileInfo(projektPatch + @"\Reservoir6.form").Length > 0)
             {
                 FileStream inputN = new FileStream(projektPatch + @"\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
@@ -378,7 +378,7 @@ namespace Menu
 
             // Reservoir 7 uses the same layout as the others, writing into the controls with
             // suffix 7.
-            if (File.Exists(projektPatch + @"\Reservoir7.form"))
+            if (File.Exists(projektPatch + @"\Reservoir7.form") && new FileInfo(projektPatch + @"\Reservoir7.form").Length > 0)
             {
                 FileStream inputN = new FileStream(projektPatch + @"\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
@@ -434,7 +434,7 @@ namespace Menu
 
             // Reservoir 8 uses the same layout as the others, writing into the controls with
             // suffix 8.
-            if (File.Exists(projektPatch + @"\Reservoir8.form"))
+            if (File.Exists(projektPatch + @"\Reservoir8.form") && new FileInfo(projektPatch + @"\Reservoir8.form").Length > 0)
             {
                 FileStream inputN = new FileStream(projektPatch + @"\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
@@ -490,12 +490,10 @@ namespace Menu
             }
 
             // Reservoir 9 is the last file checked. Files numbered above 9 are never read.
-            if (File.Exists(projektPatch + @"\Reservoir9.form"))
+            if (File.Exists(projektPatch + @"\Reservoir9.form") && new FileInfo(projektPatch + @"\Reservoir9.form").Length > 0)
             {
                 FileStream inputN = new FileStream(projektPatch + @"\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
-                // An empty file makes ReadLine return null, and the Split on the next line then
-                // throws NullReferenceException before Close is reached.
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
                 InputStr.Close();

@@ -21,7 +21,7 @@ namespace Menu {
             // The file layout is positional and must match the writer. Fields 0 to 2 are the
             // minimum, maximum and starting volume. Field 3 is the mode flag. Fields 4 to 15 are
             // the twelve monthly minimum outflows. Fields 16 to 31 hold the evaporation data.
-            if (File.Exists(projektPatch + "\\" + "Reservoir1" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir1" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir1" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir1" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -109,7 +109,7 @@ namespace Menu {
                 }
             }
             // Same layout and rules as Reservoir1.form, written into the controls that end in 2.
-            if (File.Exists(projektPatch + "\\" + "Reservoir2" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir2" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir2" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir2" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -171,7 +171,7 @@ namespace Menu {
             }
 
             // Same layout and rules as Reservoir1.form, written into the controls that end in 3.
-            if (File.Exists(projektPatch + "\\" + "Reservoir3" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir3" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir3" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir3" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -233,7 +233,7 @@ namespace Menu {
             }
 
             // Same layout and rules as Reservoir1.form, written into the controls that end in 4.
-            if (File.Exists(projektPatch + "\\" + "Reservoir4" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir4" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir4" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir4" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -294,7 +294,7 @@ namespace Menu {
             }
 
             // Same layout and rules as Reservoir1.form, written into the controls that end in 5.
-            if (File.Exists(projektPatch + "\\" + "Reservoir5" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir5" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir5" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir5" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -356,7 +356,7 @@ namespace Menu {
             }
 
             // Same layout and rules as Reservoir1.form, written into the controls that end in 6.
-            if (File.Exists(projektPatch + "\\" + "Reservoir6" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir6" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir6" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir6" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -418,7 +418,7 @@ namespace Menu {
             }
 
             // Same layout and rules as Reservoir1.form, written into the controls that end in 7.
-            if (File.Exists(projektPatch + "\\" + "Reservoir7" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir7" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir7" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir7" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -479,7 +479,7 @@ namespace Menu {
             }
 
             // Same layout and rules as Reservoir1.form, written into the controls that end in 8.
-            if (File.Exists(projektPatch + "\\" + "Reservoir8" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir8" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir8" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir8" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -540,7 +540,7 @@ namespace Menu {
             }
 
             // Same layout and rules as Reservoir1.form, written into the controls that end in 9.
-            if (File.Exists(projektPatch + "\\" + "Reservoir9" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir9" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir9" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir9" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -603,7 +603,7 @@ namespace Menu {
             // Same layout and rules as Reservoir1.form, written into the controls that end in 10.
             // The file name has two digits here, so it is Reservoir10.form, not Reservoir1.form
             // followed by a 0.
-            if (File.Exists(projektPatch + "\\" + "Reservoir10" + ".form"))
+            if (File.Exists(projektPatch + "\\" + "Reservoir10" + ".form") && new FileInfo(projektPatch + "\\" + "Reservoir10" + ".form").Length > 0)
             {
                 //nacitani formulare
                 FileStream nadrz_read = new FileStream(projektPatch + "\\" + "Reservoir10" + ".form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
