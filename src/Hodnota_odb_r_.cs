@@ -1113,6 +1113,7 @@ namespace Menu
 			// Enter anywhere on the form saves instead of moving to the next grid cell.
 			if(keyData==Keys.Enter)
 			{
+				dgHodOdber.EndEdit();
 				okeySave();
 				return true;
 			}

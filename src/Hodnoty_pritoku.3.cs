@@ -1001,7 +1001,7 @@ namespace Menu
             // Returning true marks Enter as handled, so it never reaches the focused control.
             // Pressing Enter anywhere on the form runs the same save as button1, instead of the
             // grid moving to the next row.
-            if (keyData == Keys.Enter) { saveDataQ(); okeySave(); return true; }
+            if (keyData == Keys.Enter) { foreach (DataGridView dg in new[] { dgHodPritoku1, dgHodPritoku2, dgHodPritoku3, dgHodPritoku4, dgHodPritoku5, dgHodPritoku6, dgHodPritoku7, dgHodPritoku8, dataQt }) dg.EndEdit(); saveDataQ(); okeySave(); return true; }
             return base.ProcessCmdKey(ref msg, keyData);
         }
 

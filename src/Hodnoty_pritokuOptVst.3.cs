@@ -540,6 +540,7 @@ namespace Menu
             // the focused grid's own Enter handling.
             if (keyData == Keys.Enter)
             {
+                foreach (DataGridView dg in new[] { dgHodPritoku1, dgHodPritoku2, dgHodPritoku3, dgHodPritoku4, dgHodPritoku5, dgHodPritoku6, dgHodPritoku7, dgHodPritoku8 }) dg.EndEdit();
                 okeySave();
                 return true;
             }

@@ -453,6 +453,7 @@ namespace Menu
 		{
 			if(keyData == Keys.Return)
 			{
+				dgSchematizaceSoustavy.EndEdit();
 				okeySave();
 				return true;
 			}

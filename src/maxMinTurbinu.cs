@@ -382,6 +382,7 @@ namespace Menu
             // next grid row.
             if (keyData == Keys.Return)
             {
+                dgPritDoSys.EndEdit();
                 okeySave();
                 return (true);
             }

@@ -967,6 +967,7 @@ namespace Menu {
     protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
       if (keyData == Keys.Return) {
         kontrolaForm = 0;
+        dgPritDoSys.EndEdit();
         okeySave();
         formProm();
 

@@ -314,6 +314,7 @@ namespace Menu
         {
             if (keyData == Keys.Enter)
             {
+                dgPritDoSys.EndEdit();
                 okeySave();
                 return true;
             }

@@ -406,6 +406,7 @@ namespace Menu
             // just as the OK button does.
             if (keyData == Keys.Return)
             {
+                dgPritDoSys.EndEdit();
                 this.okeySave();
                 return true;
             }

@@ -557,6 +557,7 @@ namespace Menu
             // consumed, so the grid never gets the key.
             if (keyData == Keys.Return)
             {
+                dg1.EndEdit(); dg2.EndEdit();
                 okeySave();
                 return true;
             }
