@@ -706,7 +706,7 @@ namespace Menu
             // parses in the culture's own format, e.g. "2.5" becomes "2,5" in a comma culture.
             try
             {
-                double.Parse(text);
+                double.Parse(text, System.Globalization.NumberStyles.AllowDecimalPoint);
                 oddIn = ",";
                 oddUp = ".";
             }
@@ -892,7 +892,7 @@ namespace Menu
 
             try
             {
-                double.Parse(text);
+                double.Parse(text, System.Globalization.NumberStyles.AllowDecimalPoint);
                 oddIn = ",";
                 oddUp = ".";
             }

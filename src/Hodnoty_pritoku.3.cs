@@ -30,7 +30,7 @@ namespace Menu
             // holding "2,5" becomes "2.5".
             try
             {
-                Double.Parse(cesk);
+                Double.Parse(cesk, System.Globalization.NumberStyles.AllowDecimalPoint);
                 en = ",";
                 cs = ".";
             }
@@ -222,7 +222,7 @@ namespace Menu
 
             try
             {
-                Double.Parse(cesk);
+                Double.Parse(cesk, System.Globalization.NumberStyles.AllowDecimalPoint);
                 en = ",";
                 cs = ".";
             }
@@ -379,7 +379,7 @@ namespace Menu
 
             try
             {
-                Double.Parse(cesk);
+                Double.Parse(cesk, System.Globalization.NumberStyles.AllowDecimalPoint);
                 en = ",";
                 cs = ".";
             }
@@ -536,7 +536,7 @@ namespace Menu
 
             try
             {
-                Double.Parse(cesk);
+                Double.Parse(cesk, System.Globalization.NumberStyles.AllowDecimalPoint);
                 en = ",";
                 cs = ".";
             }
@@ -693,7 +693,7 @@ namespace Menu
 
             try
             {
-                Double.Parse(cesk);
+                Double.Parse(cesk, System.Globalization.NumberStyles.AllowDecimalPoint);
                 en = ",";
                 cs = ".";
             }
@@ -850,7 +850,7 @@ namespace Menu
 
             try
             {
-                Double.Parse(cesk);
+                Double.Parse(cesk, System.Globalization.NumberStyles.AllowDecimalPoint);
                 en = ",";
                 cs = ".";
             }

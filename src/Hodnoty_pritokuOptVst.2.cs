@@ -336,7 +336,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test11 = double.Parse(test1);
+                double test11 = double.Parse(test1, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -562,7 +562,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test22 = double.Parse(test2);
+                double test22 = double.Parse(test2, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -728,7 +728,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test33 = double.Parse(test3);
+                double test33 = double.Parse(test3, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -896,7 +896,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test44 = double.Parse(test4);
+                double test44 = double.Parse(test4, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -1065,7 +1065,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test55 = double.Parse(test5);
+                double test55 = double.Parse(test5, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }

@@ -30,7 +30,7 @@ namespace Menu
             // accepts below.
             try
             {
-                double testCarkaDouble = double.Parse(testStringDouble);
+                double testCarkaDouble = double.Parse(testStringDouble, System.Globalization.NumberStyles.AllowDecimalPoint);
                 teckaCarkaDesetinna = ",";
                 teckaCarkaDesetinna2 = ".";
             }
@@ -219,7 +219,7 @@ namespace Menu
 
             try
             {
-                double testCarkaDouble = double.Parse(testStringDouble);
+                double testCarkaDouble = double.Parse(testStringDouble, System.Globalization.NumberStyles.AllowDecimalPoint);
                 teckaCarkaDesetinna = ",";
                 teckaCarkaDesetinna2 = ".";
             }
@@ -382,7 +382,7 @@ namespace Menu
 
             try
             {
-                double testCarkaDouble = double.Parse(testStringDouble);
+                double testCarkaDouble = double.Parse(testStringDouble, System.Globalization.NumberStyles.AllowDecimalPoint);
                 teckaCarkaDesetinna = ",";
                 teckaCarkaDesetinna2 = ".";
             }

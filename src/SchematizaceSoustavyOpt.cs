@@ -133,7 +133,7 @@ namespace Menu
 			string decimalStringReplaceTo;
 			try
 			{
-				double anotherVariable3 = double.Parse(testString);
+				double anotherVariable3 = double.Parse(testString, System.Globalization.NumberStyles.AllowDecimalPoint);
 				decimalString = ",";
 				decimalStringReplaceTo = ".";
 			}

@@ -66,7 +66,7 @@ namespace Menu
 
             try
             {
-                double number = Double.Parse(test);
+                double number = Double.Parse(test, System.Globalization.NumberStyles.AllowDecimalPoint);
                 separator1 = ",";
                 separator2 = ".";
             }

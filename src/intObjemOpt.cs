@@ -283,7 +283,7 @@ namespace Menu
             {
 
                 //!Zkusebni konverze pro existenci tecky.
-                double test1 = double.Parse(value);
+                double test1 = double.Parse(value, System.Globalization.NumberStyles.AllowDecimalPoint);
                 oddel = ",";
                 nahrad = ".";
             }

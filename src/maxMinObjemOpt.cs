@@ -362,7 +362,7 @@ namespace Menu
 			string tecka;
 			try
 			{
-				double.Parse(test);
+				double.Parse(test, System.Globalization.NumberStyles.AllowDecimalPoint);
 				desetinna=",";
 				tecka=".";
 			}

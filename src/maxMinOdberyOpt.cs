@@ -209,7 +209,7 @@ namespace Menu
                 // Parsing "1.1" under the current culture detects the decimal separator: success
                 // means '.' is decimal, so commas are turned into dots; failure swaps the
                 // direction.
-                double hloupost = double.Parse(krok);
+                double hloupost = double.Parse(krok, System.Globalization.NumberStyles.AllowDecimalPoint);
                 k = ",";
                 d = ".";
             }

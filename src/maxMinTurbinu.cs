@@ -201,7 +201,7 @@ namespace Menu
             // dots are swapped for commas, so double.Parse below accepts either form.
             try
             {
-                numA = double.Parse(A);
+                numA = double.Parse(A, System.Globalization.NumberStyles.AllowDecimalPoint);
                 decimalChar = ",";
                 modDecimal = ".";
             }

@@ -235,7 +235,7 @@ namespace Menu
             string oddelovacChyba, oddelovacSpravny;
             try
             {
-                double.Parse(test);
+                double.Parse(test, System.Globalization.NumberStyles.AllowDecimalPoint);
                 oddelovacChyba = ",";
                 oddelovacSpravny = ".";
             }

@@ -635,7 +635,7 @@ namespace Menu {
       const string test = "1.1";
       string sep1, sep2;
       try {
-        Convert.ToDouble(test);
+        double.Parse(test, System.Globalization.NumberStyles.AllowDecimalPoint);
         sep1 = ",";
         sep2 = ".";
       } catch (Exception) {

@@ -126,7 +126,7 @@ namespace Menu
             string tecka_cislo = "1.1";
             try
             {
-                Double.Parse(tecka_cislo);
+                Double.Parse(tecka_cislo, System.Globalization.NumberStyles.AllowDecimalPoint);
                 g = ",";
                 h = ".";
             }

@@ -126,7 +126,7 @@ namespace Menu
             // Decimal separator check by parsing "1.1", as in the withdrawal dialog.
             try
             {
-                double hloupost = double.Parse(krok);
+                double hloupost = double.Parse(krok, System.Globalization.NumberStyles.AllowDecimalPoint);
                 k = ",";
                 d = ".";
             }

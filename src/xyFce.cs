@@ -228,7 +228,7 @@ namespace Menu
             // double.Parse accepts either separator.
             try
             {
-                double test = double.Parse(dec);
+                double test = double.Parse(dec, System.Globalization.NumberStyles.AllowDecimalPoint);
                 change = ",";
                 noDec = ".";
             }

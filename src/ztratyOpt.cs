@@ -655,16 +655,14 @@ namespace Menu
                 int pocetSpatnych = 0;
 
                 // Parsing "1.1" with the current culture decides the decimal swap: if it parses,
-                // "," is turned into "."; if not, "." becomes ",". The "1.1" probe does not
-                // reliably show which separator the culture uses, so check the culture before
-                // relying on the direction.
+                // "," is turned into "."; if not, "." becomes ",".
                 string testnum = "1.1";
                 string separator;
                 string separator1;
                 
                 try
                 {
-                    Double.Parse(testnum);
+                    Double.Parse(testnum, System.Globalization.NumberStyles.AllowDecimalPoint);
                     separator = ",";
                     separator1 = ".";
                 }
