@@ -24,14 +24,15 @@ namespace Menu
             // zalohovani
 
             string path2 = System.IO.Path.GetTempPath();
-            // Data1 is the only project file with a backup. Data4 and the ReservoirN.form files
-            // are not copied here and are not restored on failure.
+            // Data4 and the ReservoirN.form files are copied aside with Data1 and restored with
+            // it on failure.
             string path1 = projektPatch + "\\Data1";
             string path3 = path2 + "\\Data1";
 
             // The third argument overwrites any backup left in the temp folder by an earlier run.
             // If Data1 does not exist, File.Copy throws before any field is checked.
             File.Copy(path1, path3, true);
+            zalohujVystupy(false);
 
             // overeni vstupu
 
@@ -1834,13 +1835,14 @@ namespace Menu
 
             // Reached when any field in any reservoir failed. Because writes are gated in
             // reservoir order, reservoirs before the first failing one may already have rewritten
-            // Data4 and their .form files. Only Data1 is put back from the temp copy, and the
-            // error message is shown once.
+            // Data4 and their .form files. They are put back from the temp copies with Data1, and
+            // the error message is shown once.
             if (set1 == 1)
             {
                 // Copying with overwrite restores Data1 to its state before this call, undoing any
                 // records appended by reservoirs that passed before the failure.
                 File.Copy(path3, path1, true);
+                zalohujVystupy(true);
 
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
 

@@ -7,8 +7,8 @@ namespace Menu {
     public partial class Parametry_nádrží : System.Windows.Forms.Form {
         /// <summary>
         /// Checks every reservoir's fields in order 1 to 7 and appends each valid reservoir to the
-        /// project files Data1, Data4 and ReservoirN.form. Data1 is backed up first, so it can be
-        /// put back if any field fails to parse. set1 is the single error flag for the whole
+        /// project files Data1, Data4 and ReservoirN.form. These are backed up first, so they can
+        /// be put back if any field fails to parse. set1 is the single error flag for the whole
         /// method. It is set to 0 once, here, and only ever set to 1 afterwards, so one failed
         /// field stops the writes for its reservoir and for every reservoir after it.
         /// </summary>
@@ -22,6 +22,7 @@ namespace Menu {
             // file back and so undoes every row appended during this run. If the project's Data1
             // does not exist, File.Copy throws before any field is checked.
             System.IO.File.Copy(docastrdacislo1, docastrdacislo2, true);
+            zalohujVystupy(false);
             // Reset only here. Every later block only raises the flag, so its value at each "if
             // (set1 == 0)" reflects all the fields checked up to that point.
             set1 = 0;
@@ -2407,9 +2408,10 @@ namespace Menu {
             if (set1 == 1)
             {
                 // Puts back the Data1 saved at the start, undoing every row this run appended.
-                // Only Data1 is restored. Any Data4 or .form files already rewritten for
-                // reservoirs that passed before the failure keep their new content.
+                // Data4 and the .form files already rewritten for reservoirs that passed before
+                // the failure are put back too.
                 System.IO.File.Copy(docastrdacislo2, docastrdacislo1, true);
+                zalohujVystupy(true);
                 // Shown after reservoir 5 if any field in reservoirs 1 to 5 failed. The same check
                 // runs again after reservoirs 6 and 7, so one bad field can bring this message up
                 // as many as three times.
@@ -2892,6 +2894,7 @@ namespace Menu {
                 // Second restore point. It copies the same backup again, so Data1 returns to its
                 // state from the start of the run.
                 System.IO.File.Copy(docastrdacislo2, docastrdacislo1, true);
+                zalohujVystupy(true);
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -3368,6 +3371,7 @@ namespace Menu {
                 // Last restore point. If any field across all seven reservoirs failed, Data1 ends
                 // the run equal to the backup taken at the start.
                 System.IO.File.Copy(docastrdacislo2, docastrdacislo1, true);
+                zalohujVystupy(true);
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -18,6 +18,7 @@ namespace Menu
             // temp folder. If Data1 does not exist in the project folder yet, File.Copy throws and
             // nothing below runs.
             System.IO.File.Copy(destinationPath, sourcePath, true); //překopírování souboru Data, který v případě chyby při ukládání slouží k navrácení do původního stavu
+            zalohujVystupy(false);
             #region Nádrž 1
             // Every field goes through the same steps. The first separator is replaced by the
             // second so that double.Parse, which follows the current culture, accepts the user's
@@ -1784,8 +1785,9 @@ namespace Menu
             {
                 // Data1 is restored from the temp copy taken at the start. This undoes every
                 // reservoir appended in this run, not just the failing one. Data4 and the .form
-                // files are not restored here.
+                // files are restored with it.
                 System.IO.File.Copy(sourcePath, destinationPath, true);
+                zalohujVystupy(true);
                 // The message refers to the fields coloured red above. It does not name a
                 // reservoir.
                 System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
@@ -2130,6 +2132,7 @@ namespace Menu
             if (set1 == 1)
             {
                 System.IO.File.Copy(sourcePath, destinationPath, true);
+                zalohujVystupy(true);
                 System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             #endregion
@@ -2468,6 +2471,7 @@ namespace Menu
             if (set1 == 1)
             {
                 System.IO.File.Copy(sourcePath, destinationPath, true);
+                zalohujVystupy(true);
                 System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             #endregion
@@ -2806,6 +2810,7 @@ namespace Menu
             if (set1 == 1)
             {
                 System.IO.File.Copy(sourcePath, destinationPath, true);
+                zalohujVystupy(true);
                 System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             #endregion
@@ -3145,6 +3150,7 @@ namespace Menu
             if (set1 == 1)
             {
                 System.IO.File.Copy(sourcePath, destinationPath, true);
+                zalohujVystupy(true);
                 System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             #endregion

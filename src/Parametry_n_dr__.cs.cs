@@ -12,8 +12,8 @@ namespace Menu
 		/// 2, 3, 4, 5 and 6. For each one it parses every field, then writes Data1, Data4 and
 		/// ReservoirN.form only if no field checked so far has failed. set1 is the shared failure
 		/// flag. It is set to 0 only once, at the first field. After any field fails, no later
-		/// reservoir is written, even if its own fields are valid. On failure, only Data1 is
-		/// restored from the backup.
+		/// reservoir is written, even if its own fields are valid. On failure, Data1, Data4 and the
+		/// .form files are restored from the backup.
 		/// </summary>
 		private void sepisN6()
 		{
@@ -26,6 +26,7 @@ namespace Menu
 			// it back over Data1. The third argument, true, lets a leftover backup from an earlier
 			// run be replaced instead of throwing.
 			System.IO.File.Copy(Soubor1, SouborZaloha, true);
+			zalohujVystupy(false);
 
 
 
@@ -3115,8 +3116,7 @@ namespace Menu
 
 
 			// This is the first failure check. It runs when any field of reservoirs 1 to 5 failed.
-			// It puts the backed-up Data1 back and shows the warning. Data4 and the .form files
-			// written before the failure are left as they are.
+			// It puts the backed-up Data1, Data4 and .form files back and shows the warning.
 			if (set1 == 1)
 			{
 
@@ -3124,6 +3124,7 @@ namespace Menu
 				// later append would land on the restored copy. The backup overwrites the
 				// converted file too.
 				System.IO.File.Copy(SouborZaloha, Soubor1, true);
+				zalohujVystupy(true);
 				System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.","Chyba",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Hand);
 			}
 
@@ -3723,6 +3724,7 @@ namespace Menu
 			{
 
 				System.IO.File.Copy(SouborZaloha, Soubor1, true);
+				zalohujVystupy(true);
 				System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.","Chyba",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Hand);
 			}
 

@@ -1178,6 +1178,7 @@ namespace Menu
                 if (set1 == 1)
                 {
                     System.IO.File.Copy(sourcePath, destinationPath, true);
+                    zalohujVystupy(true);
                     System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
                 #endregion
@@ -1524,6 +1525,7 @@ namespace Menu
                 if (set1 == 1)
                 {
                     System.IO.File.Copy(sourcePath, destinationPath, true);
+                    zalohujVystupy(true);
                     System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
                 #endregion
@@ -1870,6 +1872,7 @@ namespace Menu
                 if (set1 == 1)
                 {
                     System.IO.File.Copy(sourcePath, destinationPath, true);
+                    zalohujVystupy(true);
                     System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
                 #endregion
@@ -2216,6 +2219,7 @@ namespace Menu
                 if (set1 == 1)
                 {
                     System.IO.File.Copy(sourcePath, destinationPath, true);
+                    zalohujVystupy(true);
                     System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
                 #endregion
@@ -2562,6 +2566,7 @@ namespace Menu
                 if (set1 == 1)
                 {
                     System.IO.File.Copy(sourcePath, destinationPath, true);
+                    zalohujVystupy(true);
                     System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
                 #endregion
@@ -2908,6 +2913,7 @@ namespace Menu
                 if (set1 == 1)
                 {
                     System.IO.File.Copy(sourcePath, destinationPath, true);
+                    zalohujVystupy(true);
                     System.Windows.Forms.MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
                 #endregion

@@ -25,6 +25,7 @@ namespace Menu
             // overwrite is true, so a backup left by an earlier run is replaced. Data1 must
             // already exist here, or File.Copy throws before any field is checked.
             System.IO.File.Copy(sPatch, sPatchPer, true);
+            zalohujVystupy(false);
 
             ////////////////////////Nadrž 1/////////////////////////////
             string a = tbVmax1.Text;
@@ -2237,9 +2238,9 @@ namespace Menu
             // the backup taken at the start and warns the user once here.
             if (set1 == 1)
             {
-                // This restores only Data1. Data4 and the .form files keep whatever was written
-                // before the failure.
+                // This restores Data1, Data4 and the .form files as they were before this call.
                 System.IO.File.Copy(sPatchPer, sPatch, true);
+                zalohujVystupy(true);
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             //////////////////////////////Nádrž6////////////////////////
@@ -2690,6 +2691,7 @@ namespace Menu
             if (set1 == 1)
             {
                 System.IO.File.Copy(sPatchPer, sPatch, true);
+                zalohujVystupy(true);
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             ///////////////////////////Nádrž7////////////////////////////
@@ -3135,6 +3137,7 @@ namespace Menu
             if (set1 == 1)
             {
                 System.IO.File.Copy(sPatchPer, sPatch, true);
+                zalohujVystupy(true);
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error); 
             }
             ///////////////////////Nádrž8//////////////////////////////
@@ -3569,6 +3572,7 @@ namespace Menu
             if (set1 == 1)
             {
                 System.IO.File.Copy(sPatchPer, sPatch, true);
+                zalohujVystupy(true);
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error); 
             }
         }

@@ -25,6 +25,7 @@ namespace Menu
             // this file back. File.Copy throws when the project's Data1 does not exist, so the
             // method needs that file to be present.
             File.Copy(souborParametryProjektuDovapocasne, souborParametryProjektuDovzapocasne, true);     //soubor z projektu se kopíruje do tmp
+            zalohujVystupy(false);
             String textVmax1 = this.tbVmax1.Text;
             // Swaps separator1 for separator2 so that Double.Parse accepts the number. For
             // example, when separator1 is "." and separator2 is ",", the entry "12.5" becomes
@@ -1118,10 +1119,11 @@ namespace Menu
         //chybova hlaska pri spatnem formatu
                     if (set1 == 1)
                     {
-                        // Only Data1 is restored, from the copy made at the start. Data4 and the
-                        // .form files are not restored. The fields marked red stay on screen so
+                        // Data1, Data4 and the .form files are restored from the copies made at the
+                        // start. The fields marked red stay on screen so
                         // the user can correct them.
                         File.Copy(souborParametryProjektuDovzapocasne, souborParametryProjektuDovapocasne, true);
+                        zalohujVystupy(true);
                         MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba",
                         MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
