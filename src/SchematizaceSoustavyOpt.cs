@@ -115,6 +115,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = System.IO.File.Exists(projektPatch + "\\SystemOpt.form") ? System.IO.File.ReadAllBytes(projektPatch + "\\SystemOpt.form") : null;
 
             // The file is deleted first so the Append mode below writes a fresh file rather than
             // adding to the old table.
@@ -229,11 +230,13 @@ namespace Menu
                 writer.Close();
             }
 
-			// When any cell failed, the rewritten file is removed again, so no partial table stays
-			// in the project.
+			// When any cell failed, the rewritten file is removed again and the one from before this
+			// save is put back, so no partial table stays in the project.
 			if(pocetChyb != 0)
 			{
                 System.IO.File.Delete(projektPatch + "\\SystemOpt.form");
+                if (stary != null)
+                    System.IO.File.WriteAllBytes(projektPatch + "\\SystemOpt.form", stary);
 			}
 
             // system.dat is only appended to when the table had no errors. The grid was already

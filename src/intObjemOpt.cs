@@ -249,6 +249,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = File.Exists(projektPatch + "\\intv.form") ? File.ReadAllBytes(projektPatch + "\\intv.form") : null;
             // The file is deleted first because it is later opened with FileMode.CreateNew, which
             // requires that the file does not exist yet.
             if (File.Exists(projektPatch + "\\intv.form"))       //!Vyhledává a maže v pracovním adresáři soubor *.form.
@@ -389,11 +390,13 @@ namespace Menu
                 writer.Write(str1);
             }
 
-            // The rewritten file is deleted when any cell was invalid, so intv.form exists only
-            // with fully numeric data.
+            // The rewritten file is deleted when any cell was invalid, and the intv.form from
+            // before this save is put back, so intv.form exists only with fully numeric data.
             if (error != 0)
             {
                 File.Delete(projektPatch + "\\intv.form");
+                if (stary != null)
+                    File.WriteAllBytes(projektPatch + "\\intv.form", stary);
             }
 
             // intv.dat is written only after intv.form passed with no errors.

@@ -342,10 +342,11 @@ namespace Menu
 
 		/// <summary>
 		/// Rewrites mmobj.form from the grid in the same layout it is read in. Downstream steps are
-		/// started only when every cell parses as a number; otherwise the file is removed again.
+		/// started only when every cell parses as a number; otherwise the file from before is put back.
 		/// </summary>
 		private void okeySave()
 		{
+			byte[] stary = File.Exists(projektPatch + "\\mmobj.form") ? File.ReadAllBytes(projektPatch + "\\mmobj.form") : null;
 			if (File.Exists(projektPatch + "\\mmobj.form"))
 				File.Delete(projektPatch + "\\mmobj.form");
 
@@ -484,7 +485,11 @@ namespace Menu
 				Close();
 			}
 			else
+			{
 				File.Delete(projektPatch + "\\mmobj.form");
+				if (stary != null)
+					File.WriteAllBytes(projektPatch + "\\mmobj.form", stary);
+			}
 
 		}
 

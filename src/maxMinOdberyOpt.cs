@@ -191,6 +191,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = File.Exists(projektPatch + "\\" + "mmodbery.form") ? File.ReadAllBytes(projektPatch + "\\" + "mmodbery.form") : null;
             if (File.Exists(projektPatch + "\\" + "mmodbery.form"))
             {
                 File.Delete(projektPatch + "\\" + "mmodbery.form");
@@ -325,9 +326,11 @@ namespace Menu
             }
             else
             {
-                // On any bad cell the just-written file is removed, so the next opening starts
-                // from the config instead of invalid data.
+                // On any bad cell the just-written file is removed and the one from before this
+                // save is put back, so the next opening never starts from invalid data.
                 File.Delete(projektPatch + "\\" + "mmodbery.form");
+                if (stary != null)
+                    File.WriteAllBytes(projektPatch + "\\" + "mmodbery.form", stary);
             }
             
         }

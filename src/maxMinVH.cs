@@ -215,6 +215,7 @@ namespace Menu
         private void okeySave()
         {
          
+            byte[] stary = System.IO.File.Exists(projektPatch + "\\mmVH.form") ? System.IO.File.ReadAllBytes(projektPatch + "\\mmVH.form") : null;
             //pokud existuje soubor mmVH.form, pak ho smaž
             if (System.IO.File.Exists(projektPatch + "\\mmVH.form"))
             {
@@ -349,9 +350,11 @@ namespace Menu
             }
             else
             {
-                // After a failed save no mmVH.form remains, so the next opening builds an empty
-                // table from Opt_config.set.
+                // After a failed save the mmVH.form from before is put back. Without one, the
+                // next opening builds an empty table from Opt_config.set.
                 System.IO.File.Delete(projektPatch + "\\mmVH.form");
+                if (stary != null)
+                    System.IO.File.WriteAllBytes(projektPatch + "\\mmVH.form", stary);
             }
         }
         //zapisuje máxima a minima do souboru vh.dat

@@ -622,6 +622,7 @@ namespace Menu {
     }
 
     private void okeySave() {
+      byte[] stary = File.Exists(projektPatch + "\\sopt.form") ? File.ReadAllBytes(projektPatch + "\\sopt.form") : null;
       // smazání formuláře sopt.form, pokud existuje
       if (File.Exists(projektPatch + "\\sopt.form")) File.Delete(projektPatch + "\\sopt.form");
 
@@ -729,6 +730,7 @@ namespace Menu {
         if (rB3.Checked) saveDataMM();
         else if (!rB2.Checked) kontrolaForm = 1; // keeps a failed DE check from closing the form
       } else File.Delete(projektPatch + "\\sopt.form");
+      if (k != 0 && stary != null) File.WriteAllBytes(projektPatch + "\\sopt.form", stary);
 
       // save of opt.dat, seeds.dat
       if (g == 0) {

@@ -105,6 +105,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = System.IO.File.Exists(projektPatch + "\\sobj.form") ? System.IO.File.ReadAllBytes(projektPatch + "\\sobj.form") : null;
             // The file is deleted first because FileMode.CreateNew below throws if it already
             // exists.
             if (System.IO.File.Exists(projektPatch + "\\sobj.form"))
@@ -219,10 +220,12 @@ namespace Menu
                 sw.Write(result);
             }
 
-            // Any bad cell leaves no sobj.form, so the next open falls back to the reservoir
-            // count.
+            // Any bad cell puts back the sobj.form from before this save. Without one, the next
+            // open falls back to the reservoir count.
             if (chyba != 0)
                System.IO.File.Delete(projektPatch + "\\sobj.form");
+            if (chyba != 0 && stary != null)
+               System.IO.File.WriteAllBytes(projektPatch + "\\sobj.form", stary);
 
                 // system.dat is opened in append mode, so every successful OK adds one more block
                 // of volumes followed by a blank line separator.

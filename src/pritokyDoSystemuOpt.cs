@@ -110,6 +110,7 @@ namespace Menu
 
         private void okeySave()
         {
+            byte[] stary = File.Exists(projektPatch + "\\" + "InflowOpt.form") ? File.ReadAllBytes(projektPatch + "\\" + "InflowOpt.form") : null;
             // File.Delete does nothing if the file is absent, so the Append below always starts
             // from an empty file.
             File.Delete(projektPatch + "\\" + "InflowOpt.form");
@@ -222,9 +223,11 @@ namespace Menu
 
             if (err > 0)
             {
-                // Invalid input leaves no InflowOpt.form behind, so reopening falls back to the
-                // config.
+                // Invalid input puts back the InflowOpt.form from before this save. Without one,
+                // reopening falls back to the config.
                 File.Delete(projektPatch + "\\" + "InflowOpt.form");
+                if (stary != null)
+                    File.WriteAllBytes(projektPatch + "\\" + "InflowOpt.form", stary);
             }
 
             if (err3 == 0)

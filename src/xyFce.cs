@@ -212,6 +212,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = File.Exists(this.projektPatch + "\\xyFce.form") ? File.ReadAllBytes(this.projektPatch + "\\xyFce.form") : null;
             if (File.Exists(this.projektPatch + "\\xyFce.form"))
             {
                 File.Delete(this.projektPatch + "\\xyFce.form");
@@ -339,6 +340,8 @@ namespace Menu
             else
             {
                 File.Delete(this.projektPatch + "\\xyFce.form");
+                if (stary != null)
+                    File.WriteAllBytes(this.projektPatch + "\\xyFce.form", stary);
             }
 
         }

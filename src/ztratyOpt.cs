@@ -635,6 +635,8 @@ namespace Menu
                     zabVyp = "10";
                 }
                 //--------------------
+                byte[] stary1 = File.Exists(projektPatch + "\\zt1.form") ? File.ReadAllBytes(projektPatch + "\\zt1.form") : null;
+                byte[] stary2 = File.Exists(projektPatch + "\\zt2.form") ? File.ReadAllBytes(projektPatch + "\\zt2.form") : null;
                 if (File.Exists(projektPatch + "\\zt1.form"))
                 {
 
@@ -845,6 +847,10 @@ namespace Menu
                 {
                     File.Delete(projektPatch + "\\zt1.form");
                     File.Delete(projektPatch + "\\zt2.form");
+                    if (stary1 != null)
+                        File.WriteAllBytes(projektPatch + "\\zt1.form", stary1);
+                    if (stary2 != null)
+                        File.WriteAllBytes(projektPatch + "\\zt2.form", stary2);
                 }
             } 
         }

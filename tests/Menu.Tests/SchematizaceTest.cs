@@ -249,12 +249,14 @@ namespace Menu.Tests
             else Vypln(dg, "1", "2", "3", "4", "5", "6", "7", "8", "9", "10");
             DataGridViewCell bunka = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => !c.ReadOnly && !(c is DataGridViewImageCell));
             bunka.Value = "x";
+            string cesta = Path.Combine(projekt, soubor);
+            string predtim = File.Exists(cesta) ? File.ReadAllText(cesta) : null;
 
             Assert.Equal("OK\n", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
 
             Assert.Equal(Color.Red, bunka.Style.BackColor);
             Assert.Equal("Chyba", dg.Rows[0].HeaderCell.Value);
-            Assert.False(File.Exists(Path.Combine(projekt, soubor)));
+            Assert.Equal(predtim, File.Exists(cesta) ? File.ReadAllText(cesta) : null); // the table saved before stays
             Assert.False(f.IsDisposed);
             Assert.Equal(2, Application.OpenForms.Count); // the main window and this form: nothing handed on
             Assert.False(Odemceno(main));
