@@ -333,8 +333,8 @@ namespace Menu
 
             if (File.Exists(pracovniCesta + "\\OUT_O")) //zda existuje výsledný soubor
             {
-                // The graph path also clears the table grid. After drawing a chart, the Tabulka
-                // tab stays empty until a consumer is chosen in treeView1 again.
+                // The graph path also clears the table grid, so the consumer last chosen for the
+                // table is written to it again after the chart.
                 int radkyPocet = dataGridView1.RowCount;
                 if (radkyPocet > 0) //zda je v gridvew něco načteno
                 {
@@ -485,6 +485,8 @@ namespace Menu
                         sr1.Close();
                     }
                 }
+                if (cVrch > 0)
+                    sepisVysledTab(cVrch);
             }
         }
         #endregion
