@@ -40,16 +40,31 @@ namespace Menu.Tests
             }
         }
 
-        [Fact]
-        public void J10_PocatecniObjemySaveAndHandOnToMaxMinObjemy()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void J10_PocatecniObjemySaveAndHandOnToMaxMinObjemy(bool enterPriPsani)
         {
             mainProgram main = Otevri();
             Pomocnik.Klik(main, "pocObjemyToolStripMenuItem_Click");
             pocObjemOpt f = Pomocnik.Otevreny<pocObjemOpt>();
             // The open form holds no reader on the settings, so the project can be opened again.
             Pomocnik.Zavolej(main, "otevreniProjektu", Path.Combine(projekt, "config.set"));
-            Vypln(Pomocnik.Pole<DataGridView>(f, "dgPritDoSys"), 1, "100", "2,5");
-            Pomocnik.Klik(f, "button1_Click");
+            DataGridView dg = Pomocnik.Pole<DataGridView>(f, "dgPritDoSys");
+            if (enterPriPsani)
+            {
+                // the last value is still being typed in its cell when Enter saves
+                dg[1, 0].Value = "100";
+                dg.CurrentCell = dg[1, 1];
+                dg.BeginEdit(true);
+                dg.EditingControl.Text = "2,5";
+                Assert.Equal("", Pomocnik.ZavriZpravy(() => Pomocnik.Zavolej(f, "ProcessCmdKey", new Message(), Keys.Enter)));
+            }
+            else
+            {
+                Vypln(dg, 1, "100", "2,5");
+                Pomocnik.Klik(f, "button1_Click");
+            }
 
             Assert.Equal("1 100 \r\n2 2.5 ", Soubor("sobj.form"));
             Assert.Equal("100 \n2.5 \n", Soubor("system.dat"));

@@ -14,7 +14,7 @@ namespace Menu.Tests
         /// Reservoir1.form (stav "1" = Stávající, "0" = Navrhovaná) and Bat1.form;
         /// "Simulace → Vstupní data" of the main window opens the form.
         /// </summary>
-        private static Parametry_nádrží Otevri(out string projekt, string zt0 = "2", string vypar = "ANO", string ztraty = "1", string stav = "1", int nadrzi = 2)
+        private static Parametry_nádrží Otevri(out string projekt, string zt0 = "2", string vypar = "ANO", string ztraty = "1", string stav = "1", int nadrzi = 2, System.Action<string> predtim = null)
         {
             projekt = Pomocnik.NovyProjekt("cfg", "C:\\jinde", "1", "1", nadrzi.ToString(), "1", "1", "", "", "", vypar, ztraty, "95");
             File.WriteAllText(Path.Combine(projekt, "Data1"), "stara data\r\n");
@@ -24,6 +24,7 @@ namespace Menu.Tests
             }
             File.WriteAllText(Path.Combine(projekt, "Reservoir1.form"), "10 100 50 " + stav + " 1 2 3 4 5 6 7 8 9 10 11 12 0.5 0.1 2 60 1 2 3 4 5 6 7 8 9 10 11 12");
             File.WriteAllText(Path.Combine(projekt, "Bat1.form"), "2\r\n100 0 0 \r\n105 10 5 \r\n");
+            predtim?.Invoke(projekt);
             mainProgram main = Pomocnik.Otevri(projekt);
             Pomocnik.Klik(main, "vstupniDataToolStripMenuItem_Click");
             return Pomocnik.Otevreny<Parametry_nádrží>();
@@ -188,6 +189,24 @@ namespace Menu.Tests
             Assert.Equal(Color.Red, Pomocnik.Pole<TextBox>(f, "tbVmax2").BackColor);
             Assert.Equal("", File.ReadAllText(Path.Combine(projekt, "Data1")));
             Assert.False(File.Exists(Path.Combine(projekt, "Reservoir2.form")));
+            Assert.False(File.Exists(Path.Combine(projekt, "Data4"))); // reservoir 1's line is taken back with Data1
+            Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void FormFilesWithoutDataStillLetTheFormOpen()
+        {
+            string projekt;
+            // a reservoir file left empty, and a CelkZ table saved with no rows
+            Parametry_nádrží f = Otevri(out projekt, "1", "ANO", "1", "0", 2, p =>
+            {
+                File.WriteAllText(Path.Combine(p, "Reservoir2.form"), "");
+                File.WriteAllText(Path.Combine(p, "CelkZ1.form"), "0\r\n");
+            });
+
+            Assert.NotNull(f);
+            Assert.Equal("100", Pomocnik.Pole<TextBox>(f, "tbVmax1").Text);
+            Assert.Equal(1, Pomocnik.Pole<DataGridView>(f, "dgCelkZ1").Rows.Count);
             Pomocnik.ZavriVse();
         }
 

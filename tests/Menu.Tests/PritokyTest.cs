@@ -32,28 +32,41 @@ namespace Menu.Tests
             }
         }
 
-        /// <summary>J3 up to the hand-on: the main window opens the withdrawals, which are saved.</summary>
-        static Hodnoty_pritoku Odbery(string projekt, mainProgram main)
+        /// <summary>J3 up to the hand-on: the main window opens the withdrawals, which are filled by hand or from a picked file and saved.</summary>
+        static Hodnoty_pritoku Odbery(string projekt, mainProgram main, bool zeSouboru = false)
         {
             main.vytvoreniHodOdberu();
             Hodnoty_odběrů odbery = Pomocnik.Otevreny<Hodnoty_odběrů>();
             DataGridView g = Pomocnik.Pole<DataGridView>(odbery, "dgHodOdber");
-            Vypln(g, 2, "0,5");
-            for (int i = 0; i < g.Rows.Count; i++)
+            if (zeSouboru)
             {
-                g[0, i].Value = (i / 2 + 1).ToString();
-                g[1, i].Value = (i / 2 + 3).ToString();
+                // the values from a file, into the rows the withdrawal points gave the grid
+                string soubor = Path.Combine(projekt, "odbery.txt");
+                File.WriteAllLines(soubor, Enumerable.Range(0, g.Rows.Count).Select(i => (i / 2 + 1) + " " + (i / 2 + 3) + " " + string.Join(" ", Enumerable.Repeat("0,5", 13))));
+                Pomocnik.Pole<OpenFileDialog>(odbery, "dlgOtevřít").FileName = soubor;
+                Pomocnik.ZavriZpravy(() => Pomocnik.Zavolej(odbery, "dlgOtevřítOK", null, new CancelEventArgs()));
             }
-            Pomocnik.Klik(odbery, "okey_Click");
+            else
+            {
+                Vypln(g, 2, "0,5");
+                for (int i = 0; i < g.Rows.Count; i++)
+                {
+                    g[0, i].Value = (i / 2 + 1).ToString();
+                    g[1, i].Value = (i / 2 + 3).ToString();
+                }
+            }
+            Assert.Equal("", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(odbery, "okey_Click")));
             Assert.True(odbery.IsDisposed);
             return Pomocnik.Otevreny<Hodnoty_pritoku>();
         }
 
-        [Fact]
-        public void WithdrawalsSaveTheirFilesAndHandOnToTheInflows()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void WithdrawalsSaveTheirFilesAndHandOnToTheInflows(bool zeSouboru)
         {
             string projekt = Projekt();
-            Hodnoty_pritoku pritoky = Odbery(projekt, Pomocnik.Otevri(projekt));
+            Hodnoty_pritoku pritoky = Odbery(projekt, Pomocnik.Otevri(projekt), zeSouboru);
 
             Assert.NotNull(pritoky);
             Assert.Equal(4, File.ReadAllLines(Path.Combine(projekt, "Data2.form")).Length);
@@ -72,7 +85,12 @@ namespace Menu.Tests
             Hodnoty_pritoku pritoky = Odbery(projekt, Pomocnik.Otevri(projekt));
 
             Assert.Equal(2, Pomocnik.Pole<TabControl>(pritoky, "tabControl").TabPages.Count);
-            Vypln(Pomocnik.Pole<DataGridView>(pritoky, "dgHodPritoku1"), 0, "1.5");
+            // inflow 1 from a picked file, into the three rows the years gave the grid
+            string soubor = Path.Combine(projekt, "pritok1.txt");
+            File.WriteAllLines(soubor, Enumerable.Repeat(string.Join(" ", Enumerable.Repeat("1.5", 12)), 3));
+            Pomocnik.Pole<OpenFileDialog>(pritoky, "dlgOtevřít1").FileName = soubor;
+            Pomocnik.ZavriZpravy(() => Pomocnik.Zavolej(pritoky, "dlgOtevřítOK1", null, new CancelEventArgs()));
+            Assert.Equal(3, Pomocnik.Pole<DataGridView>(pritoky, "dgHodPritoku1").Rows.Count);
             Vypln(Pomocnik.Pole<DataGridView>(pritoky, "dgHodPritoku2"), 0, "2,5");
             Pomocnik.Klik(pritoky, "button1_Click");
 
@@ -94,6 +112,8 @@ namespace Menu.Tests
 
             Pomocnik.Klik(pritoky, "button4_Click");
             importQtForm import = Pomocnik.Otevreny<importQtForm>();
+            // with no file picked the outflow step fails, and it is neither reported nor counted as done
+            Assert.DoesNotContain("importovány", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(import, "okey_Click")));
             for (int krok = 1; krok <= 3; krok++)
             {
                 string rada = Path.Combine(projekt, "rada" + krok + ".txt");

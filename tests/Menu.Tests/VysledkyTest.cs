@@ -1,5 +1,7 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using ZedGraph;
@@ -68,6 +70,7 @@ namespace Menu.Tests
             Assert.Equal(2101, body[0].Y);
             Assert.Equal(new XDate(2002, 10, 28).XLDate, body[23].X);
             Assert.Equal(2212, body[23].Y);
+            Assert.Equal("2101.0000000", dg.Rows[0].Cells["A"].Value); // the table keeps its rows after the chart
         }
 
         [Fact]
@@ -79,6 +82,31 @@ namespace Menu.Tests
             Pomocnik.Klik(main, "vysledkyObjemyToolStripMenuItem_Click");
             Mesicni_TabulkaGrafStranka(Pomocnik.Otevreny<vysledky_objemy>(), projekt, "OUT_V.html");
             Pomocnik.ZavriVse();
+        }
+
+        [Fact]
+        public void J19_VolumesKeepTheirSizeWhereTheCultureSeparatesThousandsWithADot()
+        {
+            CultureInfo byla = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                string projekt = Projekt();
+                Mesicni(projekt, "OUT_V");
+                mainProgram main = Pomocnik.Otevri(projekt);
+                Pomocnik.Klik(main, "vysledkyObjemyToolStripMenuItem_Click");
+                vysledky_objemy f = Pomocnik.Otevreny<vysledky_objemy>();
+                Pole<TextBox>(f, "rok").Text = "2000";
+                Pole<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                TreeView strom2 = Pole<TreeView>(f, "treeView2");
+                strom2.SelectedNode = strom2.Nodes[1];
+                Assert.Equal(2101, Pole<ZedGraphControl>(f, "zg1").GraphPane.CurveList[0].Points[0].Y);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = byla;
+                Pomocnik.ZavriVse();
+            }
         }
 
         [Fact]
