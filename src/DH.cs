@@ -60,7 +60,7 @@ namespace Menu
             String moje_cislo = "1.1"; //vmnezim si hodnotu, cislo s desetinou teckou
             try
             {
-                double  jm = Double.Parse(moje_cislo); //funkce Double.Parce attempts convert a string to a double 
+                double  jm = Double.Parse(moje_cislo, System.Globalization.NumberStyles.AllowDecimalPoint); //funkce Double.Parce attempts convert a string to a double 
                 //pokud jsem ji pouzil a je pouzitelna
                 separator1 = ",";
                 separator2 = ".";
@@ -149,7 +149,7 @@ namespace Menu
 
 
                             // Pak dohledani daného souboru a jeho precteni a nacteni do datagridu
-                            FileStream fs = new FileStream(cestaKprogram + "\\dh_step", FileMode.Open);
+                            FileStream fs = new FileStream(cestaKprogram + "\\dh_step", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                             StreamReader sr = new StreamReader(fs);
                             string str = sr.ReadLine();
@@ -282,7 +282,7 @@ namespace Menu
                                 sw.Close();
                             }
 
-                            FileStream fs = new FileStream(cestaKprogram + "\\score", FileMode.Open);
+                            FileStream fs = new FileStream(cestaKprogram + "\\score", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                             StreamReader sr = new StreamReader(fs);
                             string str = sr.ReadLine();

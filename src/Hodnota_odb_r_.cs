@@ -605,7 +605,7 @@ namespace Menu
 			//načtení hodnot 
 			if(File.Exists(projektPatch+@"\Data2.form"))
 			{
-				FileStream fs = new FileStream(projektPatch+@"\Data2.form", FileMode.Open);
+				FileStream fs = new FileStream(projektPatch+@"\Data2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader sr = new StreamReader(fs);
 
 				int řádekPoleČíslo=0;
@@ -706,11 +706,16 @@ namespace Menu
 			// Shows the source path in the read-only box next to the button.
 			jménoSouboru.Text=odkud;
 			TextReader tReader = theSourceFile.OpenText();
+			try
+			{
 			string řádka = tReader.ReadLine();
 
 			while(řádka!=null)
 			{
-				dgHodOdber.Rows.Add();
+				if(řádek>=dgHodOdber.Rows.Count)
+				{
+					dgHodOdber.Rows.Add();
+				}
 				char[] hodně = {' '};
 				string[] radekPole;
 				radekPole = řádka.Split(hodně);
@@ -733,8 +738,16 @@ namespace Menu
 				řádek++;
 				řádka = tReader.ReadLine();
 			}
-			tReader.Close();
 			MessageBox.Show("Data načteny","Info",MessageBoxButtons.OK,MessageBoxIcon.Information); 
+			}
+			catch(IndexOutOfRangeException)
+			{
+				MessageBox.Show("Soubor obsahuje řádek s neplatným počtem hodnot.","Chyba",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
+			finally
+			{
+				tReader.Close();
+			}
 		}
 		
 		//vymazání označených řádků
@@ -854,7 +867,7 @@ namespace Menu
 			string stringValue;
 			try
 			{
-				double check = double.Parse(DecSep);
+				double check = double.Parse(DecSep, System.Globalization.NumberStyles.AllowDecimalPoint);
 				ceckValue=",";
 				stringValue=".";		
 			}
@@ -1100,6 +1113,7 @@ namespace Menu
 			// Enter anywhere on the form saves instead of moving to the next grid cell.
 			if(keyData==Keys.Enter)
 			{
+				dgHodOdber.EndEdit();
 				okeySave();
 				return true;
 			}

@@ -23,15 +23,21 @@ namespace Menu
 			string rd =tr.ReadLine();
 			char[] del = {' '};
 			string[] subs;
+			dgHodPritoku6.Rows.Clear();
 			while (rd!= null) {
-				// Rows[poradi] counts from 0, so rows already in the grid are overwritten from the
-				// top while the new rows are appended.
 				dgHodPritoku6.Rows.Add();
 				// Only single spaces separate fields, and a picked file is not tidied first. Two
 				// spaces in a row shift every later field by one.
 				subs = rd.Split(del);
+				if (subs.Length < 12)
+				{
+					dgHodPritoku6.Rows.RemoveAt(poradi);
+					tr.Close();
+					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				// Picked files map fields 0 to 11 straight onto the 12 columns. Extra fields are
-				// ignored, and fewer than 12 throws.
+				// ignored, and fewer than 12 stop the load above.
 				dgHodPritoku6.Rows[poradi].Cells["A6"].Value = subs[0].ToString();
 				dgHodPritoku6.Rows[poradi].Cells["B6"].Value = subs[1].ToString();
 				dgHodPritoku6.Rows[poradi].Cells["C6"].Value = subs[2].ToString();
@@ -47,7 +53,6 @@ namespace Menu
 				poradi++;
 				rd=tr.ReadLine();	
 			}
-			// Close is skipped if a line throws, so the file stays open.
 			tr.Close();
 			// Shown after the whole file is read. An empty file gives no rows and still shows the
 			// message.
@@ -70,9 +75,17 @@ namespace Menu
 			string rd =tr.ReadLine();
 			char[] del = {' '};
 			string[] subs;
+			dgHodPritoku7.Rows.Clear();
 			while (rd!= null) {
 				dgHodPritoku7.Rows.Add();
 				subs = rd.Split(del);
+				if (subs.Length < 12)
+				{
+					dgHodPritoku7.Rows.RemoveAt(poradi);
+					tr.Close();
+					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				dgHodPritoku7.Rows[poradi].Cells["A7"].Value = subs[0].ToString();
 				dgHodPritoku7.Rows[poradi].Cells["B7"].Value = subs[1].ToString();
 				dgHodPritoku7.Rows[poradi].Cells["C7"].Value = subs[2].ToString();
@@ -107,9 +120,17 @@ namespace Menu
 			string rd =tr.ReadLine();
 			char[] del = {' '};
 			string[] subs;
+			dgHodPritoku8.Rows.Clear();
 			while (rd!= null) {
 				dgHodPritoku8.Rows.Add();
 				subs = rd.Split(del);
+				if (subs.Length < 12)
+				{
+					dgHodPritoku8.Rows.RemoveAt(poradi);
+					tr.Close();
+					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				dgHodPritoku8.Rows[poradi].Cells["A8"].Value = subs[0].ToString();
 				dgHodPritoku8.Rows[poradi].Cells["B8"].Value = subs[1].ToString();
 				dgHodPritoku8.Rows[poradi].Cells["C8"].Value = subs[2].ToString();
@@ -380,10 +401,8 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				// FileStream with only a FileMode opens for read and write, so the file must be
-				// writable even though it is only read here. The writer above must already be
-				// closed, or this open fails on the file lock.
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS1\\" + nazevSouboru, FileMode.Open);
+				// The file is opened for reading only. The writer above is already closed.
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS1\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -443,7 +462,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS2\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS2\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -494,7 +513,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS3\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS3\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -545,7 +564,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS4\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS4\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -596,7 +615,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS5\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS5\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -646,7 +665,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS6\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS6\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();
@@ -696,7 +715,7 @@ namespace Menu
 					sw.Write(fileContentReplaced);
 					sw.Close();
 				}
-				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS7\\" + nazevSouboru, FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\Qt\\SS7\\" + nazevSouboru, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader rr = new StreamReader(fs);
 				int poradi = 0;
 				string rd = rr.ReadLine();

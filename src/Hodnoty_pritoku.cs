@@ -495,14 +495,14 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\Qt.form"))
             {
-                FileStream file = new FileStream(projektPatch + "\\Qt.form", FileMode.Open);
+                FileStream file = new FileStream(projektPatch + "\\Qt.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(file);
                 int counter = 0;
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
 
-                // An empty Qt.form leaves line null, and this Split throws before the loop starts.
-                string[] words = line.Split(delimiterChars);
+                // An empty Qt.form leaves line null, so no split is made and the loop is skipped.
+                string[] words = line != null ? line.Split(delimiterChars) : new string[0];
 
                 while (line != null)
                 {
@@ -697,14 +697,14 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\Inflow1.form"))
             {
-                FileStream file = new FileStream(projektPatch + "\\Inflow1.form", FileMode.Open);
+                FileStream file = new FileStream(projektPatch + "\\Inflow1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(file);
                 int counter = 0;
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
 
-                // An empty Inflow1.form leaves line null, and this Split throws.
-                string[] words = line.Split(delimiterChars);
+                // An empty Inflow1.form leaves line null, so no split is made and the loop is skipped.
+                string[] words = line != null ? line.Split(delimiterChars) : new string[0];
 
                 while (line != null)
                 {

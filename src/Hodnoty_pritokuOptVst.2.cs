@@ -18,7 +18,7 @@ namespace Menu
 		{
 			if (File.Exists(projektPatch + "\\Inflow5.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Inflow5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Inflow5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
                 int i = 0;
                 string radek = reader.ReadLine();
@@ -64,7 +64,7 @@ namespace Menu
 		{
 			if (File.Exists(projektPatch + "\\Inflow6.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Inflow6.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Inflow6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
                 int i = 0;
                 string radek = reader.ReadLine();
@@ -103,7 +103,7 @@ namespace Menu
 		{
 			if (File.Exists(projektPatch + "\\Inflow7.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Inflow7.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Inflow7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
                 int i = 0;
                 string radek = reader.ReadLine();
@@ -143,7 +143,7 @@ namespace Menu
 		{
 			if (File.Exists(projektPatch + "\\Inflow8.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\Inflow8.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Inflow8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader reader = new StreamReader(fs);
                 int i = 0;
                 string radek = reader.ReadLine();
@@ -336,7 +336,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test11 = double.Parse(test1);
+                double test11 = double.Parse(test1, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -562,7 +562,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test22 = double.Parse(test2);
+                double test22 = double.Parse(test2, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -728,7 +728,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test33 = double.Parse(test3);
+                double test33 = double.Parse(test3, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -896,7 +896,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test44 = double.Parse(test4);
+                double test44 = double.Parse(test4, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -1065,7 +1065,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test55 = double.Parse(test5);
+                double test55 = double.Parse(test5, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }

@@ -30,7 +30,7 @@ namespace Menu
             // accepts below.
             try
             {
-                double testCarkaDouble = double.Parse(testStringDouble);
+                double testCarkaDouble = double.Parse(testStringDouble, System.Globalization.NumberStyles.AllowDecimalPoint);
                 teckaCarkaDesetinna = ",";
                 teckaCarkaDesetinna2 = ".";
             }
@@ -219,7 +219,7 @@ namespace Menu
 
             try
             {
-                double testCarkaDouble = double.Parse(testStringDouble);
+                double testCarkaDouble = double.Parse(testStringDouble, System.Globalization.NumberStyles.AllowDecimalPoint);
                 teckaCarkaDesetinna = ",";
                 teckaCarkaDesetinna2 = ".";
             }
@@ -382,7 +382,7 @@ namespace Menu
 
             try
             {
-                double testCarkaDouble = double.Parse(testStringDouble);
+                double testCarkaDouble = double.Parse(testStringDouble, System.Globalization.NumberStyles.AllowDecimalPoint);
                 teckaCarkaDesetinna = ",";
                 teckaCarkaDesetinna2 = ".";
             }
@@ -540,6 +540,7 @@ namespace Menu
             // the focused grid's own Enter handling.
             if (keyData == Keys.Enter)
             {
+                foreach (DataGridView dg in new[] { dgHodPritoku1, dgHodPritoku2, dgHodPritoku3, dgHodPritoku4, dgHodPritoku5, dgHodPritoku6, dgHodPritoku7, dgHodPritoku8 }) dg.EndEdit();
                 okeySave();
                 return true;
             }

@@ -18,7 +18,7 @@ namespace Menu
             // calls.
             if (File.Exists(projektPatch + "\\CelkZ5.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 // The first line is read and thrown away, so data rows start on the second line.
@@ -26,9 +26,9 @@ namespace Menu
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
                 // This first split only runs when the second line exists. If the file has just one
-                // line, ReadLine gives null here and Split throws. Inside the loop each line is
+                // line, ReadLine gives null here and pp stays null. Inside the loop each line is
                 // split again, so this result is never used.
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 // Reading stops at end of file, so the file sets the row count. A trailing blank
                 // line still adds a row, and that row's Split gives one empty field.
@@ -65,13 +65,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ6.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ6.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -95,13 +95,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ7.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ7.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -125,13 +125,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ8.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ8.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -155,13 +155,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ9.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ9.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -185,13 +185,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ10.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ10.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -217,13 +217,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ11.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ11.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -247,13 +247,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ12.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ12.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -277,13 +277,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ13.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ13.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -307,13 +307,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ14.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ14.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {
@@ -337,13 +337,13 @@ namespace Menu
         {
             if (File.Exists(projektPatch + "\\CelkZ15.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\CelkZ15.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\CelkZ15.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int r = 0;
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line.Split(delimiters);
+                string[] pp = line != null ? line.Split(delimiters) : null;
 
                 while (line != null)
                 {

@@ -23,12 +23,11 @@ namespace Menu
             // The path is built by joining strings with a backslash, so projektPatch is expected
             // to be a folder path without a trailing separator. With a trailing separator the path
             // would hold a doubled backslash.
-            if (File.Exists(projektPatch + "\\Reservoir1.form"))
+            if (File.Exists(projektPatch + "\\Reservoir1.form") && new FileInfo(projektPatch + "\\Reservoir1.form").Length > 0)
             {
-                // FileMode.Open without an explicit FileAccess opens the file for reading and
-                // writing. Because of that, a file marked read-only or locked by another process
-                // throws here instead of being read.
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open);
+                // The file is opened for reading only, so a file marked read-only or held open by
+                // another process is read too.
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 // Everything after the first line is never looked at. A file whose first line is
                 // empty gives a single empty token, so reading token 1 below throws.
@@ -111,9 +110,9 @@ namespace Menu
 
             // Reservoir 2 follows the same format and rules as reservoir 1. A failure while
             // reading reservoir 1's first 16 tokens means this block is never reached.
-            if (File.Exists(projektPatch + "\\Reservoir2.form"))
+            if (File.Exists(projektPatch + "\\Reservoir2.form") && new FileInfo(projektPatch + "\\Reservoir2.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -167,9 +166,9 @@ namespace Menu
 
             // Reservoir 3 uses the same token layout, with tokens 0 to 15 required and tokens 16
             // to 31 optional.
-            if (File.Exists(projektPatch + "\\Reservoir3.form"))
+            if (File.Exists(projektPatch + "\\Reservoir3.form") && new FileInfo(projektPatch + "\\Reservoir3.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -221,9 +220,9 @@ namespace Menu
             }
 
             // Reservoir 4 uses the same token layout as the blocks above.
-            if (File.Exists(projektPatch + "\\Reservoir4.form"))
+            if (File.Exists(projektPatch + "\\Reservoir4.form") && new FileInfo(projektPatch + "\\Reservoir4.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -275,9 +274,9 @@ namespace Menu
             }
 
             // Reservoir 5 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir5.form"))
+            if (File.Exists(projektPatch + "\\Reservoir5.form") && new FileInfo(projektPatch + "\\Reservoir5.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -329,9 +328,9 @@ namespace Menu
             }
 
             // Reservoir 6 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir6.form"))
+            if (File.Exists(projektPatch + "\\Reservoir6.form") && new FileInfo(projektPatch + "\\Reservoir6.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -384,9 +383,9 @@ namespace Menu
             }
 
             // Reservoir 7 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir7.form"))
+            if (File.Exists(projektPatch + "\\Reservoir7.form") && new FileInfo(projektPatch + "\\Reservoir7.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -438,9 +437,9 @@ namespace Menu
             }
 
             // Reservoir 8 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir8.form"))
+            if (File.Exists(projektPatch + "\\Reservoir8.form") && new FileInfo(projektPatch + "\\Reservoir8.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -492,9 +491,9 @@ namespace Menu
             }
 
             // Reservoir 9 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir9.form"))
+            if (File.Exists(projektPatch + "\\Reservoir9.form") && new FileInfo(projektPatch + "\\Reservoir9.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -547,9 +546,9 @@ namespace Menu
 
             // Reservoir 10 uses the same token layout. The file name has a two-digit suffix, so it
             // is Reservoir10.form, not a zero-padded name.
-            if (File.Exists(projektPatch + "\\Reservoir10.form"))
+            if (File.Exists(projektPatch + "\\Reservoir10.form") && new FileInfo(projektPatch + "\\Reservoir10.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -601,9 +600,9 @@ namespace Menu
             }
 
             // Reservoir 11 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir11.form"))
+            if (File.Exists(projektPatch + "\\Reservoir11.form") && new FileInfo(projektPatch + "\\Reservoir11.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -655,9 +654,9 @@ namespace Menu
             }
 
             // Reservoir 12 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir12.form"))
+            if (File.Exists(projektPatch + "\\Reservoir12.form") && new FileInfo(projektPatch + "\\Reservoir12.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -709,9 +708,9 @@ namespace Menu
             }
 
             // Reservoir 13 uses the same token layout.
-            if (File.Exists(projektPatch + "\\Reservoir13.form"))
+            if (File.Exists(projektPatch + "\\Reservoir13.form") && new FileInfo(projektPatch + "\\Reservoir13.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');
@@ -764,9 +763,9 @@ namespace Menu
 
             // Reservoir 14 is the last one loaded. A file such as Reservoir15.form is never read
             // by this method.
-            if (File.Exists(projektPatch + "\\Reservoir14.form"))
+            if (File.Exists(projektPatch + "\\Reservoir14.form") && new FileInfo(projektPatch + "\\Reservoir14.form").Length > 0)
             {
-                FileStream fs = new FileStream(projektPatch + "\\Reservoir14.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\Reservoir14.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 string radek = sr.ReadLine();
                 string[] hodnota = radek.Split(' ');

@@ -19,11 +19,11 @@ namespace Menu
         {
             // The path is built by plain concatenation with a backslash, so projektPatch is
             // expected to have no trailing separator.
-            if (File.Exists(projektPatch + @"\Reservoir1.form"))
+            if (File.Exists(projektPatch + @"\Reservoir1.form") && new FileInfo(projektPatch + @"\Reservoir1.form").Length > 0)
             {
                 // The file is opened with FileMode.Open and default sharing. If another process
                 // holds it open for writing, the constructor throws and nothing here catches it.
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir1.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 // Only the first line of the file is read. Every value for the reservoir must sit
                 // on that single line, separated by single spaces.
@@ -98,9 +98,9 @@ namespace Menu
 
             // Reservoir 2 uses the same layout and rules as reservoir 1, writing into the controls
             // with suffix 2.
-            if (File.Exists(projektPatch + @"\Reservoir2.form"))
+            if (File.Exists(projektPatch + @"\Reservoir2.form") && new FileInfo(projektPatch + @"\Reservoir2.form").Length > 0)
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir2.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -154,9 +154,9 @@ namespace Menu
             }
 
             // Reservoir 3 uses the same single-line, space-separated layout of 16 or 32 entries.
-            if (File.Exists(projektPatch + @"\Reservoir3.form"))
+            if (File.Exists(projektPatch + @"\Reservoir3.form") && new FileInfo(projektPatch + @"\Reservoir3.form").Length > 0)
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir3.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -210,9 +210,9 @@ namespace Menu
 
             // Reservoir 4 uses the same layout as the others, writing into the controls with
             // suffix 4.
-            if (File.Exists(projektPatch + @"\Reservoir4.form"))
+            if (File.Exists(projektPatch + @"\Reservoir4.form") && new FileInfo(projektPatch + @"\Reservoir4.form").Length > 0)
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir4.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -266,9 +266,9 @@ namespace Menu
 
             // Reservoir 5 uses the same layout as the others, writing into the controls with
             // suffix 5.
-            if (File.Exists(projektPatch + @"\Reservoir5.form"))
+            if (File.Exists(projektPatch + @"\Reservoir5.form") && new FileInfo(projektPatch + @"\Reservoir5.form").Length > 0)
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir5.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -321,9 +321,9 @@ namespace Menu
 
             // Reservoir 6 uses the same layout as the others, writing into the controls with
             // suffix 6.
-            if (File.Exists(projektPatch + @"\Reservoir6.form"))
+            if (File.Exists(projektPatch + @"\Reservoir6.form") && new FileInfo(projektPatch + @"\Reservoir6.form").Length > 0)
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir6.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -378,9 +378,9 @@ namespace Menu
 
             // Reservoir 7 uses the same layout as the others, writing into the controls with
             // suffix 7.
-            if (File.Exists(projektPatch + @"\Reservoir7.form"))
+            if (File.Exists(projektPatch + @"\Reservoir7.form") && new FileInfo(projektPatch + @"\Reservoir7.form").Length > 0)
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir7.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -434,9 +434,9 @@ namespace Menu
 
             // Reservoir 8 uses the same layout as the others, writing into the controls with
             // suffix 8.
-            if (File.Exists(projektPatch + @"\Reservoir8.form"))
+            if (File.Exists(projektPatch + @"\Reservoir8.form") && new FileInfo(projektPatch + @"\Reservoir8.form").Length > 0)
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir8.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
@@ -490,12 +490,10 @@ namespace Menu
             }
 
             // Reservoir 9 is the last file checked. Files numbered above 9 are never read.
-            if (File.Exists(projektPatch + @"\Reservoir9.form"))
+            if (File.Exists(projektPatch + @"\Reservoir9.form") && new FileInfo(projektPatch + @"\Reservoir9.form").Length > 0)
             {
-                FileStream inputN = new FileStream(projektPatch + @"\Reservoir9.form", FileMode.Open);
+                FileStream inputN = new FileStream(projektPatch + @"\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader InputStr = new StreamReader(inputN);
-                // An empty file makes ReadLine return null, and the Split on the next line then
-                // throws NullReferenceException before Close is reached.
                 string line = InputStr.ReadLine();
                 string[] words = line.Split(' ');
                 InputStr.Close();

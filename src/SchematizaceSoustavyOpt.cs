@@ -86,7 +86,7 @@ namespace Menu
             {
 
                 System.IO.FileStream filestream = new System.IO.FileStream(projektPatch + "\\SystemOpt.form",
-                         System.IO.FileMode.Open);
+                         System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.StreamReader r = new System.IO.StreamReader(filestream as System.IO.Stream);
                 int i = 0;
                 string oneLine;
@@ -94,7 +94,7 @@ namespace Menu
                 char[] delimiterChars = { ' ' };
                 // Each line must hold at least three values separated by single spaces, in the
                 // order node, outlet node, reservoir.
-                string[] words = oneLine.Split(delimiterChars);
+                string[] words = oneLine != null ? oneLine.Split(delimiterChars) : null;
                 while (oneLine != null)
                 {
                     dgSchematizaceSoustavy.Rows.Add();
@@ -115,6 +115,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = System.IO.File.Exists(projektPatch + "\\SystemOpt.form") ? System.IO.File.ReadAllBytes(projektPatch + "\\SystemOpt.form") : null;
 
             // The file is deleted first so the Append mode below writes a fresh file rather than
             // adding to the old table.
@@ -133,7 +134,7 @@ namespace Menu
 			string decimalStringReplaceTo;
 			try
 			{
-				double anotherVariable3 = double.Parse(testString);
+				double anotherVariable3 = double.Parse(testString, System.Globalization.NumberStyles.AllowDecimalPoint);
 				decimalString = ",";
 				decimalStringReplaceTo = ".";
 			}
@@ -229,11 +230,13 @@ namespace Menu
                 writer.Close();
             }
 
-			// When any cell failed, the rewritten file is removed again, so no partial table stays
-			// in the project.
+			// When any cell failed, the rewritten file is removed again and the one from before this
+			// save is put back, so no partial table stays in the project.
 			if(pocetChyb != 0)
 			{
                 System.IO.File.Delete(projektPatch + "\\SystemOpt.form");
+                if (stary != null)
+                    System.IO.File.WriteAllBytes(projektPatch + "\\SystemOpt.form", stary);
 			}
 
             // system.dat is only appended to when the table had no errors. The grid was already
@@ -332,8 +335,8 @@ namespace Menu
 
         /// <summary>
         /// Runs when the user confirms a file in the open dialog. Lines are split on single spaces
-        /// and need at least three values. Values go into grid rows from the top, and Rows.Add adds
-        /// one row per line.
+        /// and need at least three values; a shorter line stops the load with a warning. The grid is
+        /// emptied first, and Rows.Add adds one row per line.
         /// </summary>
         private void dlgOtevřítOK(object sender, CancelEventArgs e)
         {
@@ -344,11 +347,19 @@ namespace Menu
             string sLine;
             sLine = sr.ReadLine();
             char[] delimiterChars = { ' ' };
-            string[] words = sLine.Split(delimiterChars);
+            string[] words = sLine != null ? sLine.Split(delimiterChars) : null;
+            dgSchematizaceSoustavy.Rows.Clear();
             while (sLine != null)
             {
                 dgSchematizaceSoustavy.Rows.Add();
                 words = sLine.Split(delimiterChars);
+                if (words.Length < 3)
+                {
+                    dgSchematizaceSoustavy.Rows.RemoveAt(i);
+                    sr.Close();
+                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 dgSchematizaceSoustavy.Rows[i].Cells["A"].Value = words[0].ToString();
                 dgSchematizaceSoustavy.Rows[i].Cells["B"].Value = words[1].ToString();
                 dgSchematizaceSoustavy.Rows[i].Cells["C"].Value = words[2].ToString();
@@ -445,6 +456,7 @@ namespace Menu
 		{
 			if(keyData == Keys.Return)
 			{
+				dgSchematizaceSoustavy.EndEdit();
 				okeySave();
 				return true;
 			}

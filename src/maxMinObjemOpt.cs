@@ -199,7 +199,7 @@ namespace Menu
 			// and the project settings are not used for layout.
 			if (File.Exists(projektPatch + "\\mmobj.form"))
 			{
-				FileStream fs = new FileStream(projektPatch + "\\mmobj.form", FileMode.Open);
+				FileStream fs = new FileStream(projektPatch + "\\mmobj.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				StreamReader sr = new StreamReader(fs);
 
 				int k = 0;
@@ -221,7 +221,7 @@ namespace Menu
 				string line;
 				line = sr.ReadLine();
 				char[] delimit = {' '};
-				string[] split = line.Split(delimit);
+				string[] split = line != null ? line.Split(delimit) : null;
 				// The rest of the file comes in pairs of lines per reservoir: first the VH row,
 				// then the VD row. Each line starts with the reservoir number followed by one
 				// value per step.
@@ -342,10 +342,11 @@ namespace Menu
 
 		/// <summary>
 		/// Rewrites mmobj.form from the grid in the same layout it is read in. Downstream steps are
-		/// started only when every cell parses as a number; otherwise the file is removed again.
+		/// started only when every cell parses as a number; otherwise the file from before is put back.
 		/// </summary>
 		private void okeySave()
 		{
+			byte[] stary = File.Exists(projektPatch + "\\mmobj.form") ? File.ReadAllBytes(projektPatch + "\\mmobj.form") : null;
 			if (File.Exists(projektPatch + "\\mmobj.form"))
 				File.Delete(projektPatch + "\\mmobj.form");
 
@@ -362,7 +363,7 @@ namespace Menu
 			string tecka;
 			try
 			{
-				double.Parse(test);
+				double.Parse(test, System.Globalization.NumberStyles.AllowDecimalPoint);
 				desetinna=",";
 				tecka=".";
 			}
@@ -484,7 +485,11 @@ namespace Menu
 				Close();
 			}
 			else
+			{
 				File.Delete(projektPatch + "\\mmobj.form");
+				if (stary != null)
+					File.WriteAllBytes(projektPatch + "\\mmobj.form", stary);
+			}
 
 		}
 
@@ -554,6 +559,7 @@ namespace Menu
 				// Enter confirms the dialog with the same check-and-save as the OK button instead
 				// of being handled by the grid.
 				case Keys.Return:
+					dgPritDoSys.EndEdit();
 					okeySave();
 					return true;			
 			}

@@ -57,7 +57,7 @@ namespace Menu
             // withdrawal counts in Opt_config.set.
             if (File.Exists(projektPatch + "\\" + "mmodbery.form"))
             {
-                FileStream fso = new FileStream(projektPatch + "\\" + "mmodbery.form", FileMode.Open);
+                FileStream fso = new FileStream(projektPatch + "\\" + "mmodbery.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader soubor = new StreamReader(fso);
 
                 int k = 0;
@@ -79,7 +79,7 @@ namespace Menu
 
                 string radek = soubor.ReadLine();
                 char[] znaky = { ' ' };
-                string[] slovo = radek.Split(znaky);
+                string[] slovo = radek != null ? radek.Split(znaky) : null;
 
                 // Rows are read in pairs, the first shown with the OH image and the second with
                 // OD, so the file must hold an even number of data lines; an odd count makes the
@@ -191,6 +191,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = File.Exists(projektPatch + "\\" + "mmodbery.form") ? File.ReadAllBytes(projektPatch + "\\" + "mmodbery.form") : null;
             if (File.Exists(projektPatch + "\\" + "mmodbery.form"))
             {
                 File.Delete(projektPatch + "\\" + "mmodbery.form");
@@ -209,7 +210,7 @@ namespace Menu
                 // Parsing "1.1" under the current culture detects the decimal separator: success
                 // means '.' is decimal, so commas are turned into dots; failure swaps the
                 // direction.
-                double hloupost = double.Parse(krok);
+                double hloupost = double.Parse(krok, System.Globalization.NumberStyles.AllowDecimalPoint);
                 k = ",";
                 d = ".";
             }
@@ -325,9 +326,11 @@ namespace Menu
             }
             else
             {
-                // On any bad cell the just-written file is removed, so the next opening starts
-                // from the config instead of invalid data.
+                // On any bad cell the just-written file is removed and the one from before this
+                // save is put back, so the next opening never starts from invalid data.
                 File.Delete(projektPatch + "\\" + "mmodbery.form");
+                if (stary != null)
+                    File.WriteAllBytes(projektPatch + "\\" + "mmodbery.form", stary);
             }
             
         }
@@ -392,6 +395,7 @@ namespace Menu
         {
             if (keyData == Keys.Enter)
             {
+                dgPritDoSys.EndEdit();
                 okeySave();
                 return true;
             }

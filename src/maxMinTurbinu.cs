@@ -52,7 +52,7 @@ namespace Menu
             if (File.Exists(projektPatch + "\\mmTur.form"))
             {
                 //nacita max a min pritoku turbinou
-                FileStream fs = new FileStream(projektPatch + "\\mmTur.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\mmTur.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader osp = new StreamReader(fs);
                 int z = 0;
 
@@ -72,7 +72,7 @@ namespace Menu
 
                 String hlavaRadku = osp.ReadLine();
                 char[] mezera = { ' ' };
-                string[] vlozRadky = hlavaRadku.Split(mezera);
+                string[] vlozRadky = hlavaRadku != null ? hlavaRadku.Split(mezera) : null;
                 // Rows come in pairs per reservoir: first the maximum flow row with the PH image,
                 // then the minimum flow row with the PD image. Each file line starts with the
                 // reservoir number, and value i goes to cell i + 1 because cells 0 and 1 are A1
@@ -178,8 +178,12 @@ namespace Menu
 
         private void okeySave()
         {
+            byte[] stary = null;
             if (File.Exists(projektPatch + "\\mmTur.form"))
+            {
+                stary = File.ReadAllBytes(projektPatch + "\\mmTur.form");
                 File.Delete(projektPatch + "\\mmTur.form");
+            }
 
             int rowsPocet = dgPritDoSys.Rows.Count;
             int columnsPocet = dgPritDoSys.Columns.Count;
@@ -197,7 +201,7 @@ namespace Menu
             // dots are swapped for commas, so double.Parse below accepts either form.
             try
             {
-                numA = double.Parse(A);
+                numA = double.Parse(A, System.Globalization.NumberStyles.AllowDecimalPoint);
                 decimalChar = ",";
                 modDecimal = ".";
             }
@@ -314,6 +318,8 @@ namespace Menu
             else
             {
                 File.Delete(projektPatch + "\\mmTur.form"); //pokud neprojde kontrolou musí se delete
+                if (stary != null)
+                    File.WriteAllBytes(projektPatch + "\\mmTur.form", stary);
             }
         }//okeySave
 
@@ -376,6 +382,7 @@ namespace Menu
             // next grid row.
             if (keyData == Keys.Return)
             {
+                dgPritDoSys.EndEdit();
                 okeySave();
                 return (true);
             }

@@ -59,7 +59,7 @@ namespace Menu
                 // mmVH.form holds the step count on its first line, then pairs of lines (maximum
                 // row, then minimum row). Each line is an edge number followed by one
                 // space-separated value per step.
-                FileStream fs = new FileStream(projektPatch + "\\mmVH.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\mmVH.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int pocatek = 0;
 
@@ -85,7 +85,7 @@ namespace Menu
                 String lineRead = sr.ReadLine();
 
                 char[] oddelovac = { ' ' };
-                string[] souradnice = lineRead.Split(oddelovac);
+                string[] souradnice = lineRead != null ? lineRead.Split(oddelovac) : null;
 
                 // Each pass consumes two lines and adds two grid rows. An odd number of data lines
                 // makes the second ReadLine return null and the Split fail.
@@ -215,6 +215,7 @@ namespace Menu
         private void okeySave()
         {
          
+            byte[] stary = System.IO.File.Exists(projektPatch + "\\mmVH.form") ? System.IO.File.ReadAllBytes(projektPatch + "\\mmVH.form") : null;
             //pokud existuje soubor mmVH.form, pak ho smaž
             if (System.IO.File.Exists(projektPatch + "\\mmVH.form"))
             {
@@ -235,7 +236,7 @@ namespace Menu
             string oddelovacChyba, oddelovacSpravny;
             try
             {
-                double.Parse(test);
+                double.Parse(test, System.Globalization.NumberStyles.AllowDecimalPoint);
                 oddelovacChyba = ",";
                 oddelovacSpravny = ".";
             }
@@ -349,9 +350,11 @@ namespace Menu
             }
             else
             {
-                // After a failed save no mmVH.form remains, so the next opening builds an empty
-                // table from Opt_config.set.
+                // After a failed save the mmVH.form from before is put back. Without one, the
+                // next opening builds an empty table from Opt_config.set.
                 System.IO.File.Delete(projektPatch + "\\mmVH.form");
+                if (stary != null)
+                    System.IO.File.WriteAllBytes(projektPatch + "\\mmVH.form", stary);
             }
         }
         //zapisuje máxima a minima do souboru vh.dat
@@ -420,6 +423,7 @@ namespace Menu
                 // Enter saves from anywhere in the form, including while a cell is being edited.
                 // Returning true keeps the grid from also handling the key.
                 case Keys.Return:
+                    dgPritDoSys.EndEdit();
                     okeySave();
                     return true;
                 default:

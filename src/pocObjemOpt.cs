@@ -48,7 +48,7 @@ namespace Menu
             // A line with no space makes konv[1] throw.
             if (System.IO.File.Exists(projektPatch + "\\sobj.form"))
             {
-                FileStream fs = new FileStream(projektPatch + "\\sobj.form", FileMode.Open);
+                FileStream fs = new FileStream(projektPatch + "\\sobj.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 int ii = 0;
                 string radek = sr.ReadLine();
@@ -105,6 +105,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = System.IO.File.Exists(projektPatch + "\\sobj.form") ? System.IO.File.ReadAllBytes(projektPatch + "\\sobj.form") : null;
             // The file is deleted first because FileMode.CreateNew below throws if it already
             // exists.
             if (System.IO.File.Exists(projektPatch + "\\sobj.form"))
@@ -126,7 +127,7 @@ namespace Menu
             string tecka_cislo = "1.1";
             try
             {
-                Double.Parse(tecka_cislo);
+                Double.Parse(tecka_cislo, System.Globalization.NumberStyles.AllowDecimalPoint);
                 g = ",";
                 h = ".";
             }
@@ -219,10 +220,12 @@ namespace Menu
                 sw.Write(result);
             }
 
-            // Any bad cell leaves no sobj.form, so the next open falls back to the reservoir
-            // count.
+            // Any bad cell puts back the sobj.form from before this save. Without one, the next
+            // open falls back to the reservoir count.
             if (chyba != 0)
                System.IO.File.Delete(projektPatch + "\\sobj.form");
+            if (chyba != 0 && stary != null)
+               System.IO.File.WriteAllBytes(projektPatch + "\\sobj.form", stary);
 
                 // system.dat is opened in append mode, so every successful OK adds one more block
                 // of volumes followed by a blank line separator.
@@ -304,6 +307,7 @@ namespace Menu
             // Enter saves from anywhere on the form, including while a grid cell is being edited.
             if (keyData == Keys.Enter)//enter
             {
+                dgPritDoSys.EndEdit();
                 okeySave();
                 return true;
             }

@@ -52,14 +52,14 @@ namespace Menu
 
             if (File.Exists(projektPatch + "\\" + "InflowOpt.form"))
             {
-                FileStream fso = new FileStream(projektPatch + "\\" + "InflowOpt.form", FileMode.Open);
+                FileStream fso = new FileStream(projektPatch + "\\" + "InflowOpt.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader soubor = new StreamReader(fso);
 
                
                 int k = 0;
                 string radek = soubor.ReadLine();
                 char[] znaky = { ' ' };
-                string[] slovo = radek.Split(znaky);
+                string[] slovo = radek != null ? radek.Split(znaky) : null;
 
                 // Each line is "inflowNumber edge" separated by a space; a line without a space
                 // makes slovo[1] throw.
@@ -110,6 +110,7 @@ namespace Menu
 
         private void okeySave()
         {
+            byte[] stary = File.Exists(projektPatch + "\\" + "InflowOpt.form") ? File.ReadAllBytes(projektPatch + "\\" + "InflowOpt.form") : null;
             // File.Delete does nothing if the file is absent, so the Append below always starts
             // from an empty file.
             File.Delete(projektPatch + "\\" + "InflowOpt.form");
@@ -126,7 +127,7 @@ namespace Menu
             // Decimal separator check by parsing "1.1", as in the withdrawal dialog.
             try
             {
-                double hloupost = double.Parse(krok);
+                double hloupost = double.Parse(krok, System.Globalization.NumberStyles.AllowDecimalPoint);
                 k = ",";
                 d = ".";
             }
@@ -222,9 +223,11 @@ namespace Menu
 
             if (err > 0)
             {
-                // Invalid input leaves no InflowOpt.form behind, so reopening falls back to the
-                // config.
+                // Invalid input puts back the InflowOpt.form from before this save. Without one,
+                // reopening falls back to the config.
                 File.Delete(projektPatch + "\\" + "InflowOpt.form");
+                if (stary != null)
+                    File.WriteAllBytes(projektPatch + "\\" + "InflowOpt.form", stary);
             }
 
             if (err3 == 0)
@@ -314,6 +317,7 @@ namespace Menu
         {
             if (keyData == Keys.Enter)
             {
+                dgPritDoSys.EndEdit();
                 okeySave();
                 return true;
             }

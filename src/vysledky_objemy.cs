@@ -116,7 +116,7 @@ namespace Menu
 		{				
 			try{
 									
-				someNumber = double.Parse(myNumber);
+				someNumber = double.Parse(myNumber, System.Globalization.NumberStyles.AllowDecimalPoint);
 				
 				separator1 = ",";
 				separator2 = ".";
@@ -250,7 +250,7 @@ namespace Menu
 				
 
 				
-				FileStream fader = new FileStream(pracovniCesta + @"\OUT_V", FileMode.Open);
+				FileStream fader = new FileStream(pracovniCesta + @"\OUT_V", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				
 				StreamReader ctifader = new StreamReader(fader);
 				
@@ -497,7 +497,7 @@ namespace Menu
 			pane.XAxis.Title.Text = "Datum, Čas";
 			pane.YAxis.Title.Text = "V [m3]";		
 							
-				FileStream fader = new FileStream(pracovniCesta + @"\OUT_V", FileMode.Open);
+				FileStream fader = new FileStream(pracovniCesta + @"\OUT_V", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				
 				StreamReader ctifader = new StreamReader(fader);
 				
@@ -677,6 +677,8 @@ namespace Menu
 				zg1.Enabled = true;
             	zg1.RestoreScale( pane );
 				ctifader.Close();					
+				if (cNadr > 0)
+					sepisVysledTab(cNadr);
 		}
 		}
 				

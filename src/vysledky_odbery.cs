@@ -236,7 +236,7 @@ namespace Menu
                     sw.Write(temp7);
                     sw.Close();
                 }
-                using (System.IO.FileStream fs = new System.IO.FileStream(pracovniCesta + "\\OUT_O", System.IO.FileMode.Open))
+                using (System.IO.FileStream fs = new System.IO.FileStream(pracovniCesta + "\\OUT_O", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     using (System.IO.StreamReader sr1 = new System.IO.StreamReader(fs))
                     {
@@ -333,8 +333,8 @@ namespace Menu
 
             if (File.Exists(pracovniCesta + "\\OUT_O")) //zda existuje výsledný soubor
             {
-                // The graph path also clears the table grid. After drawing a chart, the Tabulka
-                // tab stays empty until a consumer is chosen in treeView1 again.
+                // The graph path also clears the table grid, so the consumer last chosen for the
+                // table is written to it again after the chart.
                 int radkyPocet = dataGridView1.RowCount;
                 if (radkyPocet > 0) //zda je v gridvew něco načteno
                 {
@@ -365,7 +365,7 @@ namespace Menu
                 myPane.XAxis.Title.Text = "Datum, Čas";
                 myPane.YAxis.Title.Text = "O [m3/s]";
 
-                using (System.IO.FileStream fs = new System.IO.FileStream(pracovniCesta + "\\OUT_O", System.IO.FileMode.Open))
+                using (System.IO.FileStream fs = new System.IO.FileStream(pracovniCesta + "\\OUT_O", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     using (System.IO.StreamReader sr1 = new System.IO.StreamReader(fs))
                     {
@@ -485,6 +485,8 @@ namespace Menu
                         sr1.Close();
                     }
                 }
+                if (cVrch > 0)
+                    sepisVysledTab(cVrch);
             }
         }
         #endregion
@@ -537,7 +539,7 @@ namespace Menu
             {
                 // Parsing "1.1" tests the current culture. If it succeeds, "." is the decimal mark
                 // and commas in the file become dots. If it fails, dots become commas.
-                this.someNumber = Double.Parse(this.myNumber);
+                this.someNumber = Double.Parse(this.myNumber, System.Globalization.NumberStyles.AllowDecimalPoint);
                 this.separator1 = ",";
                 this.separator2 = ".";
             }

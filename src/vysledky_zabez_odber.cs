@@ -136,7 +136,7 @@ namespace Menu
                     sw.Close();
                 }
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PT_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PT_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPT = new StreamReader(fs);
 
                 řádek = srPT.ReadLine();
@@ -189,7 +189,7 @@ namespace Menu
                 }
 
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PD_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PD_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPD = new StreamReader(fs);
 
                 řádek = srPD.ReadLine();
@@ -233,7 +233,7 @@ namespace Menu
                     sw.Close();
                 }
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PO_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PO_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPO = new StreamReader(fs);
 
                 řádek = srPO.ReadLine();
@@ -294,7 +294,7 @@ namespace Menu
                 PT.YAxis.Title.Text = "Pt [%]";
 
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PT_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PT_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPT = new StreamReader(fs);
 
                 řádek = srPT.ReadLine();
@@ -424,7 +424,7 @@ namespace Menu
 
                 PD.YAxis.Title.Text = "Pd [%]";
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PD_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PD_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPD = new StreamReader(fs);
 
                 řádek = srPD.ReadLine();
@@ -548,7 +548,7 @@ namespace Menu
 
                 PO.YAxis.Title.Text = "Po [%]";
 
-                FileStream fs = new FileStream(pracovniCesta + "\\PO_O", FileMode.Open);
+                FileStream fs = new FileStream(pracovniCesta + "\\PO_O", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader srPO = new StreamReader(fs);
 
                 řádek = srPO.ReadLine();
@@ -644,7 +644,7 @@ namespace Menu
                 // Parsing "1.1" with the current culture decides the separator. If it parses, the
                 // culture uses a point, so commas in the files are turned into points; if it
                 // throws, the culture uses a comma and points are turned into commas.
-                someNumber = Double.Parse(myNumber);        // lze převést - používá se jako oddělovat desetin "."
+                someNumber = Double.Parse(myNumber, System.Globalization.NumberStyles.AllowDecimalPoint);        // lze převést - používá se jako oddělovat desetin "."
                 separator1 = ",";
                 separator2 = ".";
             }
@@ -759,7 +759,7 @@ namespace Menu
                 swHtml.Write("\n");
 
                 swHtml.Write("<td bordercolor='black'>");
-                Object ab2 = dataGridView3.Rows[i].Cells["BBB"].Value;
+                Object ab2 = i < dataGridView3.Rows.Count ? dataGridView3.Rows[i].Cells["BBB"].Value : null;
                 swHtml.Write(ab2);
                 swHtml.Write("</td>");
                 swHtml.Write("\n");
@@ -771,7 +771,7 @@ namespace Menu
                 swHtml.Write("\n");
 
                 swHtml.Write("<td bordercolor='black'>");
-                Object bb2 = dataGridView2.Rows[i].Cells["BB"].Value;
+                Object bb2 = i < dataGridView2.Rows.Count ? dataGridView2.Rows[i].Cells["BB"].Value : null;
                 swHtml.Write(bb2);
                 swHtml.Write("</td>");
                 swHtml.Write("\n");

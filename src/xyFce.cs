@@ -76,7 +76,7 @@ namespace Menu
                 StreamReader rd = null;
                 string text2;
 
-                fs = new FileStream(this.projektPatch + "\\xyFce.form", FileMode.Open);
+                fs = new FileStream(this.projektPatch + "\\xyFce.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 rd = new StreamReader(fs);
 
                 int row = 0;
@@ -97,7 +97,7 @@ namespace Menu
 
                 text = rd.ReadLine();
                 char[] delim = { ' ' };
-                String[] vals = text.Split(delim);
+                String[] vals = text != null ? text.Split(delim) : null;
 
                 //alokace řádků
                 while (text != null)
@@ -212,6 +212,7 @@ namespace Menu
         /// </summary>
         private void okeySave()
         {
+            byte[] stary = File.Exists(this.projektPatch + "\\xyFce.form") ? File.ReadAllBytes(this.projektPatch + "\\xyFce.form") : null;
             if (File.Exists(this.projektPatch + "\\xyFce.form"))
             {
                 File.Delete(this.projektPatch + "\\xyFce.form");
@@ -228,7 +229,7 @@ namespace Menu
             // double.Parse accepts either separator.
             try
             {
-                double test = double.Parse(dec);
+                double test = double.Parse(dec, System.Globalization.NumberStyles.AllowDecimalPoint);
                 change = ",";
                 noDec = ".";
             }
@@ -339,6 +340,8 @@ namespace Menu
             else
             {
                 File.Delete(this.projektPatch + "\\xyFce.form");
+                if (stary != null)
+                    File.WriteAllBytes(this.projektPatch + "\\xyFce.form", stary);
             }
 
         }
@@ -406,6 +409,7 @@ namespace Menu
             // just as the OK button does.
             if (keyData == Keys.Return)
             {
+                dgPritDoSys.EndEdit();
                 this.okeySave();
                 return true;
             }

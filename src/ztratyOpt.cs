@@ -361,7 +361,7 @@ namespace Menu
             //--------------------
             if (File.Exists(projektPatch + "\\zt1.form"))
             {
-                FileStream soubor = new FileStream(projektPatch + "\\zt1.form", FileMode.Open);
+                FileStream soubor = new FileStream(projektPatch + "\\zt1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(soubor);
                 int r = 0;
                 string line = sr.ReadLine();
@@ -414,11 +414,11 @@ namespace Menu
 
                 // Each remaining line holds one tank: number, seepage, gate leakage, elevation and
                 // area, separated by single spaces. A file with only two lines makes line null
-                // here, and Split throws.
+                // here, and no row is read.
                 line = sr.ReadLine();
 
                 char[] delimiter = new char[] { ' ' };
-                string[] field = line.Split(delimiter);
+                string[] field = line != null ? line.Split(delimiter) : null;
 
                 while (line != null)
                 {
@@ -473,7 +473,7 @@ namespace Menu
             //--------------------
             if (File.Exists(projektPatch + "\\zt2.form"))
             {
-                FileStream soubor = new FileStream(projektPatch + "\\zt2.form", FileMode.Open);
+                FileStream soubor = new FileStream(projektPatch + "\\zt2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(soubor);
                 int r = 0;
 
@@ -557,6 +557,7 @@ namespace Menu
             // consumed, so the grid never gets the key.
             if (keyData == Keys.Return)
             {
+                dg1.EndEdit(); dg2.EndEdit();
                 okeySave();
                 return true;
             }
@@ -634,6 +635,8 @@ namespace Menu
                     zabVyp = "10";
                 }
                 //--------------------
+                byte[] stary1 = File.Exists(projektPatch + "\\zt1.form") ? File.ReadAllBytes(projektPatch + "\\zt1.form") : null;
+                byte[] stary2 = File.Exists(projektPatch + "\\zt2.form") ? File.ReadAllBytes(projektPatch + "\\zt2.form") : null;
                 if (File.Exists(projektPatch + "\\zt1.form"))
                 {
 
@@ -654,16 +657,14 @@ namespace Menu
                 int pocetSpatnych = 0;
 
                 // Parsing "1.1" with the current culture decides the decimal swap: if it parses,
-                // "," is turned into "."; if not, "." becomes ",". The "1.1" probe does not
-                // reliably show which separator the culture uses, so check the culture before
-                // relying on the direction.
+                // "," is turned into "."; if not, "." becomes ",".
                 string testnum = "1.1";
                 string separator;
                 string separator1;
                 
                 try
                 {
-                    Double.Parse(testnum);
+                    Double.Parse(testnum, System.Globalization.NumberStyles.AllowDecimalPoint);
                     separator = ",";
                     separator1 = ".";
                 }
@@ -846,6 +847,10 @@ namespace Menu
                 {
                     File.Delete(projektPatch + "\\zt1.form");
                     File.Delete(projektPatch + "\\zt2.form");
+                    if (stary1 != null)
+                        File.WriteAllBytes(projektPatch + "\\zt1.form", stary1);
+                    if (stary2 != null)
+                        File.WriteAllBytes(projektPatch + "\\zt2.form", stary2);
                 }
             } 
         }
