@@ -6,7 +6,7 @@ using Xunit;
 namespace Menu.Tests
 {
     /// <summary>
-    /// The optimisation input chain (J10-J16), each form opened as the main window opens it, on a
+    /// The optimisation input chain, each form opened as the main window opens it, on a
     /// project of 2 reservoirs, 2 inflows, 2 withdrawals, 3 time steps and losses on (line 12 = 1).
     /// </summary>
     public class OptVstupTest
@@ -43,7 +43,7 @@ namespace Menu.Tests
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
-        public void J10_PocatecniObjemySaveAndHandOnToMaxMinObjemy(bool enterPriPsani)
+        public void PocatecniObjemySaveAndHandOnToMaxMinObjemy(bool enterPriPsani)
         {
             mainProgram main = Otevri();
             Pomocnik.Klik(main, "pocObjemyToolStripMenuItem_Click");
@@ -74,7 +74,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J11_IntervalyObjemuSaveAndHandOnToMaxMinObjemy()
+        public void IntervalyObjemuSaveAndHandOnToMaxMinObjemy()
         {
             mainProgram main = Otevri();
             Pomocnik.Klik(main, "intObjemyToolStripMenuItem_Click");
@@ -89,7 +89,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J12_MaxMinObjemySaveAndHandOnToZtraty()
+        public void MaxMinObjemySaveAndHandOnToZtraty()
         {
             mainProgram main = Otevri();
             main.vytvoreniMaxMinObjemOpt();
@@ -106,7 +106,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J13_ZtratySaveHandOnToOdberyAndChartTheEvaporation()
+        public void ZtratySaveHandOnToOdberyAndChartTheEvaporation()
         {
             mainProgram main = Otevri();
             main.vytvoreniZtratyOpt();
@@ -130,7 +130,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J14_MaxMinOdberySaveAndHandOnToPritoky()
+        public void MaxMinOdberySaveAndHandOnToPritoky()
         {
             mainProgram main = Otevri();
             main.vytvoreniOdberyOpt();
@@ -149,7 +149,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J15_PritokyDoSystemuSaveAndHandOnToHodnotyPritoku()
+        public void PritokyDoSystemuSaveAndHandOnToHodnotyPritoku()
         {
             mainProgram main = Otevri();
             main.vytvoreniPritokyDoSystemuOpt();
@@ -164,7 +164,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J16_HodnotyPritokuSaveTheTablesAndTheSelectedValues()
+        public void HodnotyPritokuSaveTheTablesAndTheSelectedValues()
         {
             mainProgram main = Otevri();
             File.WriteAllText(Path.Combine(projekt, "Inflow1.form"), "1 2 3 4 5 6 7 8 9 10 11 12 \r\n13 14 15 16 17 18 19 20 21 22 23 24 ");

@@ -32,7 +32,7 @@ namespace Menu.Tests
             }
         }
 
-        /// <summary>J3 up to the hand-on: the main window opens the withdrawals, which are filled by hand or from a picked file and saved.</summary>
+        /// <summary>The withdrawals up to the hand-on: the main window opens the withdrawals, which are filled by hand or from a picked file and saved.</summary>
         static Hodnoty_pritoku Odbery(string projekt, mainProgram main, bool zeSouboru = false)
         {
             main.vytvoreniHodOdberu();

@@ -7,7 +7,7 @@ using Xunit;
 namespace Menu.Tests
 {
     /// <summary>
-    /// J6-J9 (schematisation → edge flows → criterion functions → optimisation settings) and J17 (turbines).
+    /// The schematisation → edge flows → criterion functions → optimisation settings, and the turbines.
     /// </summary>
     public class SchematizaceTest
     {
@@ -46,7 +46,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J6_SchematisationWritesSystemFilesAndHandsOnToEdgeFlows()
+        public void SchematisationWritesSystemFilesAndHandsOnToEdgeFlows()
         {
             string projekt = OptProjekt();
             mainProgram main = Pomocnik.Otevri(projekt);
@@ -71,7 +71,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J7_EdgeFlowsBuildsPairsPerEdgeWritesFilesAndHandsOnToCriterionFunctions()
+        public void EdgeFlowsBuildsPairsPerEdgeWritesFilesAndHandsOnToCriterionFunctions()
         {
             string projekt = OptProjekt();
             mainProgram main = Pomocnik.Otevri(projekt);
@@ -92,7 +92,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J8_CriterionFunctionsWritesFilesAndHandsOnToOptimisationSettings()
+        public void CriterionFunctionsWritesFilesAndHandsOnToOptimisationSettings()
         {
             string projekt = OptProjekt();
             mainProgram main = Pomocnik.Otevri(projekt);
@@ -112,7 +112,7 @@ namespace Menu.Tests
             Pomocnik.ZavriVse();
         }
 
-        // The network saved by J6 and the withdrawal point 1 at node 2, which nastaveniOpt shows.
+        // The network saved by the schematisation and the withdrawal point 1 at node 2, which nastaveniOpt shows.
         static string SystemProjekt()
         {
             string projekt = OptProjekt();
@@ -135,7 +135,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J9_OptimisationSettingsByHandWritesFilesAndUnlocksOptimisation()
+        public void OptimisationSettingsByHandWritesFilesAndUnlocksOptimisation()
         {
             string projekt = SystemProjekt();
             mainProgram main = OtevriZamceny(projekt);
@@ -158,7 +158,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J17_TurbineFlowsWritesFilesAndHandsOnToPower()
+        public void TurbineFlowsWritesFilesAndHandsOnToPower()
         {
             string projekt = OptProjekt();
             mainProgram main = Pomocnik.Otevri(projekt);
@@ -180,7 +180,7 @@ namespace Menu.Tests
         [Theory]
         [InlineData("rB2", "100 20 0,8 0.9", "setopt_de.dat", "100\r\n20\r\n0.8\r\n0.9", "-1")]
         [InlineData("rB3", "5", "setopt_mm.dat", "5", "-2")]
-        public void J9_StartValuesByDifferentialEvolutionOrGridMethodWriteTheMethodSettings(string metoda, string parametry, string soubor, string obsah, string nasada)
+        public void StartValuesByDifferentialEvolutionOrGridMethodWriteTheMethodSettings(string metoda, string parametry, string soubor, string obsah, string nasada)
         {
             string projekt = SystemProjekt();
             mainProgram main = OtevriZamceny(projekt);
@@ -205,7 +205,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J9_ADifferentialEvolutionParameterOutOfItsRangeKeepsTheSettingsOpenAndOptimisationLocked()
+        public void ADifferentialEvolutionParameterOutOfItsRangeKeepsTheSettingsOpenAndOptimisationLocked()
         {
             string projekt = SystemProjekt();
             mainProgram main = OtevriZamceny(projekt);
@@ -229,23 +229,23 @@ namespace Menu.Tests
         }
 
         [Theory]
-        [InlineData("J6", "SystemOpt.form")]
-        [InlineData("J7", "mmVH.form")]
-        [InlineData("J8", "xyFce.form")]
-        [InlineData("J9", "sopt.form")]
-        [InlineData("J17", "mmTur.form")]
+        [InlineData("schematizace", "SystemOpt.form")]
+        [InlineData("maxMinVH", "mmVH.form")]
+        [InlineData("xyFce", "xyFce.form")]
+        [InlineData("nastaveniOpt", "sopt.form")]
+        [InlineData("turbiny", "mmTur.form")]
         public void ANonNumberInTheGridIsMarkedRedAndStopsTheHandOn(string krok, string soubor)
         {
             string projekt = SystemProjekt();
             mainProgram main = OtevriZamceny(projekt);
-            if (krok == "J6") main.vytvoreniSchematizaceSoustavy();
-            if (krok == "J7") main.vytvoreniMaxMinVH();
-            if (krok == "J8") main.vytvoreniXYFce();
-            if (krok == "J9") main.vytvoreniNastaveniOpt();
-            if (krok == "J17") Pomocnik.Klik(main, "turbinyToolStripMenuItem_Click");
+            if (krok == "schematizace") main.vytvoreniSchematizaceSoustavy();
+            if (krok == "maxMinVH") main.vytvoreniMaxMinVH();
+            if (krok == "xyFce") main.vytvoreniXYFce();
+            if (krok == "nastaveniOpt") main.vytvoreniNastaveniOpt();
+            if (krok == "turbiny") Pomocnik.Klik(main, "turbinyToolStripMenuItem_Click");
             Form f = Application.OpenForms[Application.OpenForms.Count - 1];
             DataGridView dg = Tabulka(f);
-            if (krok == "J6") dg.Rows.Add("1", "2", "0");
+            if (krok == "schematizace") dg.Rows.Add("1", "2", "0");
             else Vypln(dg, "1", "2", "3", "4", "5", "6", "7", "8", "9", "10");
             DataGridViewCell bunka = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => !c.ReadOnly && !(c is DataGridViewImageCell));
             bunka.Value = "x";

@@ -9,7 +9,7 @@ using ZedGraph;
 namespace Menu.Tests
 {
     /// <summary>
-    /// J19 (results of the simulation: volumes, withdrawals, reliability) and J20 (optimisation results).
+    /// The results of the simulation (volumes, withdrawals, reliability) and of the optimisation.
     /// </summary>
     public class VysledkyTest
     {
@@ -74,7 +74,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J19_VolumesShowTableGraphAndPageOfAReservoir()
+        public void VolumesShowTableGraphAndPageOfAReservoir()
         {
             string projekt = Projekt();
             Mesicni(projekt, "OUT_V");
@@ -85,7 +85,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J19_VolumesKeepTheirSizeWhereTheCultureSeparatesThousandsWithADot()
+        public void VolumesKeepTheirSizeWhereTheCultureSeparatesThousandsWithADot()
         {
             CultureInfo byla = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
@@ -110,7 +110,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J19_WithdrawalsShowTableGraphAndPageOfAWithdrawalPoint()
+        public void WithdrawalsShowTableGraphAndPageOfAWithdrawalPoint()
         {
             string projekt = Projekt();
             Mesicni(projekt, "OUT_O");
@@ -121,7 +121,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J19_ReliabilityShowsTablesGraphsAndPage()
+        public void ReliabilityShowsTablesGraphsAndPage()
         {
             string projekt = Projekt();
             File.WriteAllText(Path.Combine(projekt, "PT_O"), "       1     95.5000000\r\n       2     80.0000000\r\n");
@@ -145,7 +145,7 @@ namespace Menu.Tests
         }
 
         [Fact]
-        public void J20_OptimisationResultsShowTableAndPageAndHandStartVolumesToSimulation()
+        public void OptimisationResultsShowTableAndPageAndHandStartVolumesToSimulation()
         {
             string projekt = Projekt();
             File.WriteAllLines(Path.Combine(projekt, "Opt_config.set"), new[] { "opt", "C:\\jinde", "2", "1", "1", "1", "", "", "1", "1", "3", "0", "1" });
