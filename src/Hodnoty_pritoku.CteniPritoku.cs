@@ -31,18 +31,18 @@ namespace Menu
                     // IndexOutOfRangeException. Fields are stored as text and are not parsed until
                     // save.
                     parts = radek.Split(delimiter);
-                    dgHodPritoku2.Rows[count].Cells["A2"].Value = (String)parts[0].ToString();
-                    dgHodPritoku2.Rows[count].Cells["B2"].Value = (String)parts[1].ToString();
-                    dgHodPritoku2.Rows[count].Cells["C2"].Value = (String)parts[2].ToString();
-                    dgHodPritoku2.Rows[count].Cells["D2"].Value = (String)parts[3].ToString();
-                    dgHodPritoku2.Rows[count].Cells["E2"].Value = (String)parts[4].ToString();
-                    dgHodPritoku2.Rows[count].Cells["F2"].Value = (String)parts[5].ToString();
-                    dgHodPritoku2.Rows[count].Cells["G2"].Value = (String)parts[6].ToString();
-                    dgHodPritoku2.Rows[count].Cells["CH2"].Value = (String)parts[7].ToString();
-                    dgHodPritoku2.Rows[count].Cells["I2"].Value = (String)parts[8].ToString();
-                    dgHodPritoku2.Rows[count].Cells["J2"].Value = (String)parts[9].ToString();
-                    dgHodPritoku2.Rows[count].Cells["K2"].Value = (String)parts[10].ToString();
-                    dgHodPritoku2.Rows[count].Cells["L2"].Value = (String)parts[11].ToString();
+                    dgHodPritoku2.Rows[count].Cells["A2"].Value = parts[0].ToString();
+                    dgHodPritoku2.Rows[count].Cells["B2"].Value = parts[1].ToString();
+                    dgHodPritoku2.Rows[count].Cells["C2"].Value = parts[2].ToString();
+                    dgHodPritoku2.Rows[count].Cells["D2"].Value = parts[3].ToString();
+                    dgHodPritoku2.Rows[count].Cells["E2"].Value = parts[4].ToString();
+                    dgHodPritoku2.Rows[count].Cells["F2"].Value = parts[5].ToString();
+                    dgHodPritoku2.Rows[count].Cells["G2"].Value = parts[6].ToString();
+                    dgHodPritoku2.Rows[count].Cells["CH2"].Value = parts[7].ToString();
+                    dgHodPritoku2.Rows[count].Cells["I2"].Value = parts[8].ToString();
+                    dgHodPritoku2.Rows[count].Cells["J2"].Value = parts[9].ToString();
+                    dgHodPritoku2.Rows[count].Cells["K2"].Value = parts[10].ToString();
+                    dgHodPritoku2.Rows[count].Cells["L2"].Value = parts[11].ToString();
                     count++;
                     radek = sr1.ReadLine();
                 }
@@ -97,18 +97,18 @@ namespace Menu
                 {
                     dgHodPritoku3.Rows.Add();
                     parts = radek.Split(delimiter);
-                    dgHodPritoku3.Rows[count].Cells["A3"].Value = (String)parts[0].ToString();
-                    dgHodPritoku3.Rows[count].Cells["B3"].Value = (String)parts[1].ToString();
-                    dgHodPritoku3.Rows[count].Cells["C3"].Value = (String)parts[2].ToString();
-                    dgHodPritoku3.Rows[count].Cells["D3"].Value = (String)parts[3].ToString();
-                    dgHodPritoku3.Rows[count].Cells["E3"].Value = (String)parts[4].ToString();
-                    dgHodPritoku3.Rows[count].Cells["F3"].Value = (String)parts[5].ToString();
-                    dgHodPritoku3.Rows[count].Cells["G3"].Value = (String)parts[6].ToString();
-                    dgHodPritoku3.Rows[count].Cells["CH3"].Value = (String)parts[7].ToString();
-                    dgHodPritoku3.Rows[count].Cells["I3"].Value = (String)parts[8].ToString();
-                    dgHodPritoku3.Rows[count].Cells["J3"].Value = (String)parts[9].ToString();
-                    dgHodPritoku3.Rows[count].Cells["K3"].Value = (String)parts[10].ToString();
-                    dgHodPritoku3.Rows[count].Cells["L3"].Value = (String)parts[11].ToString();
+                    dgHodPritoku3.Rows[count].Cells["A3"].Value = parts[0].ToString();
+                    dgHodPritoku3.Rows[count].Cells["B3"].Value = parts[1].ToString();
+                    dgHodPritoku3.Rows[count].Cells["C3"].Value = parts[2].ToString();
+                    dgHodPritoku3.Rows[count].Cells["D3"].Value = parts[3].ToString();
+                    dgHodPritoku3.Rows[count].Cells["E3"].Value = parts[4].ToString();
+                    dgHodPritoku3.Rows[count].Cells["F3"].Value = parts[5].ToString();
+                    dgHodPritoku3.Rows[count].Cells["G3"].Value = parts[6].ToString();
+                    dgHodPritoku3.Rows[count].Cells["CH3"].Value = parts[7].ToString();
+                    dgHodPritoku3.Rows[count].Cells["I3"].Value = parts[8].ToString();
+                    dgHodPritoku3.Rows[count].Cells["J3"].Value = parts[9].ToString();
+                    dgHodPritoku3.Rows[count].Cells["K3"].Value = parts[10].ToString();
+                    dgHodPritoku3.Rows[count].Cells["L3"].Value = parts[11].ToString();
                     count++;
                     radek = sr2.ReadLine();
                 }
@@ -162,18 +162,18 @@ namespace Menu
                 {
                     dgHodPritoku4.Rows.Add();
                     parts = radek.Split(delimiter);
-                    dgHodPritoku4.Rows[count].Cells["A4"].Value = (String)parts[0].ToString();
-                    dgHodPritoku4.Rows[count].Cells["B4"].Value = (String)parts[1].ToString();
-                    dgHodPritoku4.Rows[count].Cells["C4"].Value = (String)parts[2].ToString();
-                    dgHodPritoku4.Rows[count].Cells["D4"].Value = (String)parts[3].ToString();
-                    dgHodPritoku4.Rows[count].Cells["E4"].Value = (String)parts[4].ToString();
-                    dgHodPritoku4.Rows[count].Cells["F4"].Value = (String)parts[5].ToString();
-                    dgHodPritoku4.Rows[count].Cells["G4"].Value = (String)parts[6].ToString();
-                    dgHodPritoku4.Rows[count].Cells["CH4"].Value = (String)parts[7].ToString();
-                    dgHodPritoku4.Rows[count].Cells["I4"].Value = (String)parts[8].ToString();
-                    dgHodPritoku4.Rows[count].Cells["J4"].Value = (String)parts[9].ToString();
-                    dgHodPritoku4.Rows[count].Cells["K4"].Value = (String)parts[10].ToString();
-                    dgHodPritoku4.Rows[count].Cells["L4"].Value = (String)parts[11].ToString();
+                    dgHodPritoku4.Rows[count].Cells["A4"].Value = parts[0].ToString();
+                    dgHodPritoku4.Rows[count].Cells["B4"].Value = parts[1].ToString();
+                    dgHodPritoku4.Rows[count].Cells["C4"].Value = parts[2].ToString();
+                    dgHodPritoku4.Rows[count].Cells["D4"].Value = parts[3].ToString();
+                    dgHodPritoku4.Rows[count].Cells["E4"].Value = parts[4].ToString();
+                    dgHodPritoku4.Rows[count].Cells["F4"].Value = parts[5].ToString();
+                    dgHodPritoku4.Rows[count].Cells["G4"].Value = parts[6].ToString();
+                    dgHodPritoku4.Rows[count].Cells["CH4"].Value = parts[7].ToString();
+                    dgHodPritoku4.Rows[count].Cells["I4"].Value = parts[8].ToString();
+                    dgHodPritoku4.Rows[count].Cells["J4"].Value = parts[9].ToString();
+                    dgHodPritoku4.Rows[count].Cells["K4"].Value = parts[10].ToString();
+                    dgHodPritoku4.Rows[count].Cells["L4"].Value = parts[11].ToString();
                     count++;
                     radek = sr3.ReadLine();
                 }
@@ -225,18 +225,18 @@ namespace Menu
                 {
                     dgHodPritoku5.Rows.Add();
                     parts = radek.Split(delimiter);
-                    dgHodPritoku5.Rows[count].Cells["A5"].Value = (String)parts[0].ToString();
-                    dgHodPritoku5.Rows[count].Cells["B5"].Value = (String)parts[1].ToString();
-                    dgHodPritoku5.Rows[count].Cells["C5"].Value = (String)parts[2].ToString();
-                    dgHodPritoku5.Rows[count].Cells["D5"].Value = (String)parts[3].ToString();
-                    dgHodPritoku5.Rows[count].Cells["E5"].Value = (String)parts[4].ToString();
-                    dgHodPritoku5.Rows[count].Cells["F5"].Value = (String)parts[5].ToString();
-                    dgHodPritoku5.Rows[count].Cells["G5"].Value = (String)parts[6].ToString();
-                    dgHodPritoku5.Rows[count].Cells["CH5"].Value = (String)parts[7].ToString();
-                    dgHodPritoku5.Rows[count].Cells["I5"].Value = (String)parts[8].ToString();
-                    dgHodPritoku5.Rows[count].Cells["J5"].Value = (String)parts[9].ToString();
-                    dgHodPritoku5.Rows[count].Cells["K5"].Value = (String)parts[10].ToString();
-                    dgHodPritoku5.Rows[count].Cells["L5"].Value = (String)parts[11].ToString();
+                    dgHodPritoku5.Rows[count].Cells["A5"].Value = parts[0].ToString();
+                    dgHodPritoku5.Rows[count].Cells["B5"].Value = parts[1].ToString();
+                    dgHodPritoku5.Rows[count].Cells["C5"].Value = parts[2].ToString();
+                    dgHodPritoku5.Rows[count].Cells["D5"].Value = parts[3].ToString();
+                    dgHodPritoku5.Rows[count].Cells["E5"].Value = parts[4].ToString();
+                    dgHodPritoku5.Rows[count].Cells["F5"].Value = parts[5].ToString();
+                    dgHodPritoku5.Rows[count].Cells["G5"].Value = parts[6].ToString();
+                    dgHodPritoku5.Rows[count].Cells["CH5"].Value = parts[7].ToString();
+                    dgHodPritoku5.Rows[count].Cells["I5"].Value = parts[8].ToString();
+                    dgHodPritoku5.Rows[count].Cells["J5"].Value = parts[9].ToString();
+                    dgHodPritoku5.Rows[count].Cells["K5"].Value = parts[10].ToString();
+                    dgHodPritoku5.Rows[count].Cells["L5"].Value = parts[11].ToString();
                     count++;
                     radek = sr4.ReadLine();
                 }
@@ -288,18 +288,18 @@ namespace Menu
                 {
                     dgHodPritoku6.Rows.Add();
                     parts = radek.Split(delimiter);
-                    dgHodPritoku6.Rows[count].Cells["A6"].Value = (String)parts[0].ToString();
-                    dgHodPritoku6.Rows[count].Cells["B6"].Value = (String)parts[1].ToString();
-                    dgHodPritoku6.Rows[count].Cells["C6"].Value = (String)parts[2].ToString();
-                    dgHodPritoku6.Rows[count].Cells["D6"].Value = (String)parts[3].ToString();
-                    dgHodPritoku6.Rows[count].Cells["E6"].Value = (String)parts[4].ToString();
-                    dgHodPritoku6.Rows[count].Cells["F6"].Value = (String)parts[5].ToString();
-                    dgHodPritoku6.Rows[count].Cells["G6"].Value = (String)parts[6].ToString();
-                    dgHodPritoku6.Rows[count].Cells["CH6"].Value = (String)parts[7].ToString();
-                    dgHodPritoku6.Rows[count].Cells["I6"].Value = (String)parts[8].ToString();
-                    dgHodPritoku6.Rows[count].Cells["J6"].Value = (String)parts[9].ToString();
-                    dgHodPritoku6.Rows[count].Cells["K6"].Value = (String)parts[10].ToString();
-                    dgHodPritoku6.Rows[count].Cells["L6"].Value = (String)parts[11].ToString();
+                    dgHodPritoku6.Rows[count].Cells["A6"].Value = parts[0].ToString();
+                    dgHodPritoku6.Rows[count].Cells["B6"].Value = parts[1].ToString();
+                    dgHodPritoku6.Rows[count].Cells["C6"].Value = parts[2].ToString();
+                    dgHodPritoku6.Rows[count].Cells["D6"].Value = parts[3].ToString();
+                    dgHodPritoku6.Rows[count].Cells["E6"].Value = parts[4].ToString();
+                    dgHodPritoku6.Rows[count].Cells["F6"].Value = parts[5].ToString();
+                    dgHodPritoku6.Rows[count].Cells["G6"].Value = parts[6].ToString();
+                    dgHodPritoku6.Rows[count].Cells["CH6"].Value = parts[7].ToString();
+                    dgHodPritoku6.Rows[count].Cells["I6"].Value = parts[8].ToString();
+                    dgHodPritoku6.Rows[count].Cells["J6"].Value = parts[9].ToString();
+                    dgHodPritoku6.Rows[count].Cells["K6"].Value = parts[10].ToString();
+                    dgHodPritoku6.Rows[count].Cells["L6"].Value = parts[11].ToString();
                     count++;
                     radek = sr5.ReadLine();
                 }
@@ -351,18 +351,18 @@ namespace Menu
                 {
                     dgHodPritoku7.Rows.Add();
                     parts = radek.Split(delimiter);
-                    dgHodPritoku7.Rows[count].Cells["A7"].Value = (String)parts[0].ToString();
-                    dgHodPritoku7.Rows[count].Cells["B7"].Value = (String)parts[1].ToString();
-                    dgHodPritoku7.Rows[count].Cells["C7"].Value = (String)parts[2].ToString();
-                    dgHodPritoku7.Rows[count].Cells["D7"].Value = (String)parts[3].ToString();
-                    dgHodPritoku7.Rows[count].Cells["E7"].Value = (String)parts[4].ToString();
-                    dgHodPritoku7.Rows[count].Cells["F7"].Value = (String)parts[5].ToString();
-                    dgHodPritoku7.Rows[count].Cells["G7"].Value = (String)parts[6].ToString();
-                    dgHodPritoku7.Rows[count].Cells["CH7"].Value = (String)parts[7].ToString();
-                    dgHodPritoku7.Rows[count].Cells["I7"].Value = (String)parts[8].ToString();
-                    dgHodPritoku7.Rows[count].Cells["J7"].Value = (String)parts[9].ToString();
-                    dgHodPritoku7.Rows[count].Cells["K7"].Value = (String)parts[10].ToString();
-                    dgHodPritoku7.Rows[count].Cells["L7"].Value = (String)parts[11].ToString();
+                    dgHodPritoku7.Rows[count].Cells["A7"].Value = parts[0].ToString();
+                    dgHodPritoku7.Rows[count].Cells["B7"].Value = parts[1].ToString();
+                    dgHodPritoku7.Rows[count].Cells["C7"].Value = parts[2].ToString();
+                    dgHodPritoku7.Rows[count].Cells["D7"].Value = parts[3].ToString();
+                    dgHodPritoku7.Rows[count].Cells["E7"].Value = parts[4].ToString();
+                    dgHodPritoku7.Rows[count].Cells["F7"].Value = parts[5].ToString();
+                    dgHodPritoku7.Rows[count].Cells["G7"].Value = parts[6].ToString();
+                    dgHodPritoku7.Rows[count].Cells["CH7"].Value = parts[7].ToString();
+                    dgHodPritoku7.Rows[count].Cells["I7"].Value = parts[8].ToString();
+                    dgHodPritoku7.Rows[count].Cells["J7"].Value = parts[9].ToString();
+                    dgHodPritoku7.Rows[count].Cells["K7"].Value = parts[10].ToString();
+                    dgHodPritoku7.Rows[count].Cells["L7"].Value = parts[11].ToString();
                     count++;
                     radek = sr6.ReadLine();
                 }
@@ -414,18 +414,18 @@ namespace Menu
                 {
                     dgHodPritoku8.Rows.Add();
                     parts = radek.Split(delimiter);
-                    dgHodPritoku8.Rows[count].Cells["A8"].Value = (String)parts[0].ToString();
-                    dgHodPritoku8.Rows[count].Cells["B8"].Value = (String)parts[1].ToString();
-                    dgHodPritoku8.Rows[count].Cells["C8"].Value = (String)parts[2].ToString();
-                    dgHodPritoku8.Rows[count].Cells["D8"].Value = (String)parts[3].ToString();
-                    dgHodPritoku8.Rows[count].Cells["E8"].Value = (String)parts[4].ToString();
-                    dgHodPritoku8.Rows[count].Cells["F8"].Value = (String)parts[5].ToString();
-                    dgHodPritoku8.Rows[count].Cells["G8"].Value = (String)parts[6].ToString();
-                    dgHodPritoku8.Rows[count].Cells["CH8"].Value = (String)parts[7].ToString();
-                    dgHodPritoku8.Rows[count].Cells["I8"].Value = (String)parts[8].ToString();
-                    dgHodPritoku8.Rows[count].Cells["J8"].Value = (String)parts[9].ToString();
-                    dgHodPritoku8.Rows[count].Cells["K8"].Value = (String)parts[10].ToString();
-                    dgHodPritoku8.Rows[count].Cells["L8"].Value = (String)parts[11].ToString();
+                    dgHodPritoku8.Rows[count].Cells["A8"].Value = parts[0].ToString();
+                    dgHodPritoku8.Rows[count].Cells["B8"].Value = parts[1].ToString();
+                    dgHodPritoku8.Rows[count].Cells["C8"].Value = parts[2].ToString();
+                    dgHodPritoku8.Rows[count].Cells["D8"].Value = parts[3].ToString();
+                    dgHodPritoku8.Rows[count].Cells["E8"].Value = parts[4].ToString();
+                    dgHodPritoku8.Rows[count].Cells["F8"].Value = parts[5].ToString();
+                    dgHodPritoku8.Rows[count].Cells["G8"].Value = parts[6].ToString();
+                    dgHodPritoku8.Rows[count].Cells["CH8"].Value = parts[7].ToString();
+                    dgHodPritoku8.Rows[count].Cells["I8"].Value = parts[8].ToString();
+                    dgHodPritoku8.Rows[count].Cells["J8"].Value = parts[9].ToString();
+                    dgHodPritoku8.Rows[count].Cells["K8"].Value = parts[10].ToString();
+                    dgHodPritoku8.Rows[count].Cells["L8"].Value = parts[11].ToString();
                     count++;
                     radek = sr.ReadLine();
                 }

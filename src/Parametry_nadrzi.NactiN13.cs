@@ -25,7 +25,7 @@ namespace Menu
                 // deleted between File.Exists and this line, FileNotFoundException is thrown. That
                 // exception is not caught here.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir1.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 // Only the first line of the file is read, and anything after it is ignored. The
                 // line is split on single spaces, so two spaces in a row give an empty field and
@@ -124,7 +124,7 @@ namespace Menu
                 // Reservoir 2 uses the same field layout, the same failure behaviour and the same
                 // "0" rule as reservoir 1, applied to the controls ending in 2.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 // As for reservoir 1: a line with fewer than 16 fields throws below, leaving the
                 // reservoir 2 controls partly filled.
@@ -192,7 +192,7 @@ namespace Menu
                 // Reservoir 3 uses the same layout as reservoir 1. A failure here leaves
                 // reservoirs 4 to 13 unread.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -257,7 +257,7 @@ namespace Menu
                 // Reservoir 4 uses the same layout as reservoir 1, applied to the controls ending
                 // in 4.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -321,7 +321,7 @@ namespace Menu
                 // Reservoir 5 uses the same layout as reservoir 1, applied to the controls ending
                 // in 5.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -385,7 +385,7 @@ namespace Menu
                 // Reservoir 6 uses the same layout as reservoir 1, applied to the controls ending
                 // in 6.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -448,7 +448,7 @@ namespace Menu
                 // Reservoir 7 uses the same layout as reservoir 1, applied to the controls ending
                 // in 7.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -512,7 +512,7 @@ namespace Menu
                 // Reservoir 8 uses the same layout as reservoir 1, applied to the controls ending
                 // in 8.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -576,7 +576,7 @@ namespace Menu
                 // Reservoir 9 uses the same layout as reservoir 1, applied to the controls ending
                 // in 9.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -640,7 +640,7 @@ namespace Menu
                 // Reservoir 10 uses the same layout as reservoir 1. The file name has two digits,
                 // Reservoir10.form, with no zero padding on the single-digit names.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -704,7 +704,7 @@ namespace Menu
                 // Reservoir 11 uses the same layout as reservoir 1, applied to the controls ending
                 // in 11.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -768,7 +768,7 @@ namespace Menu
                 // Reservoir 12 uses the same layout as reservoir 1, applied to the controls ending
                 // in 12.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir12.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();
@@ -832,7 +832,7 @@ namespace Menu
                 // Reservoir 13 is the last block read. This method never looks for files numbered
                 // above 13.
                 FileStream objStrmFile = new FileStream(projektPatch + "\\Reservoir13.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader objReader = new StreamReader((Stream)objStrmFile);
+                StreamReader objReader = new StreamReader(objStrmFile);
 
                 string[] source = objReader.ReadLine().Split(' ');
                 objReader.Close();

@@ -87,7 +87,7 @@ namespace Menu
 
                 System.IO.FileStream filestream = new System.IO.FileStream(projektPatch + "\\SystemOpt.form",
                          System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
-                System.IO.StreamReader r = new System.IO.StreamReader(filestream as System.IO.Stream);
+                System.IO.StreamReader r = new System.IO.StreamReader(filestream);
                 int i = 0;
                 string oneLine;
                 oneLine = r.ReadLine();
@@ -145,7 +145,7 @@ namespace Menu
 			}
             System.IO.FileStream fa = new System.IO.FileStream(projektPatch + "\\SystemOpt.form",
                      System.IO.FileMode.Append);
-            System.IO.StreamWriter w = new System.IO.StreamWriter(fa as System.IO.Stream);
+            System.IO.StreamWriter w = new System.IO.StreamWriter(fa);
 
 			// The grid keeps its default empty new-entry row as the last row (rady - 1). Its
 			// blanks fail to parse but are never marked red or counted, and they are still written
@@ -249,7 +249,7 @@ namespace Menu
 
                 System.IO.FileStream f = new System.IO.FileStream(projektPatch + "\\system.dat",
                          System.IO.FileMode.Append);
-                    System.IO.StreamWriter write = new System.IO.StreamWriter(f as System.IO.Stream);
+                    System.IO.StreamWriter write = new System.IO.StreamWriter(f);
 
                 // The leading newline starts the table on its own line after whatever system.dat
                 // already holds.
