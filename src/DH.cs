@@ -60,7 +60,7 @@ namespace Menu
             String moje_cislo = "1.1"; //vmnezim si hodnotu, cislo s desetinou teckou
             try
             {
-                double  jm = Double.Parse(moje_cislo, System.Globalization.NumberStyles.AllowDecimalPoint); //funkce Double.Parce attempts convert a string to a double 
+                Double.Parse(moje_cislo, System.Globalization.NumberStyles.AllowDecimalPoint); //funkce Double.Parce attempts convert a string to a double 
                 //pokud jsem ji pouzil a je pouzitelna
                 separator1 = ",";
                 separator2 = ".";

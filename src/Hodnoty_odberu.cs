@@ -867,7 +867,7 @@ namespace Menu
 			string stringValue;
 			try
 			{
-				double check = double.Parse(DecSep, System.Globalization.NumberStyles.AllowDecimalPoint);
+				double.Parse(DecSep, System.Globalization.NumberStyles.AllowDecimalPoint);
 				ceckValue=",";
 				stringValue=".";		
 			}

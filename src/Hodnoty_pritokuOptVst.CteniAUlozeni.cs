@@ -336,7 +336,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test11 = double.Parse(test1, System.Globalization.NumberStyles.AllowDecimalPoint);
+                double.Parse(test1, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }
@@ -562,7 +562,7 @@ namespace Menu
             string znak1, znak2;
             try
             {
-                double test22 = double.Parse(test2, System.Globalization.NumberStyles.AllowDecimalPoint);
+                double.Parse(test2, System.Globalization.NumberStyles.AllowDecimalPoint);
                 znak1 = ",";
                 znak2 = ".";
             }

@@ -31,7 +31,7 @@ namespace Menu
             String moje_cislo = "1.1";
             try
             {
-                double jm = Double.Parse(moje_cislo, System.Globalization.NumberStyles.AllowDecimalPoint);
+                Double.Parse(moje_cislo, System.Globalization.NumberStyles.AllowDecimalPoint);
                 separator1 = ",";
                 separator2 = ".";
             }

@@ -36,8 +36,8 @@ namespace Menu
                 // empty entries, so two spaces in a row produce an empty field and move every
                 // later value one position up. A leading space does the same thing. Tabs are not
                 // treated as separators.
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 // The file is closed before any field is set, so the values are already in memory
                 // when the form is filled.
                 souborN1.Close();
@@ -116,8 +116,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir2.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN2 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN2.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN2.Close();
                 tbVmin2.Text = nastaveni[0];
                 tbVmax2.Text = nastaveni[1];
@@ -175,8 +175,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir3.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN3 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN3.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN3.Close();
                 tbVmin3.Text = nastaveni[0];
                 tbVmax3.Text = nastaveni[1];
@@ -231,8 +231,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir4.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN4 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN4.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN4.Close();
                 tbVmin4.Text = nastaveni[0];
                 tbVmax4.Text = nastaveni[1];
@@ -287,8 +287,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir5.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN5 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN5.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN5.Close();
                 tbVmin5.Text = nastaveni[0];
                 tbVmax5.Text = nastaveni[1];
@@ -343,8 +343,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir6.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN6 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN6.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN6.Close();
                 tbVmin6.Text = nastaveni[0];
                 tbVmax6.Text = nastaveni[1];
@@ -399,8 +399,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir7.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN7 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN7.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN7.Close();
                 tbVmin7.Text = nastaveni[0];
                 tbVmax7.Text = nastaveni[1];
@@ -455,8 +455,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir8.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN8 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN8.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN8.Close();
                 tbVmin8.Text = nastaveni[0];
                 tbVmax8.Text = nastaveni[1];
@@ -511,8 +511,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir9.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN9 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN9.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN9.Close();
                 tbVmin9.Text = nastaveni[0];
                 tbVmax9.Text = nastaveni[1];
@@ -568,8 +568,8 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir10.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader souborN10 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN10.ReadLine();
-                char[] sedmimezery = { ' ' };
-                string[] nastaveni = radekParam.Split(sedmimezery);
+                char[] mezera = { ' ' };
+                string[] nastaveni = radekParam.Split(mezera);
                 souborN10.Close();
                 tbVmin10.Text = nastaveni[0];
                 tbVmax10.Text = nastaveni[1];
@@ -626,10 +626,10 @@ namespace Menu
                 FileStream soubor = new System.IO.FileStream(projektPatch + @"\" + @"Reservoir11.form", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);                 // přiřaď cestu k nactení souboru
                 StreamReader souborN11 = new System.IO.StreamReader(soubor);
                 string radekParam = souborN11.ReadLine();                                      // načti celý řádek   
-                char[] sedmimezery = { ' ' };
+                char[] mezera = { ' ' };
                 // Exactly one space must separate the values, because doubled spaces shift all
                 // later positions.
-                string[] nastaveni = radekParam.Split(sedmimezery);                                   // rozděl řádek na pole řetězců na místě mezery
+                string[] nastaveni = radekParam.Split(mezera);                                   // rozděl řádek na pole řetězců na místě mezery
                 souborN11.Close();
                 // Two fields are set on this one line, positions 0 and 1, in that order.
                 tbVmin11.Text = nastaveni[0];             tbVmax11.Text = nastaveni[1];               

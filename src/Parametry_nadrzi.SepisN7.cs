@@ -15,13 +15,13 @@ namespace Menu {
         private void sepisN7() {
             // The backup of Data1 goes to the user's temp folder under the same file name, so each
             // run overwrites the backup left by the previous run.
-            String litedocasadresar = System.IO.Path.GetTempPath();
-            string docastrdacislo1 = projektPatch + "\\Data1";
-            string docastrdacislo2 = litedocasadresar + "\\Data1";
+            String docasnyAdresar = System.IO.Path.GetTempPath();
+            string data1 = projektPatch + "\\Data1";
+            string zalohaData1 = docasnyAdresar + "\\Data1";
             // This copy must come before any append to Data1. The restore at the end copies this
             // file back and so undoes every row appended during this run. If the project's Data1
             // does not exist, File.Copy throws before any field is checked.
-            System.IO.File.Copy(docastrdacislo1, docastrdacislo2, true);
+            System.IO.File.Copy(data1, zalohaData1, true);
             zalohujVystupy(false);
             // Reset only here. Every later block only raises the flag, so its value at each "if
             // (set1 == 0)" reflects all the fields checked up to that point.
@@ -2410,7 +2410,7 @@ namespace Menu {
                 // Puts back the Data1 saved at the start, undoing every row this run appended.
                 // Data4 and the .form files already rewritten for reservoirs that passed before
                 // the failure are put back too.
-                System.IO.File.Copy(docastrdacislo2, docastrdacislo1, true);
+                System.IO.File.Copy(zalohaData1, data1, true);
                 zalohujVystupy(true);
                 // Shown after reservoir 5 if any field in reservoirs 1 to 5 failed. The same check
                 // runs again after reservoirs 6 and 7, so one bad field can bring this message up
@@ -2893,7 +2893,7 @@ namespace Menu {
             {
                 // Second restore point. It copies the same backup again, so Data1 returns to its
                 // state from the start of the run.
-                System.IO.File.Copy(docastrdacislo2, docastrdacislo1, true);
+                System.IO.File.Copy(zalohaData1, data1, true);
                 zalohujVystupy(true);
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -3370,7 +3370,7 @@ namespace Menu {
             {
                 // Last restore point. If any field across all seven reservoirs failed, Data1 ends
                 // the run equal to the backup taken at the start.
-                System.IO.File.Copy(docastrdacislo2, docastrdacislo1, true);
+                System.IO.File.Copy(zalohaData1, data1, true);
                 zalohujVystupy(true);
                 MessageBox.Show("Na vyznačeném řádku je vložen neplatný formát. Vložte číselnou hodnotu.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

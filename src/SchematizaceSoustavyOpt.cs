@@ -134,7 +134,7 @@ namespace Menu
 			string decimalStringReplaceTo;
 			try
 			{
-				double anotherVariable3 = double.Parse(testString, System.Globalization.NumberStyles.AllowDecimalPoint);
+				double.Parse(testString, System.Globalization.NumberStyles.AllowDecimalPoint);
 				decimalString = ",";
 				decimalStringReplaceTo = ".";
 			}

@@ -201,7 +201,7 @@ namespace Menu
             int sloupcu = dgPritDoSys.Columns.Count;
             int err = 0;
             int err2 = 0;
-            string krok = "1.1";
+            string test = "1.1";
             string k;
             string d;
 
@@ -210,7 +210,7 @@ namespace Menu
                 // Parsing "1.1" under the current culture detects the decimal separator: success
                 // means '.' is decimal, so commas are turned into dots; failure swaps the
                 // direction.
-                double hloupost = double.Parse(krok, System.Globalization.NumberStyles.AllowDecimalPoint);
+                double.Parse(test, System.Globalization.NumberStyles.AllowDecimalPoint);
                 k = ",";
                 d = ".";
             }

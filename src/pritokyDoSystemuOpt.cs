@@ -120,14 +120,14 @@ namespace Menu
             int err = 0;
             int err2 = 0;
             int err3 = 0;
-            string krok = "1.1";
+            string test = "1.1";
             string k;
             string d;
 
             // Decimal separator check by parsing "1.1", as in the withdrawal dialog.
             try
             {
-                double hloupost = double.Parse(krok, System.Globalization.NumberStyles.AllowDecimalPoint);
+                double.Parse(test, System.Globalization.NumberStyles.AllowDecimalPoint);
                 k = ",";
                 d = ".";
             }
