@@ -445,15 +445,6 @@ namespace Menu
 			
 			if (File.Exists(pracovniCesta + @"\OUT_V"))
 			{				
-				//Vyprazdnění tabulky			
-
-				int delDataGrid = this.dataGridView1.RowCount;	
-				
-				if (delDataGrid > 0)
-					{
-						dataGridView1.Rows.Clear();
-					}
-				
 				string cteniObs;
 				
 
@@ -677,8 +668,6 @@ namespace Menu
 				zg1.Enabled = true;
             	zg1.RestoreScale( pane );
 				ctifader.Close();					
-				if (cNadr > 0)
-					sepisVysledTab(cNadr);
 		}
 		}
 				

@@ -333,13 +333,6 @@ namespace Menu
 
             if (File.Exists(pracovniCesta + "\\OUT_O")) //zda existuje výsledný soubor
             {
-                // The graph path also clears the table grid, so the consumer last chosen for the
-                // table is written to it again after the chart.
-                int radkyPocet = dataGridView1.RowCount;
-                if (radkyPocet > 0) //zda je v gridvew něco načteno
-                {
-                    dataGridView1.Rows.Clear(); //smaže se gridview
-                }
                 string radek;
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(pracovniCesta + "\\OUT_O"))
                 {
@@ -485,8 +478,6 @@ namespace Menu
                         sr1.Close();
                     }
                 }
-                if (cVrch > 0)
-                    sepisVysledTab(cVrch);
             }
         }
         #endregion
