@@ -501,8 +501,8 @@ namespace Menu
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
 
-                // An empty Qt.form leaves line null, so no split is made and the loop is skipped.
-                string[] words = line != null ? line.Split(delimiterChars) : new string[0];
+                // An empty Qt.form leaves line null, and the loop is skipped.
+                string[] words;
 
                 while (line != null)
                 {
@@ -703,8 +703,8 @@ namespace Menu
                 string line = sr.ReadLine();
                 char[] delimiterChars = { ' ' };
 
-                // An empty Inflow1.form leaves line null, so no split is made and the loop is skipped.
-                string[] words = line != null ? line.Split(delimiterChars) : new string[0];
+                // An empty Inflow1.form leaves line null, and the loop is skipped.
+                string[] words;
 
                 while (line != null)
                 {

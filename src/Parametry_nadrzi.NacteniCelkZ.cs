@@ -25,10 +25,9 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                // This first split only runs when the second line exists. If the file has just one
-                // line, ReadLine gives null here and pp stays null. Inside the loop each line is
-                // split again, so this result is never used.
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                // If the file has just one line, ReadLine gives null here and the loop is skipped.
+                // Inside the loop each line is split into pp.
+                string[] pp;
 
                 // Reading stops at end of file, so the file sets the row count. A trailing blank
                 // line still adds a row, and that row's Split gives one empty field.
@@ -71,7 +70,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -101,7 +100,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -131,7 +130,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -161,7 +160,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -191,7 +190,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -223,7 +222,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -253,7 +252,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -283,7 +282,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -313,7 +312,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -343,7 +342,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {

@@ -54,7 +54,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -84,7 +84,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -114,7 +114,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {
@@ -144,7 +144,7 @@ namespace Menu
                 sr.ReadLine();
                 String line = sr.ReadLine();
                 char[] delimiters = { ' ' };
-                string[] pp = line != null ? line.Split(delimiters) : null;
+                string[] pp;
 
                 while (line != null)
                 {

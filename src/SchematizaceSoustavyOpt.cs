@@ -94,7 +94,7 @@ namespace Menu
                 char[] delimiterChars = { ' ' };
                 // Each line must hold at least three values separated by single spaces, in the
                 // order node, outlet node, reservoir.
-                string[] words = oneLine != null ? oneLine.Split(delimiterChars) : null;
+                string[] words;
                 while (oneLine != null)
                 {
                     dgSchematizaceSoustavy.Rows.Add();
@@ -347,7 +347,7 @@ namespace Menu
             string sLine;
             sLine = sr.ReadLine();
             char[] delimiterChars = { ' ' };
-            string[] words = sLine != null ? sLine.Split(delimiterChars) : null;
+            string[] words;
             dgSchematizaceSoustavy.Rows.Clear();
             while (sLine != null)
             {

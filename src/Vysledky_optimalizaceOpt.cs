@@ -208,7 +208,7 @@ namespace Menu
             int i2 = 0;        //pomocna pro pocet radku v tabulce hVx
             j = 0;        //pomocna pro pocet radku obou tabulek
             char[] delimiterChars = { ' ' };
-            String[] words = line3 != null ? line3.Split(delimiterChars) : null;
+            String[] words;
             while (line3 != null)
             {
                 words = line3.Split(delimiterChars);

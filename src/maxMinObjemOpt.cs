@@ -221,7 +221,7 @@ namespace Menu
 				string line;
 				line = sr.ReadLine();
 				char[] delimit = {' '};
-				string[] split = line != null ? line.Split(delimit) : null;
+				string[] split;
 				// The rest of the file comes in pairs of lines per reservoir: first the VH row,
 				// then the VD row. Each line starts with the reservoir number followed by one
 				// value per step.

@@ -79,7 +79,7 @@ namespace Menu
 
                 string radek = soubor.ReadLine();
                 char[] znaky = { ' ' };
-                string[] slovo = radek != null ? radek.Split(znaky) : null;
+                string[] slovo;
 
                 // Rows are read in pairs, the first shown with the OH image and the second with
                 // OD, so the file must hold an even number of data lines; an odd count makes the

@@ -72,7 +72,7 @@ namespace Menu
 
                 String hlavaRadku = osp.ReadLine();
                 char[] mezera = { ' ' };
-                string[] vlozRadky = hlavaRadku != null ? hlavaRadku.Split(mezera) : null;
+                string[] vlozRadky;
                 // Rows come in pairs per reservoir: first the maximum flow row with the PH image,
                 // then the minimum flow row with the PD image. Each file line starts with the
                 // reservoir number, and value i goes to cell i + 1 because cells 0 and 1 are A1

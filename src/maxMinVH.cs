@@ -85,7 +85,7 @@ namespace Menu
                 String lineRead = sr.ReadLine();
 
                 char[] oddelovac = { ' ' };
-                string[] souradnice = lineRead != null ? lineRead.Split(oddelovac) : null;
+                string[] souradnice;
 
                 // Each pass consumes two lines and adds two grid rows. An odd number of data lines
                 // makes the second ReadLine return null and the Split fail.

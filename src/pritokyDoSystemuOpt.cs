@@ -59,7 +59,7 @@ namespace Menu
                 int k = 0;
                 string radek = soubor.ReadLine();
                 char[] znaky = { ' ' };
-                string[] slovo = radek != null ? radek.Split(znaky) : null;
+                string[] slovo;
 
                 // Each line is "inflowNumber edge" separated by a space; a line without a space
                 // makes slovo[1] throw.

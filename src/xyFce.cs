@@ -97,7 +97,7 @@ namespace Menu
 
                 text = rd.ReadLine();
                 char[] delim = { ' ' };
-                String[] vals = text != null ? text.Split(delim) : null;
+                String[] vals;
 
                 //alokace řádků
                 while (text != null)

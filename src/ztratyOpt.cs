@@ -418,7 +418,7 @@ namespace Menu
                 line = sr.ReadLine();
 
                 char[] delimiter = new char[] { ' ' };
-                string[] field = line != null ? line.Split(delimiter) : null;
+                string[] field;
 
                 while (line != null)
                 {
