@@ -693,6 +693,23 @@ namespace Menu
         }
 
         /// <summary>
+        /// Stops the load of a picked file at a line with fewer than pocet values: the row added
+        /// for it is removed, the file closed and a warning shown. Returns whether it stopped.
+        /// The inflow and schematisation forms use it for their picked files too.
+        /// </summary>
+        internal static bool kratkyRadek(string[] hodnoty, int pocet, DataGridView dg, int radek, TextReader tr)
+        {
+            if (hodnoty.Length >= pocet)
+            {
+                return false;
+            }
+            dg.Rows.RemoveAt(radek);
+            tr.Close();
+            MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return true;
+        }
+
+        /// <summary>
         /// FileOk handler of dlgOtevřít1. It runs only when the user confirms a file, before the
         /// dialog closes; Cancel never reaches it. e.Cancel is left untouched, so a finished load
         /// never keeps the dialog open.
@@ -728,13 +745,7 @@ namespace Menu
                 // Each line needs at least twelve fields. A shorter line, including an empty one,
                 // stops the load with a warning and its row is removed. Fields after the twelfth
                 // are ignored.
-                if (words.Length < 12)
-                {
-                    dgHodPritoku1.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (kratkyRadek(words, 12, dgHodPritoku1, i, tr)) return;
                 dgHodPritoku1.Rows[i].Cells["A"].Value = words[0].ToString();
                 dgHodPritoku1.Rows[i].Cells["B"].Value = words[1].ToString();
                 dgHodPritoku1.Rows[i].Cells["C"].Value = words[2].ToString();
@@ -778,13 +789,7 @@ namespace Menu
                 dgHodPritoku2.Rows.Add();
                 // A double space yields an empty field here too and shifts the later columns.
                 words = line.Split(delimiterChars);
-                if (words.Length < 12)
-                {
-                    dgHodPritoku2.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (kratkyRadek(words, 12, dgHodPritoku2, i, tr)) return;
 
                 dgHodPritoku2.Rows[i].Cells["A2"].Value = words[0].ToString();
                 dgHodPritoku2.Rows[i].Cells["B2"].Value = words[1].ToString();
@@ -825,13 +830,7 @@ namespace Menu
             {
                 dgHodPritoku3.Rows.Add();
                 words = line.Split(delimiterChars);
-                if (words.Length < 12)
-                {
-                    dgHodPritoku3.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (kratkyRadek(words, 12, dgHodPritoku3, i, tr)) return;
 
                 // Needs at least twelve fields; a short or empty line stops the load above.
                 dgHodPritoku3.Rows[i].Cells["A3"].Value = words[0].ToString();
@@ -872,13 +871,7 @@ namespace Menu
             {
                 dgHodPritoku4.Rows.Add();
                 words = line.Split(delimiterChars);
-                if (words.Length < 12)
-                {
-                    dgHodPritoku4.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (kratkyRadek(words, 12, dgHodPritoku4, i, tr)) return;
 
                 dgHodPritoku4.Rows[i].Cells["A4"].Value = words[0].ToString();
                 dgHodPritoku4.Rows[i].Cells["B4"].Value = words[1].ToString();
@@ -918,13 +911,7 @@ namespace Menu
             {
                 dgHodPritoku5.Rows.Add();
                 words = line.Split(delimiterChars);
-                if (words.Length < 12)
-                {
-                    dgHodPritoku5.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (kratkyRadek(words, 12, dgHodPritoku5, i, tr)) return;
 
                 dgHodPritoku5.Rows[i].Cells["A5"].Value = words[0].ToString();
                 dgHodPritoku5.Rows[i].Cells["B5"].Value = words[1].ToString();

@@ -29,13 +29,7 @@ namespace Menu
 				// Only single spaces separate fields, and a picked file is not tidied first. Two
 				// spaces in a row shift every later field by one.
 				subs = rd.Split(del);
-				if (subs.Length < 12)
-				{
-					dgHodPritoku6.Rows.RemoveAt(poradi);
-					tr.Close();
-					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-					return;
-				}
+				if (kratkyRadek(subs, 12, dgHodPritoku6, poradi, tr)) return;
 				// Picked files map fields 0 to 11 straight onto the 12 columns. Extra fields are
 				// ignored, and fewer than 12 stop the load above.
 				dgHodPritoku6.Rows[poradi].Cells["A6"].Value = subs[0].ToString();
@@ -79,13 +73,7 @@ namespace Menu
 			while (rd!= null) {
 				dgHodPritoku7.Rows.Add();
 				subs = rd.Split(del);
-				if (subs.Length < 12)
-				{
-					dgHodPritoku7.Rows.RemoveAt(poradi);
-					tr.Close();
-					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-					return;
-				}
+				if (kratkyRadek(subs, 12, dgHodPritoku7, poradi, tr)) return;
 				dgHodPritoku7.Rows[poradi].Cells["A7"].Value = subs[0].ToString();
 				dgHodPritoku7.Rows[poradi].Cells["B7"].Value = subs[1].ToString();
 				dgHodPritoku7.Rows[poradi].Cells["C7"].Value = subs[2].ToString();
@@ -124,13 +112,7 @@ namespace Menu
 			while (rd!= null) {
 				dgHodPritoku8.Rows.Add();
 				subs = rd.Split(del);
-				if (subs.Length < 12)
-				{
-					dgHodPritoku8.Rows.RemoveAt(poradi);
-					tr.Close();
-					MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-					return;
-				}
+				if (kratkyRadek(subs, 12, dgHodPritoku8, poradi, tr)) return;
 				dgHodPritoku8.Rows[poradi].Cells["A8"].Value = subs[0].ToString();
 				dgHodPritoku8.Rows[poradi].Cells["B8"].Value = subs[1].ToString();
 				dgHodPritoku8.Rows[poradi].Cells["C8"].Value = subs[2].ToString();

@@ -355,13 +355,7 @@ namespace Menu
                 // Splitting on a single space keeps empty fields. For example, "1.2  3.4" gives
                 // "1.2", "", "3.4", which shifts the later values one column right.
                 val = row.Split(separator);
-                if (val.Length < 12)
-                {
-                    dgHodPritoku1.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(val, 12, dgHodPritoku1, i, tr)) return;
                 // Each line needs at least twelve fields. A shorter or empty line stops the load
                 // above with a warning, rows already added remain, and the success message is not
                 // shown. Fields past the twelfth are ignored.
@@ -409,13 +403,7 @@ namespace Menu
             {
                 dgHodPritoku2.Rows.Add();
                 val = row.Split(separator);
-                if (val.Length < 12)
-                {
-                    dgHodPritoku2.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(val, 12, dgHodPritoku2, i, tr)) return;
                 dgHodPritoku2.Rows[i].Cells["A2"].Value = val[0].ToString();
                 dgHodPritoku2.Rows[i].Cells["B2"].Value = val[1].ToString();
                 dgHodPritoku2.Rows[i].Cells["C2"].Value = val[2].ToString();
@@ -456,13 +444,7 @@ namespace Menu
             {
                 dgHodPritoku3.Rows.Add();
                 val = row.Split(separator);
-                if (val.Length < 12)
-                {
-                    dgHodPritoku3.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(val, 12, dgHodPritoku3, i, tr)) return;
                 dgHodPritoku3.Rows[i].Cells["A3"].Value = val[0].ToString();
                 dgHodPritoku3.Rows[i].Cells["B3"].Value = val[1].ToString();
                 dgHodPritoku3.Rows[i].Cells["C3"].Value = val[2].ToString();
@@ -502,13 +484,7 @@ namespace Menu
             {
                 dgHodPritoku4.Rows.Add();
                 val = row.Split(separator);
-                if (val.Length < 12)
-                {
-                    dgHodPritoku4.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(val, 12, dgHodPritoku4, i, tr)) return;
                 dgHodPritoku4.Rows[i].Cells["A4"].Value = val[0].ToString();
                 dgHodPritoku4.Rows[i].Cells["B4"].Value = val[1].ToString();
                 dgHodPritoku4.Rows[i].Cells["C4"].Value = val[2].ToString();
@@ -548,13 +524,7 @@ namespace Menu
             {
                 dgHodPritoku5.Rows.Add();
                 val = row.Split(separator);
-                if (val.Length < 12)
-                {
-                    dgHodPritoku5.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(val, 12, dgHodPritoku5, i, tr)) return;
                 dgHodPritoku5.Rows[i].Cells["A5"].Value = val[0].ToString();
                 dgHodPritoku5.Rows[i].Cells["B5"].Value = val[1].ToString();
                 dgHodPritoku5.Rows[i].Cells["C5"].Value = val[2].ToString();
@@ -594,13 +564,7 @@ namespace Menu
             {
                 dgHodPritoku6.Rows.Add();
                 val = row.Split(separator);
-                if (val.Length < 12)
-                {
-                    dgHodPritoku6.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(val, 12, dgHodPritoku6, i, tr)) return;
                 dgHodPritoku6.Rows[i].Cells["A6"].Value = val[0].ToString();
                 dgHodPritoku6.Rows[i].Cells["B6"].Value = val[1].ToString();
                 dgHodPritoku6.Rows[i].Cells["C6"].Value = val[2].ToString();
@@ -641,13 +605,7 @@ namespace Menu
             {
                 dgHodPritoku7.Rows.Add();
                 val = row.Split(separator);
-                if (val.Length < 12)
-                {
-                    dgHodPritoku7.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(val, 12, dgHodPritoku7, i, tr)) return;
                 dgHodPritoku7.Rows[i].Cells["A7"].Value = val[0].ToString();
                 dgHodPritoku7.Rows[i].Cells["B7"].Value = val[1].ToString();
                 dgHodPritoku7.Rows[i].Cells["C7"].Value = val[2].ToString();
@@ -688,13 +646,7 @@ namespace Menu
             {
                 dgHodPritoku8.Rows.Add();
                 val = row.Split(separator);
-                if (val.Length < 12)
-                {
-                    dgHodPritoku8.Rows.RemoveAt(i);
-                    tr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(val, 12, dgHodPritoku8, i, tr)) return;
                 dgHodPritoku8.Rows[i].Cells["A8"].Value = val[0].ToString();
                 dgHodPritoku8.Rows[i].Cells["B8"].Value = val[1].ToString();
                 dgHodPritoku8.Rows[i].Cells["C8"].Value = val[2].ToString();

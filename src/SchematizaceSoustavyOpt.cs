@@ -353,13 +353,7 @@ namespace Menu
             {
                 dgSchematizaceSoustavy.Rows.Add();
                 words = sLine.Split(delimiterChars);
-                if (words.Length < 3)
-                {
-                    dgSchematizaceSoustavy.Rows.RemoveAt(i);
-                    sr.Close();
-                    MessageBox.Show("Chybný formát souboru", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                if (Hodnoty_pritoku.kratkyRadek(words, 3, dgSchematizaceSoustavy, i, sr)) return;
                 dgSchematizaceSoustavy.Rows[i].Cells["A"].Value = words[0].ToString();
                 dgSchematizaceSoustavy.Rows[i].Cells["B"].Value = words[1].ToString();
                 dgSchematizaceSoustavy.Rows[i].Cells["C"].Value = words[2].ToString();
