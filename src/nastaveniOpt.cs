@@ -649,8 +649,8 @@ namespace Menu {
       var r = new StreamWriter(f);
 
       for (var c = 0; c < i; c++) {
-        // Columns from index 4 onward, i.e. E (new order) and F (seed), are checked and written. A
-        // to D are display only.
+        // Columns from index 4 onward, i.e. E (new order, a whole number) and F (seed), are
+        // checked and written. A to D are display only.
         for (var l = 4; l < j; l++) {
           DataGridViewCell data = dgPritDoSys[l, c];
           string text = Convert.ToString(data.Value);
@@ -664,7 +664,7 @@ namespace Menu {
           }
 
           try {
-            Convert.ToDouble(text);
+            if (l == 4) Convert.ToInt32(text); else Convert.ToDouble(text);
           } catch (FormatException) {
             // c is always below i here, so any cell that fails to parse is marked red, counted in
             // k and written as 0.0.

@@ -228,6 +228,25 @@ namespace Menu.Tests
             Pomocnik.ZavriVse();
         }
 
+        [Fact]
+        public void ANewOrderThatIsNotAWholeNumberIsMarkedRedAndKeepsTheSettingsOpen()
+        {
+            string projekt = SystemProjekt();
+            mainProgram main = OtevriZamceny(projekt);
+            main.vytvoreniNastaveniOpt();
+            nastaveniOpt f = Pomocnik.Otevreny<nastaveniOpt>();
+            DataGridView dg = Tabulka(f);
+            Vypln(dg, "2.5", "5", "1", "4", "3", "0", "4", "1", "5", "7");
+
+            Assert.Equal("OK\n", Pomocnik.ZavriZpravy(() => Pomocnik.Klik(f, "button1_Click")));
+
+            Assert.Equal(Color.Red, dg[4, 0].Style.BackColor);
+            Assert.False(File.Exists(Path.Combine(projekt, "seeds.dat")));
+            Assert.False(f.IsDisposed);
+            Assert.False(Odemceno(main));
+            Pomocnik.ZavriVse();
+        }
+
         [Theory]
         [InlineData("schematizace", "SystemOpt.form")]
         [InlineData("maxMinVH", "mmVH.form")]
